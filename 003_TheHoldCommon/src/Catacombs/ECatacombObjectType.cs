@@ -1,0 +1,13 @@
+namespace TheHoldCommon.Catacombs
+{
+	public enum ECatacombObjectType
+	{
+		AlchemyLab,
+		Chest,
+		Mine,
+		Monster,
+		Room,
+		Trap,
+		LocalCatacombEntity
+	}
+}

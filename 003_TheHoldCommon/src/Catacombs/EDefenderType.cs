@@ -1,0 +1,8 @@
+namespace TheHoldCommon.Catacombs
+{
+	public enum EDefenderType
+	{
+		Monster,
+		Trap
+	}
+}

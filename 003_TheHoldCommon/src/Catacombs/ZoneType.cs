@@ -1,0 +1,9 @@
+namespace TheHoldCommon.Catacombs
+{
+	public enum ZoneType
+	{
+		Room,
+		Corridor,
+		Mine
+	}
+}

@@ -1,0 +1,11 @@
+namespace TheHoldCommon.Damage
+{
+	public enum EDamageSubjectType
+	{
+		Hero,
+		Trap,
+		Monster,
+		Mine,
+		LocalCatacombEntity
+	}
+}

@@ -1,0 +1,9 @@
+namespace TheHoldCommon.Damage
+{
+	public enum EMagicSensitivity
+	{
+		Normal,
+		Immune,
+		Weak
+	}
+}

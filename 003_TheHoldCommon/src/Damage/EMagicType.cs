@@ -1,0 +1,10 @@
+namespace TheHoldCommon.Damage
+{
+	public enum EMagicType
+	{
+		None,
+		Ice,
+		Fire,
+		Poison
+	}
+}

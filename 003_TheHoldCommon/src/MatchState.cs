@@ -1,0 +1,9 @@
+/// <summary>
+/// A bit combination: HasSymbolAndMatch equals HasSymbol | HasMatch.
+/// </summary>
+internal enum MatchState
+{
+	HasSymbol = 1,
+	HasMatch = 2,
+	HasSymbolAndMatch = 3
+}

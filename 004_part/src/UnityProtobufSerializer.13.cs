@@ -1,0 +1,860 @@
+using ProtoBuf.Meta;
+using TheHoldCommon.ClothesDatas;
+using TheHoldCommon.Damage;
+using TheHoldCommon.DoorManager;
+using TheHoldCommon.ShopData;
+using TheHoldCommon.Traps;
+
+using ProtoBuf;
+
+using TheHoldCommon;
+using TheHoldCommon.Maps;
+using TheHoldCommon.Mine;
+using TheHoldCommon.OperationData;
+using TheHoldCommon.Events;
+using TheHoldCommon.GuildData;
+using TheHoldCommon.PlayerStats;
+
+// ReSharper disable RedundantNameQualifier
+// ReSharper disable RedundantCast
+// ReSharper disable RedundantNameQualifier
+// ReSharper disable PossibleNullReferenceException
+// ReSharper disable PartialTypeWithSinglePart
+// ReSharper disable ConvertPropertyToExpressionBody
+// ReSharper disable UnusedVariable
+// ReSharper disable ImpureMethodCallOnReadonlyValueField
+// ReSharper disable DoNotCallOverridableMethodsInConstructor
+// ReSharper disable NotResolvedInText
+// ReSharper disable RedundantCaseLabel
+// ReSharper disable RedundantNameQualifier
+// ReSharper disable UseNameofExpression
+// ReSharper disable SwitchStatementMissingSomeCases
+
+
+// ReSharper disable ArrangeTypeMemberModifiers
+
+// ReSharper disable ArrangeTypeModifiers
+/// <summary>
+/// 可用于Unity的序列化工具
+/// </summary>
+public sealed partial class UnityProtobufSerializer: TypeModel
+{
+	/// <summary>
+	/// Decodes a login failure reason from its wire number. The numbers 0 to 14 are fixed in the
+	/// cases below, not taken from the enum. A peer that writes the member's underlying value by
+	/// casting to int only round-trips while ENotLoginReason declares the same numbers in the same
+	/// order. Any other number, including a negative one, throws.
+	/// </summary>
+	private static TheHoldCommon.OperationData.ENotLoginReason Read(TheHoldCommon.OperationData.ENotLoginReason x, ProtoReader source)
+	{
+		TheHoldCommon.OperationData.ENotLoginReason y;
+		// Only the varint value is read here, and no field header. Each Write method in this class
+		// puts the header for field 1 in front of the value.
+		int value = source.ReadInt32();
+		switch (value)
+		{
+			case 0:
+				y = TheHoldCommon.OperationData.ENotLoginReason.Default;
+				break;
+			case 1:
+				y = TheHoldCommon.OperationData.ENotLoginReason.NotRegisterNameInvalid;
+				break;
+			case 2:
+				y = TheHoldCommon.OperationData.ENotLoginReason.NotRegisterNameRepeat;
+				break;
+			case 3:
+				y = TheHoldCommon.OperationData.ENotLoginReason.SnRepeat;
+				break;
+			case 4:
+				y = TheHoldCommon.OperationData.ENotLoginReason.CharacterNotFound;
+				break;
+			case 5:
+				y = TheHoldCommon.OperationData.ENotLoginReason.PasswordNotMatch;
+				break;
+			case 6:
+				y = TheHoldCommon.OperationData.ENotLoginReason.RoleNotFound;
+				break;
+			case 7:
+				y = TheHoldCommon.OperationData.ENotLoginReason.RoleNameRepeat;
+				break;
+			case 8:
+				y = TheHoldCommon.OperationData.ENotLoginReason.RoleNameLengthErr;
+				break;
+			case 9:
+				y = TheHoldCommon.OperationData.ENotLoginReason.RoleNameIllegal;
+				break;
+			case 10:
+				y = TheHoldCommon.OperationData.ENotLoginReason.NotAllowUseThisPlayerName;
+				break;
+			case 11:
+				y = TheHoldCommon.OperationData.ENotLoginReason.NeedMore10Gold;
+				break;
+			case 12:
+				y = TheHoldCommon.OperationData.ENotLoginReason.AssetProviderNotResponse;
+				break;
+			case 13:
+				y = TheHoldCommon.OperationData.ENotLoginReason.DatabaseNotResponse;
+				break;
+			case 14:
+				y = TheHoldCommon.OperationData.ENotLoginReason.LostServerConnection;
+				break;
+			// A number outside 0 to 14, for example 15 from a peer with a longer enum, ends up
+			// here. It is rejected instead of being cast into an undeclared enum value.
+			default:
+				source.ThrowEnumException(typeof(TheHoldCommon.OperationData.ENotLoginReason), value);
+				// protobuf-net's ThrowEnumException throws, so this value is never returned. The
+				// assignment only satisfies C#'s definite-assignment rule for y.
+				y = TheHoldCommon.OperationData.ENotLoginReason.Default;
+				break;
+		}
+		return y;
+	}
+	
+	/// <summary>
+	/// Encodes a login key type as field 1, varint, holding the member's underlying int. Read below
+	/// decodes 0, 1 and 2 as Username, Email and Nickname. The enum must keep those values or the
+	/// two directions stop agreeing.
+	/// </summary>
+	private static void Write(TheHoldCommon.OperationData.CLoginKey.EKeyType x, ProtoWriter dest)
+	{
+		// The header is written before the value is checked. When the default branch throws, dest
+		// already holds a field header with no value after it.
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (x)
+		{
+			case TheHoldCommon.OperationData.CLoginKey.EKeyType.Username:
+				// The cast sends the enum's declared value, not the position of this case. If
+				// Email were declared as 5, then 5 would go on the wire and Read would reject it.
+				ProtoWriter.WriteInt32((int)TheHoldCommon.OperationData.CLoginKey.EKeyType.Username, dest);
+				break;
+			case TheHoldCommon.OperationData.CLoginKey.EKeyType.Email:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.OperationData.CLoginKey.EKeyType.Email, dest);
+				break;
+			case TheHoldCommon.OperationData.CLoginKey.EKeyType.Nickname:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.OperationData.CLoginKey.EKeyType.Nickname, dest);
+				break;
+			// Any value not named above throws here instead of being written, for example an int
+			// cast such as (EKeyType)3.
+			default:
+				ProtoWriter.ThrowEnumException(dest, x);
+				break;
+		}
+	}
+	
+	/// <summary>
+	/// Decodes a login key type: 0 is Username, 1 is Email, 2 is Nickname. Every other number
+	/// throws.
+	/// </summary>
+	private static TheHoldCommon.OperationData.CLoginKey.EKeyType Read(TheHoldCommon.OperationData.CLoginKey.EKeyType x, ProtoReader source)
+	{
+		TheHoldCommon.OperationData.CLoginKey.EKeyType y;
+		int value = source.ReadInt32();
+		switch (value)
+		{
+			case 0:
+				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.Username;
+				break;
+			case 1:
+				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.Email;
+				break;
+			case 2:
+				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.Nickname;
+				break;
+			default:
+				source.ThrowEnumException(typeof(TheHoldCommon.OperationData.CLoginKey.EKeyType), value);
+				// Username is only a placeholder that keeps y assigned. The call above throws
+				// first.
+				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.Username;
+				break;
+		}
+		return y;
+	}
+	
+	/// <summary>
+	/// Encodes the damage subject as field 1, varint. Read below expects Teammate, StagePet,
+	/// Player, Monster and Boss to be 0 to 4 in that order. Reordering the enum changes what the
+	/// other side decodes.
+	/// </summary>
+	private static void Write(TheHoldCommon.Damage.EDamageSubjectType x, ProtoWriter dest)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (x)
+		{
+			case TheHoldCommon.Damage.EDamageSubjectType.Teammate:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.Teammate, dest);
+				break;
+			case TheHoldCommon.Damage.EDamageSubjectType.StagePet:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.StagePet, dest);
+				break;
+			case TheHoldCommon.Damage.EDamageSubjectType.Player:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.Player, dest);
+				break;
+			case TheHoldCommon.Damage.EDamageSubjectType.Monster:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.Monster, dest);
+				break;
+			case TheHoldCommon.Damage.EDamageSubjectType.Boss:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.Boss, dest);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(dest, x);
+				break;
+		}
+	}
+	
+	/// <summary>
+	/// Decodes the damage subject from 0 to 4. Any other number throws, so a newer peer's extra
+	/// member cannot be read here.
+	/// </summary>
+	private static TheHoldCommon.Damage.EDamageSubjectType Read(TheHoldCommon.Damage.EDamageSubjectType x, ProtoReader source)
+	{
+		TheHoldCommon.Damage.EDamageSubjectType y;
+		int value = source.ReadInt32();
+		switch (value)
+		{
+			case 0:
+				y = TheHoldCommon.Damage.EDamageSubjectType.Teammate;
+				break;
+			case 1:
+				y = TheHoldCommon.Damage.EDamageSubjectType.StagePet;
+				break;
+			case 2:
+				y = TheHoldCommon.Damage.EDamageSubjectType.Player;
+				break;
+			case 3:
+				y = TheHoldCommon.Damage.EDamageSubjectType.Monster;
+				break;
+			case 4:
+				y = TheHoldCommon.Damage.EDamageSubjectType.Boss;
+				break;
+			default:
+				source.ThrowEnumException(typeof(TheHoldCommon.Damage.EDamageSubjectType), value);
+				y = TheHoldCommon.Damage.EDamageSubjectType.Teammate;
+				break;
+		}
+		return y;
+	}
+	
+	/// <summary>
+	/// Encodes a stat name as field 1, varint. There are 25 members, which Read maps to 0 to 24. A
+	/// new member needs a case here and a matching case in Read. Without the case here, writing it
+	/// throws. Without the case in Read, its number is rejected on arrival.
+	/// </summary>
+	private static void Write(TheHoldCommon.PlayerStats.EHitName x, ProtoWriter dest)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (x)
+		{
+			case TheHoldCommon.PlayerStats.EHitName.Default:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.Default, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.HpCurrent:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.HpCurrent, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.HpMax:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.HpMax, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.HpRecover:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.HpRecover, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.Hit:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.Hit, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.Speed:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.Speed, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.RateCritical:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.RateCritical, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.RateCriticalRatio:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.RateCriticalRatio, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.RateMiss:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.RateMiss, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.RateDoubleHit:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.RateDoubleHit, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.RateDoubleHitRatio:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.RateDoubleHitRatio, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.BurstCriticalRecover:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.BurstCriticalRecover, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.RateHpSteal:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.RateHpSteal, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.RateHpRecover:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.RateHpRecover, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.Duration:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.Duration, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.RateHitRecover:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.RateHitRecover, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.RateTreasure:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.RateTreasure, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.Pain:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.Pain, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.GoldByDistance:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.GoldByDistance, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.TurtleAttackPower:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.TurtleAttackPower, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.BloodSuckingByAttackPower:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.BloodSuckingByAttackPower, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.PainByAttackPower:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.PainByAttackPower, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.FeverDuration:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.FeverDuration, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.HpCurrentDecimal:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.HpCurrentDecimal, dest);
+				break;
+			case TheHoldCommon.PlayerStats.EHitName.HpRecoverDecimal:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.HpRecoverDecimal, dest);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(dest, x);
+				break;
+		}
+	}
+	
+	/// <summary>
+	/// Decodes a stat name from 0 to 24. The case numbers must follow the member order used by
+	/// Write's casts: Default is 0 and HpRecoverDecimal is 24. A number such as 25 throws.
+	/// </summary>
+	private static TheHoldCommon.PlayerStats.EHitName Read(TheHoldCommon.PlayerStats.EHitName x, ProtoReader source)
+	{
+		TheHoldCommon.PlayerStats.EHitName y;
+		int value = source.ReadInt32();
+		switch (value)
+		{
+			case 0:
+				y = TheHoldCommon.PlayerStats.EHitName.Default;
+				break;
+			case 1:
+				y = TheHoldCommon.PlayerStats.EHitName.HpCurrent;
+				break;
+			case 2:
+				y = TheHoldCommon.PlayerStats.EHitName.HpMax;
+				break;
+			case 3:
+				y = TheHoldCommon.PlayerStats.EHitName.HpRecover;
+				break;
+			case 4:
+				y = TheHoldCommon.PlayerStats.EHitName.Hit;
+				break;
+			case 5:
+				y = TheHoldCommon.PlayerStats.EHitName.Speed;
+				break;
+			case 6:
+				y = TheHoldCommon.PlayerStats.EHitName.RateCritical;
+				break;
+			case 7:
+				y = TheHoldCommon.PlayerStats.EHitName.RateCriticalRatio;
+				break;
+			case 8:
+				y = TheHoldCommon.PlayerStats.EHitName.RateMiss;
+				break;
+			case 9:
+				y = TheHoldCommon.PlayerStats.EHitName.RateDoubleHit;
+				break;
+			case 10:
+				y = TheHoldCommon.PlayerStats.EHitName.RateDoubleHitRatio;
+				break;
+			case 11:
+				y = TheHoldCommon.PlayerStats.EHitName.BurstCriticalRecover;
+				break;
+			case 12:
+				y = TheHoldCommon.PlayerStats.EHitName.RateHpSteal;
+				break;
+			case 13:
+				y = TheHoldCommon.PlayerStats.EHitName.RateHpRecover;
+				break;
+			case 14:
+				y = TheHoldCommon.PlayerStats.EHitName.Duration;
+				break;
+			case 15:
+				y = TheHoldCommon.PlayerStats.EHitName.RateHitRecover;
+				break;
+			case 16:
+				y = TheHoldCommon.PlayerStats.EHitName.RateTreasure;
+				break;
+			case 17:
+				y = TheHoldCommon.PlayerStats.EHitName.Pain;
+				break;
+			case 18:
+				y = TheHoldCommon.PlayerStats.EHitName.GoldByDistance;
+				break;
+			case 19:
+				y = TheHoldCommon.PlayerStats.EHitName.TurtleAttackPower;
+				break;
+			case 20:
+				y = TheHoldCommon.PlayerStats.EHitName.BloodSuckingByAttackPower;
+				break;
+			case 21:
+				y = TheHoldCommon.PlayerStats.EHitName.PainByAttackPower;
+				break;
+			case 22:
+				y = TheHoldCommon.PlayerStats.EHitName.FeverDuration;
+				break;
+			case 23:
+				y = TheHoldCommon.PlayerStats.EHitName.HpCurrentDecimal;
+				break;
+			case 24:
+				y = TheHoldCommon.PlayerStats.EHitName.HpRecoverDecimal;
+				break;
+			default:
+				source.ThrowEnumException(typeof(TheHoldCommon.PlayerStats.EHitName), value);
+				y = TheHoldCommon.PlayerStats.EHitName.Default;
+				break;
+		}
+		return y;
+	}
+	
+	/// <summary>
+	/// Encodes the mine state as field 1, varint. Read expects Idle, Recover and Active to be 0, 1
+	/// and 2.
+	/// </summary>
+	private static void Write(TheHoldCommon.Mine.MineState.EMineState x, ProtoWriter dest)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (x)
+		{
+			case TheHoldCommon.Mine.MineState.EMineState.Idle:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Mine.MineState.EMineState.Idle, dest);
+				break;
+			case TheHoldCommon.Mine.MineState.EMineState.Recover:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Mine.MineState.EMineState.Recover, dest);
+				break;
+			case TheHoldCommon.Mine.MineState.EMineState.Active:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Mine.MineState.EMineState.Active, dest);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(dest, x);
+				break;
+		}
+	}
+	
+	/// <summary>
+	/// Decodes a mine state from 0 to 2. Every other number throws.
+	/// </summary>
+	private static TheHoldCommon.Mine.MineState.EMineState Read(TheHoldCommon.Mine.MineState.EMineState x, ProtoReader source)
+	{
+		TheHoldCommon.Mine.MineState.EMineState y;
+		int value = source.ReadInt32();
+		switch (value)
+		{
+			case 0:
+				y = TheHoldCommon.Mine.MineState.EMineState.Idle;
+				break;
+			case 1:
+				y = TheHoldCommon.Mine.MineState.EMineState.Recover;
+				break;
+			case 2:
+				y = TheHoldCommon.Mine.MineState.EMineState.Active;
+				break;
+			default:
+				source.ThrowEnumException(typeof(TheHoldCommon.Mine.MineState.EMineState), value);
+				y = TheHoldCommon.Mine.MineState.EMineState.Idle;
+				break;
+		}
+		return y;
+	}
+	
+	/// <summary>
+	/// Encodes the magic type as field 1, varint. Read expects Default, Occfire, OccBoil and
+	/// OccFreeze to be 0 to 3.
+	/// </summary>
+	private static void Write(TheHoldCommon.Damage.EMagicType x, ProtoWriter dest)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (x)
+		{
+			case TheHoldCommon.Damage.EMagicType.Default:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EMagicType.Default, dest);
+				break;
+			case TheHoldCommon.Damage.EMagicType.Occfire:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EMagicType.Occfire, dest);
+				break;
+			case TheHoldCommon.Damage.EMagicType.OccBoil:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EMagicType.OccBoil, dest);
+				break;
+			case TheHoldCommon.Damage.EMagicType.OccFreeze:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EMagicType.OccFreeze, dest);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(dest, x);
+				break;
+		}
+	}
+	
+	/// <summary>
+	/// Decodes a magic type from 0 to 3. Every other number throws.
+	/// </summary>
+	private static TheHoldCommon.Damage.EMagicType Read(TheHoldCommon.Damage.EMagicType x, ProtoReader source)
+	{
+		TheHoldCommon.Damage.EMagicType y;
+		int value = source.ReadInt32();
+		switch (value)
+		{
+			case 0:
+				y = TheHoldCommon.Damage.EMagicType.Default;
+				break;
+			case 1:
+				y = TheHoldCommon.Damage.EMagicType.Occfire;
+				break;
+			case 2:
+				y = TheHoldCommon.Damage.EMagicType.OccBoil;
+				break;
+			case 3:
+				y = TheHoldCommon.Damage.EMagicType.OccFreeze;
+				break;
+			default:
+				source.ThrowEnumException(typeof(TheHoldCommon.Damage.EMagicType), value);
+				y = TheHoldCommon.Damage.EMagicType.Default;
+				break;
+		}
+		return y;
+	}
+	
+	/// <summary>
+	/// Encodes a clothing slot as field 1, varint. There are eight members, which Read maps to 0 to
+	/// 7, from CloseupTop through HandBehind.
+	/// </summary>
+	private static void Write(TheHoldCommon.ClothesDatas.EClothesType x, ProtoWriter dest)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (x)
+		{
+			case TheHoldCommon.ClothesDatas.EClothesType.CloseupTop:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.CloseupTop, dest);
+				break;
+			case TheHoldCommon.ClothesDatas.EClothesType.Tops:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Tops, dest);
+				break;
+			case TheHoldCommon.ClothesDatas.EClothesType.Back:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Back, dest);
+				break;
+			case TheHoldCommon.ClothesDatas.EClothesType.Gloves:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Gloves, dest);
+				break;
+			case TheHoldCommon.ClothesDatas.EClothesType.Pants:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Pants, dest);
+				break;
+			case TheHoldCommon.ClothesDatas.EClothesType.Shoes:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Shoes, dest);
+				break;
+			case TheHoldCommon.ClothesDatas.EClothesType.Decorate:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Decorate, dest);
+				break;
+			case TheHoldCommon.ClothesDatas.EClothesType.HandBehind:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.HandBehind, dest);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(dest, x);
+				break;
+		}
+	}
+	
+	/// <summary>
+	/// Decodes a clothing slot from 0 to 7. Every other number throws. The case order must match
+	/// the enum's declared values for a write and read to give back the same slot.
+	/// </summary>
+	private static TheHoldCommon.ClothesDatas.EClothesType Read(TheHoldCommon.ClothesDatas.EClothesType x, ProtoReader source)
+	{
+		TheHoldCommon.ClothesDatas.EClothesType y;
+		int value = source.ReadInt32();
+		switch (value)
+		{
+			case 0:
+				y = TheHoldCommon.ClothesDatas.EClothesType.CloseupTop;
+				break;
+			case 1:
+				y = TheHoldCommon.ClothesDatas.EClothesType.Tops;
+				break;
+			case 2:
+				y = TheHoldCommon.ClothesDatas.EClothesType.Back;
+				break;
+			case 3:
+				y = TheHoldCommon.ClothesDatas.EClothesType.Gloves;
+				break;
+			case 4:
+				y = TheHoldCommon.ClothesDatas.EClothesType.Pants;
+				break;
+			case 5:
+				y = TheHoldCommon.ClothesDatas.EClothesType.Shoes;
+				break;
+			case 6:
+				y = TheHoldCommon.ClothesDatas.EClothesType.Decorate;
+				break;
+			case 7:
+				y = TheHoldCommon.ClothesDatas.EClothesType.HandBehind;
+				break;
+			default:
+				source.ThrowEnumException(typeof(TheHoldCommon.ClothesDatas.EClothesType), value);
+				y = TheHoldCommon.ClothesDatas.EClothesType.CloseupTop;
+				break;
+		}
+		return y;
+	}
+	
+	/// <summary>
+	/// Encodes the clothes interface group as field 1, varint. Read expects Basic through Basic4 to
+	/// be 0 to 4 and Other to be 5.
+	/// </summary>
+	private static void Write(TheHoldCommon.ClothesDatas.EClothesInterfaceGroup x, ProtoWriter dest)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (x)
+		{
+			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic, dest);
+				break;
+			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic1:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic1, dest);
+				break;
+			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic2:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic2, dest);
+				break;
+			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic3:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic3, dest);
+				break;
+			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic4:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic4, dest);
+				break;
+			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Other:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Other, dest);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(dest, x);
+				break;
+		}
+	}
+	
+	/// <summary>
+	/// Decodes the interface group from 0 to 5. Every other number throws.
+	/// </summary>
+	private static TheHoldCommon.ClothesDatas.EClothesInterfaceGroup Read(TheHoldCommon.ClothesDatas.EClothesInterfaceGroup x, ProtoReader source)
+	{
+		TheHoldCommon.ClothesDatas.EClothesInterfaceGroup y;
+		int value = source.ReadInt32();
+		switch (value)
+		{
+			case 0:
+				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic;
+				break;
+			case 1:
+				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic1;
+				break;
+			case 2:
+				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic2;
+				break;
+			case 3:
+				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic3;
+				break;
+			case 4:
+				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic4;
+				break;
+			case 5:
+				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Other;
+				break;
+			default:
+				source.ThrowEnumException(typeof(TheHoldCommon.ClothesDatas.EClothesInterfaceGroup), value);
+				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic;
+				break;
+		}
+		return y;
+	}
+	
+	/// <summary>
+	/// Encodes the trap range shape as field 1, varint. Read expects Rectangle, Circle and Fan to
+	/// be 0, 1 and 2.
+	/// </summary>
+	private static void Write(TheHoldCommon.Traps.ETrapRangeType x, ProtoWriter dest)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (x)
+		{
+			case TheHoldCommon.Traps.ETrapRangeType.Rectangle:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Traps.ETrapRangeType.Rectangle, dest);
+				break;
+			case TheHoldCommon.Traps.ETrapRangeType.Circle:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Traps.ETrapRangeType.Circle, dest);
+				break;
+			case TheHoldCommon.Traps.ETrapRangeType.Fan:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Traps.ETrapRangeType.Fan, dest);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(dest, x);
+				break;
+		}
+	}
+	
+	/// <summary>
+	/// Decodes the trap range shape from 0 to 2. Every other number throws.
+	/// </summary>
+	private static TheHoldCommon.Traps.ETrapRangeType Read(TheHoldCommon.Traps.ETrapRangeType x, ProtoReader source)
+	{
+		TheHoldCommon.Traps.ETrapRangeType y;
+		int value = source.ReadInt32();
+		switch (value)
+		{
+			case 0:
+				y = TheHoldCommon.Traps.ETrapRangeType.Rectangle;
+				break;
+			case 1:
+				y = TheHoldCommon.Traps.ETrapRangeType.Circle;
+				break;
+			case 2:
+				y = TheHoldCommon.Traps.ETrapRangeType.Fan;
+				break;
+			default:
+				source.ThrowEnumException(typeof(TheHoldCommon.Traps.ETrapRangeType), value);
+				y = TheHoldCommon.Traps.ETrapRangeType.Rectangle;
+				break;
+		}
+		return y;
+	}
+	
+	/// <summary>
+	/// Encodes the trap target as field 1, varint. Both is its own member with its own number,
+	/// which Read maps from 2. Only the three exact members are accepted here, and any other value
+	/// throws.
+	/// </summary>
+	private static void Write(TheHoldCommon.Traps.ETrapTargetType x, ProtoWriter dest)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (x)
+		{
+			case TheHoldCommon.Traps.ETrapTargetType.Teammate:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Traps.ETrapTargetType.Teammate, dest);
+				break;
+			case TheHoldCommon.Traps.ETrapTargetType.Monster:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Traps.ETrapTargetType.Monster, dest);
+				break;
+			case TheHoldCommon.Traps.ETrapTargetType.Both:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Traps.ETrapTargetType.Both, dest);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(dest, x);
+				break;
+		}
+	}
+	
+	/// <summary>
+	/// Decodes the trap target from 0 to 2. Every other number throws.
+	/// </summary>
+	private static TheHoldCommon.Traps.ETrapTargetType Read(TheHoldCommon.Traps.ETrapTargetType x, ProtoReader source)
+	{
+		TheHoldCommon.Traps.ETrapTargetType y;
+		int value = source.ReadInt32();
+		switch (value)
+		{
+			case 0:
+				y = TheHoldCommon.Traps.ETrapTargetType.Teammate;
+				break;
+			case 1:
+				y = TheHoldCommon.Traps.ETrapTargetType.Monster;
+				break;
+			case 2:
+				y = TheHoldCommon.Traps.ETrapTargetType.Both;
+				break;
+			default:
+				source.ThrowEnumException(typeof(TheHoldCommon.Traps.ETrapTargetType), value);
+				y = TheHoldCommon.Traps.ETrapTargetType.Teammate;
+				break;
+		}
+		return y;
+	}
+	
+	/// <summary>
+	/// Encodes the damage result as field 1, varint. Read expects Normal, Critical and Miss to be
+	/// 0, 1 and 2.
+	/// </summary>
+	private static void Write(TheHoldCommon.Damage.EDamageType x, ProtoWriter dest)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (x)
+		{
+			case TheHoldCommon.Damage.EDamageType.Normal:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageType.Normal, dest);
+				break;
+			case TheHoldCommon.Damage.EDamageType.Critical:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageType.Critical, dest);
+				break;
+			case TheHoldCommon.Damage.EDamageType.Miss:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageType.Miss, dest);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(dest, x);
+				break;
+		}
+	}
+	
+	/// <summary>
+	/// Decodes the damage result from 0 to 2. Every other number throws.
+	/// </summary>
+	private static TheHoldCommon.Damage.EDamageType Read(TheHoldCommon.Damage.EDamageType x, ProtoReader source)
+	{
+		TheHoldCommon.Damage.EDamageType y;
+		int value = source.ReadInt32();
+		switch (value)
+		{
+			case 0:
+				y = TheHoldCommon.Damage.EDamageType.Normal;
+				break;
+			case 1:
+				y = TheHoldCommon.Damage.EDamageType.Critical;
+				break;
+			case 2:
+				y = TheHoldCommon.Damage.EDamageType.Miss;
+				break;
+			default:
+				source.ThrowEnumException(typeof(TheHoldCommon.Damage.EDamageType), value);
+				y = TheHoldCommon.Damage.EDamageType.Normal;
+				break;
+		}
+		return y;
+	}
+	
+	/// <summary>
+	/// Encodes the shop item type as field 1, varint, holding the member's underlying int. Only the
+	/// six members named below are written. Any other value throws after the header has already
+	/// gone into dest.
+	/// </summary>
+	private static void Write(TheHoldCommon.ShopData.EShopItemType x, ProtoWriter dest)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch (x)
+		{
+			case TheHoldCommon.ShopData.EShopItemType.Not:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ShopData.EShopItemType.Not, dest);
+				break;
+			case TheHoldCommon.ShopData.EShopItemType.Avatars:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ShopData.EShopItemType.Avatars, dest);
+				break;
+			case TheHoldCommon.ShopData.EShopItemType.Player_collect_props:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ShopData.EShopItemType.Player_collect_props, dest);
+				break;
+			case TheHoldCommon.ShopData.EShopItemType.Intermediate_materials:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ShopData.EShopItemType.Intermediate_materials, dest);
+				break;
+			case TheHoldCommon.ShopData.EShopItemType.Throw_away_item:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ShopData.EShopItemType.Throw_away_item, dest);
+				break;
+			case TheHoldCommon.ShopData.EShopItemType.Special_resources:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ShopData.EShopItemType.Special_resources, dest);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(dest, x);
+				break;
+		}
+	}
+}

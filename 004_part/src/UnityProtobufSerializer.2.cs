@@ -1,0 +1,437 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
+{
+    private static void Write(global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData obj, ProtoWriter writer)
+    {
+        // Only the exact type is accepted. Fields declared on a subclass would silently be lost,
+        // so a subtype throws instead.
+        if (obj.GetType() != typeof(global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData), obj.GetType());
+        }
+        string __unpacked = obj.Sheetid;
+        // A null string is omitted, and the reader then leaves the property untouched. Null and
+        // "never set" cannot be told apart, while an empty string is still written and comes back
+        // as empty.
+        if (__unpacked != null)
+        {
+            // Field numbers and wire types must match the reading side exactly. Changing number 1
+            // or 2 breaks decoding with existing peers.
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteString(__unpacked, writer);
+        }
+        string __unpacked2 = obj.Pagename;
+        if (__unpacked2 != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteString(__unpacked2, writer);
+        }
+    }
+    /// <summary>
+    /// obj may be an existing instance to merge into. Fields present in the stream overwrite its
+    /// values, and absent ones keep what it had. If obj is null, an instance is created on the
+    /// first field.
+    /// </summary>
+    private static global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData Read(global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData obj, ProtoReader reader)
+    {
+        // A header of zero marks the end of this message. Fields may arrive in any order, and a
+        // repeated field simply overwrites the earlier value.
+        while (reader.ReadFieldHeader() > 0)
+        {
+            switch (reader.FieldNumber)
+            {
+                case 1:
+                {
+                    if (obj == null)
+                    {
+                        global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData __unpacked = new global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData();
+                        // The new instance is registered with the reader before any field is
+                        // assigned. Keep this call ahead of the property setters.
+                        ProtoReader.NoteObject(__unpacked, reader);
+                        obj = __unpacked;
+                    }
+                    string __value = reader.ReadString();
+                    if (__value != null)
+                    {
+                        obj.Sheetid = __value;
+                    }
+                    continue;
+                }
+                case 2:
+                {
+                    if (obj == null)
+                    {
+                        global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData __unpacked = new global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData();
+                        ProtoReader.NoteObject(__unpacked, reader);
+                        obj = __unpacked;
+                    }
+                    string __value = reader.ReadString();
+                    if (__value != null)
+                    {
+                        obj.Pagename = __value;
+                    }
+                    continue;
+                }
+                default:
+                {
+                    if (obj == null)
+                    {
+                        global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData __unpacked = new global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData();
+                        ProtoReader.NoteObject(__unpacked, reader);
+                        obj = __unpacked;
+                    }
+                    // Unknown field numbers are skipped rather than rejected, so a peer sending
+                    // extra fields still decodes. The instance is still created, so a message made
+                    // only of unknown fields yields an object.
+                    reader.SkipField();
+                }
+                continue;
+            }
+        }
+
+        // An empty message still returns a fresh instance, never null.
+        if (obj == null)
+        {
+            global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData __unpacked = new global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData();
+            ProtoReader.NoteObject(__unpacked, reader);
+            obj = __unpacked;
+        }
+        return obj;
+    }
+
+    private static void Write(global::TheHoldCommon.OperationData.CheatAddFunds obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::TheHoldCommon.OperationData.CheatAddFunds))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.OperationData.CheatAddFunds), obj.GetType());
+        }
+        string __unpacked = obj.Name;
+        if (__unpacked != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteString(__unpacked, writer);
+        }
+        int __unpacked2 = obj.Count;
+        // Zero is not written, so an absent field and Count 0 decode the same. A negative Count is
+        // still sent, and as an int32 varint it costs 10 bytes on the wire; for example, -1 takes
+        // 10 bytes against 1 byte for 1.
+        if (__unpacked2 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoWriter.WriteInt32(__unpacked2, writer);
+        }
+    }
+    /// <summary>
+    /// Field 1 holds Name and field 2 holds Count. They must stay in step with the matching Write
+    /// above.
+    /// </summary>
+    private static global::TheHoldCommon.OperationData.CheatAddFunds Read(global::TheHoldCommon.OperationData.CheatAddFunds obj, ProtoReader reader)
+    {
+        while (reader.ReadFieldHeader() > 0)
+        {
+            switch (reader.FieldNumber)
+            {
+                case 1:
+                {
+                    if (obj == null)
+                    {
+                        global::TheHoldCommon.OperationData.CheatAddFunds __unpacked = new global::TheHoldCommon.OperationData.CheatAddFunds();
+                        ProtoReader.NoteObject(__unpacked, reader);
+                        obj = __unpacked;
+                    }
+                    string __value = reader.ReadString();
+                    if (__value != null)
+                    {
+                        obj.Name = __value;
+                    }
+                    continue;
+                }
+                case 2:
+                {
+                    if (obj == null)
+                    {
+                        global::TheHoldCommon.OperationData.CheatAddFunds __unpacked = new global::TheHoldCommon.OperationData.CheatAddFunds();
+                        ProtoReader.NoteObject(__unpacked, reader);
+                        obj = __unpacked;
+                    }
+                    // Count is assigned even when zero is read explicitly, unlike the string
+                    // fields, which ignore a null result.
+                    int __value = reader.ReadInt32();
+                    obj.Count = __value;
+                    continue;
+                }
+                default:
+                {
+                    if (obj == null)
+                    {
+                        global::TheHoldCommon.OperationData.CheatAddFunds __unpacked = new global::TheHoldCommon.OperationData.CheatAddFunds();
+                        ProtoReader.NoteObject(__unpacked, reader);
+                        obj = __unpacked;
+                    }
+                    reader.SkipField();
+                }
+                continue;
+            }
+        }
+
+        if (obj == null)
+        {
+            global::TheHoldCommon.OperationData.CheatAddFunds __unpacked = new global::TheHoldCommon.OperationData.CheatAddFunds();
+            ProtoReader.NoteObject(__unpacked, reader);
+            obj = __unpacked;
+        }
+        return obj;
+    }
+
+    private static void Write(global::TheHoldCommon.OperationData.ReqLoginData obj, ProtoWriter writer)
+    {
+        // Same exact-type rule as the other writers. A derived login type cannot be sent through
+        // this path.
+        if (obj.GetType() != typeof(global::TheHoldCommon.OperationData.ReqLoginData))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.OperationData.ReqLoginData), obj.GetType());
+        }
+        string __unpacked = obj.UnityDeviceID;
+        if (__unpacked != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteString(__unpacked, writer);
+        }
+        string __unpacked2 = obj.PlatformUserID;
+        if (__unpacked2 != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteString(__unpacked2, writer);
+        }
+        global::TheHoldCommon.Support.Languages __unpacked3 = obj.Language;
+        // The zero member is never sent. The reader then leaves Language as the target object
+        // already had it, so zero survives a round trip only if that is also the constructed
+        // default.
+        if (__unpacked3 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            int __number3 = (int)__unpacked3;
+            // Only values 0 through 42 are written, and the reader applies the same bounds.
+            // Widening the Languages enum means changing both checks, or new members throw here
+            // and on the other side; a negative value also throws.
+            if (__number3 >= 0 && __number3 <= 42)
+            {
+                ProtoWriter.WriteInt32(__number3, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, __unpacked3);
+            }
+        }
+        global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType __unpacked4 = obj.PlatformType;
+        if (__unpacked4 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            int __number4 = (int)__unpacked4;
+            // PlatformType accepts only 0 through 2 on both write and read. A value of 3 throws
+            // rather than being sent as an unknown number.
+            if (__number4 >= 0 && __number4 <= 2)
+            {
+                ProtoWriter.WriteInt32(__number4, writer);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(writer, __unpacked4);
+            }
+        }
+    }
+    private static global::TheHoldCommon.OperationData.ReqLoginData Read(global::TheHoldCommon.OperationData.ReqLoginData obj, ProtoReader reader)
+    {
+        // These locals start at the zero member. They are only replaced by a value that passed the
+        // range check.
+        global::TheHoldCommon.Support.Languages __unpacked3 = default(global::TheHoldCommon.Support.Languages);
+        global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType __unpacked4 = default(global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType);
+        while (reader.ReadFieldHeader() > 0)
+        {
+            switch (reader.FieldNumber)
+            {
+                case 1:
+                {
+                    if (obj == null)
+                    {
+                        global::TheHoldCommon.OperationData.ReqLoginData __unpacked = new global::TheHoldCommon.OperationData.ReqLoginData();
+                        ProtoReader.NoteObject(__unpacked, reader);
+                        obj = __unpacked;
+                    }
+                    string __value = reader.ReadString();
+                    if (__value != null)
+                    {
+                        obj.UnityDeviceID = __value;
+                    }
+                    continue;
+                }
+                case 2:
+                {
+                    if (obj == null)
+                    {
+                        global::TheHoldCommon.OperationData.ReqLoginData __unpacked = new global::TheHoldCommon.OperationData.ReqLoginData();
+                        ProtoReader.NoteObject(__unpacked, reader);
+                        obj = __unpacked;
+                    }
+                    string __value = reader.ReadString();
+                    if (__value != null)
+                    {
+                        obj.PlatformUserID = __value;
+                    }
+                    continue;
+                }
+                case 3:
+                {
+                    if (obj == null)
+                    {
+                        global::TheHoldCommon.OperationData.ReqLoginData __unpacked = new global::TheHoldCommon.OperationData.ReqLoginData();
+                        ProtoReader.NoteObject(__unpacked, reader);
+                        obj = __unpacked;
+                    }
+                    int __unpacked5 = reader.ReadInt32();
+                    // Out-of-range values such as 43 or -1 throw here. The assignment below is
+                    // then never reached, so a bad enum aborts the whole message instead of being
+                    // dropped.
+                    if (__unpacked5 >= 0 && __unpacked5 <= 42)
+                    {
+                        __unpacked3 = (global::TheHoldCommon.Support.Languages)__unpacked5;
+                    }
+                    else
+                    {
+                        reader.ThrowEnumException(typeof(global::TheHoldCommon.Support.Languages), __unpacked5);
+                    }
+
+                    global::TheHoldCommon.Support.Languages __unpacked6 = __unpacked3;
+                    obj.Language = __unpacked6;
+                    continue;
+                }
+                case 4:
+                {
+                    if (obj == null)
+                    {
+                        global::TheHoldCommon.OperationData.ReqLoginData __unpacked = new global::TheHoldCommon.OperationData.ReqLoginData();
+                        ProtoReader.NoteObject(__unpacked, reader);
+                        obj = __unpacked;
+                    }
+                    int __unpacked7 = reader.ReadInt32();
+                    if (__unpacked7 >= 0 && __unpacked7 <= 2)
+                    {
+                        __unpacked4 = (global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType)__unpacked7;
+                    }
+                    else
+                    {
+                        reader.ThrowEnumException(typeof(global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType), __unpacked7);
+                    }
+
+                    global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType __unpacked8 = __unpacked4;
+                    obj.PlatformType = __unpacked8;
+                    continue;
+                }
+                default:
+                {
+                    if (obj == null)
+                    {
+                        global::TheHoldCommon.OperationData.ReqLoginData __unpacked = new global::TheHoldCommon.OperationData.ReqLoginData();
+                        ProtoReader.NoteObject(__unpacked, reader);
+                        obj = __unpacked;
+                    }
+                    reader.SkipField();
+                }
+                continue;
+            }
+        }
+
+        if (obj == null)
+        {
+            global::TheHoldCommon.OperationData.ReqLoginData __unpacked = new global::TheHoldCommon.OperationData.ReqLoginData();
+            ProtoReader.NoteObject(__unpacked, reader);
+            obj = __unpacked;
+        }
+        return obj;
+    }
+
+    private static void Write(global::TheHoldCommon.OperationData.CAccessDeniedInfo obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::TheHoldCommon.OperationData.CAccessDeniedInfo))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.OperationData.CAccessDeniedInfo), obj.GetType());
+        }
+        System.DateTime __unpacked9 = obj.BeforeTime;
+        // BeforeTime has no default check, so it is always sent, even for DateTime.MinValue. The
+        // BCL helper writes it as a length-delimited sub-record, which is why the header must say
+        // WireType.String.
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+        ProtoBuf.BclHelpers.WriteDateTime(__unpacked9, writer);
+        string __unpacked10 = obj.Reason;
+        if (__unpacked10 != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoWriter.WriteString(__unpacked10, writer);
+        }
+    }
+    /// <summary>
+    /// Field 1 holds BeforeTime and field 2 holds Reason. They must stay in step with the matching
+    /// Write above.
+    /// </summary>
+    private static global::TheHoldCommon.OperationData.CAccessDeniedInfo Read(global::TheHoldCommon.OperationData.CAccessDeniedInfo obj, ProtoReader reader)
+    {
+        while (reader.ReadFieldHeader() > 0)
+        {
+            switch (reader.FieldNumber)
+            {
+                case 1:
+                {
+                    if (obj == null)
+                    {
+                        global::TheHoldCommon.OperationData.CAccessDeniedInfo __unpacked = new global::TheHoldCommon.OperationData.CAccessDeniedInfo();
+                        ProtoReader.NoteObject(__unpacked, reader);
+                        obj = __unpacked;
+                    }
+                    // A time read here replaces BeforeTime outright. If field 1 is missing, the
+                    // object keeps its prior or default time.
+                    System.DateTime __value = ProtoBuf.BclHelpers.ReadDateTime(reader);
+                    obj.BeforeTime = __value;
+                    continue;
+                }
+                case 2:
+                {
+                    if (obj == null)
+                    {
+                        global::TheHoldCommon.OperationData.CAccessDeniedInfo __unpacked = new global::TheHoldCommon.OperationData.CAccessDeniedInfo();
+                        ProtoReader.NoteObject(__unpacked, reader);
+                        obj = __unpacked;
+                    }
+                    string __value = reader.ReadString();
+                    if (__value != null)
+                    {
+                        obj.Reason = __value;
+                    }
+                    continue;
+                }
+                default:
+                {
+                    if (obj == null)
+                    {
+                        global::TheHoldCommon.OperationData.CAccessDeniedInfo __unpacked = new global::TheHoldCommon.OperationData.CAccessDeniedInfo();
+                        ProtoReader.NoteObject(__unpacked, reader);
+                        obj = __unpacked;
+                    }
+                    reader.SkipField();
+                }
+                continue;
+            }
+        }
+
+        if (obj == null)
+        {
+            global::TheHoldCommon.OperationData.CAccessDeniedInfo __unpacked = new global::TheHoldCommon.OperationData.CAccessDeniedInfo();
+            ProtoReader.NoteObject(__unpacked, reader);
+            obj = __unpacked;
+        }
+        return obj;
+    }
+
+}

@@ -1,0 +1,823 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+using ProtoBuf;
+using ProtoBuf.Meta;
+using TheHoldCommon;
+using TheHoldCommon.Quests;
+
+public sealed partial class UnityProtobufSerializer : TypeModel
+{
+	/// <summary>
+	/// Writes one ConditionDescr as protobuf fields 1–6. A field that holds its default (TALK,
+	/// group 0, count 1, local false, level 1) is left out, so the reader keeps whatever a freshly
+	/// built ConditionDescr holds for it.
+	/// </summary>
+	private static void Write(ConditionDescr a, ProtoWriter b)
+	{
+		// Only the exact type is accepted. A subclass throws here rather than being written
+		// without its extra members.
+		if (a.GetType() != typeof(ConditionDescr))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(ConditionDescr), a.GetType());
+		}
+		// TALK is the default and is never written. A message without field 1 therefore means TALK
+		// only if a new ConditionDescr starts out as TALK.
+		EQuestConditionType conditionType = a.ConditionType;
+		if (conditionType != EQuestConditionType.TALK)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			// Wire numbers are fixed by these cases, not by the enum's declared values. Reordering
+			// enum members leaves the format unchanged, but the reader's switch must keep the same
+			// numbers.
+			switch (conditionType)
+			{
+			case EQuestConditionType.TALK:
+				ProtoWriter.WriteInt32(0, b);
+				break;
+			case EQuestConditionType.KILL:
+				ProtoWriter.WriteInt32(1, b);
+				break;
+			case EQuestConditionType.OBJECT_COLLECT:
+				ProtoWriter.WriteInt32(2, b);
+				break;
+			case EQuestConditionType.OBJECT_COLLECT_LOCAL_LEVEL:
+				ProtoWriter.WriteInt32(3, b);
+				break;
+			case EQuestConditionType.OBJECT_COLLECT_WORLDMAP_LEVEL:
+				ProtoWriter.WriteInt32(4, b);
+				break;
+			case EQuestConditionType.KILL_GROUP:
+				ProtoWriter.WriteInt32(5, b);
+				break;
+			case EQuestConditionType.DO:
+				ProtoWriter.WriteInt32(6, b);
+				break;
+			case EQuestConditionType.APPROACH_WORLDMAP_PICT:
+				ProtoWriter.WriteInt32(7, b);
+				break;
+			case EQuestConditionType.BECOME_LEVEL:
+				ProtoWriter.WriteInt32(8, b);
+				break;
+			case EQuestConditionType.ARENA:
+				ProtoWriter.WriteInt32(9, b);
+				break;
+			case EQuestConditionType.PART_MOVE:
+				ProtoWriter.WriteInt32(10, b);
+				break;
+			case EQuestConditionType.SIZE_BECOME:
+				ProtoWriter.WriteInt32(11, b);
+				break;
+			case EQuestConditionType.APPROACH_QUEST:
+				ProtoWriter.WriteInt32(12, b);
+				break;
+			case EQuestConditionType.READ_WORLDMAP_PICT:
+				ProtoWriter.WriteInt32(13, b);
+				break;
+			case EQuestConditionType.SIZE_WORLDMAP_PICT:
+				ProtoWriter.WriteInt32(14, b);
+				break;
+			case EQuestConditionType.PART_EAT:
+				ProtoWriter.WriteInt32(15, b);
+				break;
+			case EQuestConditionType.PART_ZERO:
+				ProtoWriter.WriteInt32(16, b);
+				break;
+			case EQuestConditionType.MARRIAGE_MONSTER:
+				ProtoWriter.WriteInt32(17, b);
+				break;
+			case EQuestConditionType.PET_SUPPORT:
+				ProtoWriter.WriteInt32(18, b);
+				break;
+			case EQuestConditionType.QUEST_LOG_READ:
+				ProtoWriter.WriteInt32(19, b);
+				break;
+			case EQuestConditionType.CONDITION_OWNER:
+				ProtoWriter.WriteInt32(20, b);
+				break;
+			case EQuestConditionType.HELP:
+				ProtoWriter.WriteInt32(21, b);
+				break;
+			case EQuestConditionType.PART_REDUCE:
+				ProtoWriter.WriteInt32(22, b);
+				break;
+			case EQuestConditionType.BUY_ITEM:
+				ProtoWriter.WriteInt32(23, b);
+				break;
+			case EQuestConditionType.SELL_ITEM:
+				ProtoWriter.WriteInt32(24, b);
+				break;
+			case EQuestConditionType.ACCUMULATION_GAME:
+				ProtoWriter.WriteInt32(25, b);
+				break;
+			// A member with no case here, such as a newly added one, makes the write fail instead
+			// of emitting an unreadable number.
+			default:
+				ProtoWriter.ThrowEnumException(b, conditionType);
+				break;
+			}
+		}
+		byte group = a.Group;
+		if (group != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteByte(group, b);
+		}
+		string objectName = a.ObjectName;
+		if (objectName != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+			ProtoWriter.WriteString(objectName, b);
+		}
+		int count = a.Count;
+		// Count and level use 1 as their omitted default, not 0. A count of 0 is written out
+		// explicitly.
+		if (count != 1)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			ProtoWriter.WriteInt32(count, b);
+		}
+		bool local = a.Local;
+		if (local)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+			ProtoWriter.WriteBoolean(local, b);
+		}
+		int level = a.Level;
+		if (level != 1)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+			ProtoWriter.WriteInt32(level, b);
+		}
+	}
+
+	/// <summary>
+	/// Fills an existing ConditionDescr, or creates one on the first field it meets. NoteObject
+	/// registers the new object with the reader for reference tracking before any member is set.
+	/// </summary>
+	private static ConditionDescr Read(ConditionDescr a, ProtoReader b)
+	{
+		// Fields may come in any order. A repeated scalar field overwrites the earlier value.
+		while (b.ReadFieldHeader() > 0)
+		{
+			switch (b.FieldNumber)
+			{
+			case 1:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new ConditionDescr(), b);
+				}
+				int num = b.ReadInt32();
+				EQuestConditionType valueFromInt = default(EQuestConditionType);
+				// Must mirror the writer's switch. A number outside 0–25 throws rather than
+				// producing an undefined enum value.
+				switch (num)
+				{
+				case 0:
+					valueFromInt = EQuestConditionType.TALK;
+					break;
+				case 1:
+					valueFromInt = EQuestConditionType.KILL;
+					break;
+				case 2:
+					valueFromInt = EQuestConditionType.OBJECT_COLLECT;
+					break;
+				case 3:
+					valueFromInt = EQuestConditionType.OBJECT_COLLECT_LOCAL_LEVEL;
+					break;
+				case 4:
+					valueFromInt = EQuestConditionType.OBJECT_COLLECT_WORLDMAP_LEVEL;
+					break;
+				case 5:
+					valueFromInt = EQuestConditionType.KILL_GROUP;
+					break;
+				case 6:
+					valueFromInt = EQuestConditionType.DO;
+					break;
+				case 7:
+					valueFromInt = EQuestConditionType.APPROACH_WORLDMAP_PICT;
+					break;
+				case 8:
+					valueFromInt = EQuestConditionType.BECOME_LEVEL;
+					break;
+				case 9:
+					valueFromInt = EQuestConditionType.ARENA;
+					break;
+				case 10:
+					valueFromInt = EQuestConditionType.PART_MOVE;
+					break;
+				case 11:
+					valueFromInt = EQuestConditionType.SIZE_BECOME;
+					break;
+				case 12:
+					valueFromInt = EQuestConditionType.APPROACH_QUEST;
+					break;
+				case 13:
+					valueFromInt = EQuestConditionType.READ_WORLDMAP_PICT;
+					break;
+				case 14:
+					valueFromInt = EQuestConditionType.SIZE_WORLDMAP_PICT;
+					break;
+				case 15:
+					valueFromInt = EQuestConditionType.PART_EAT;
+					break;
+				case 16:
+					valueFromInt = EQuestConditionType.PART_ZERO;
+					break;
+				case 17:
+					valueFromInt = EQuestConditionType.MARRIAGE_MONSTER;
+					break;
+				case 18:
+					valueFromInt = EQuestConditionType.PET_SUPPORT;
+					break;
+				case 19:
+					valueFromInt = EQuestConditionType.QUEST_LOG_READ;
+					break;
+				case 20:
+					valueFromInt = EQuestConditionType.CONDITION_OWNER;
+					break;
+				case 21:
+					valueFromInt = EQuestConditionType.HELP;
+					break;
+				case 22:
+					valueFromInt = EQuestConditionType.PART_REDUCE;
+					break;
+				case 23:
+					valueFromInt = EQuestConditionType.BUY_ITEM;
+					break;
+				case 24:
+					valueFromInt = EQuestConditionType.SELL_ITEM;
+					break;
+				case 25:
+					valueFromInt = EQuestConditionType.ACCUMULATION_GAME;
+					break;
+				default:
+					b.ThrowEnumException(typeof(EQuestConditionType), num);
+					break;
+				}
+				a.ConditionType = valueFromInt;
+				break;
+			}
+			case 2:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new ConditionDescr(), b);
+				}
+				byte group = b.ReadByte();
+				a.Group = group;
+				break;
+			}
+			case 3:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new ConditionDescr(), b);
+				}
+				string text = b.ReadString();
+				if (text != null)
+				{
+					a.ObjectName = text;
+				}
+				break;
+			}
+			case 4:
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new ConditionDescr(), b);
+				}
+				a.Count = b.ReadInt32();
+				break;
+			case 5:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new ConditionDescr(), b);
+				}
+				bool local = b.ReadBoolean();
+				a.Local = local;
+				break;
+			}
+			case 6:
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new ConditionDescr(), b);
+				}
+				a.Level = b.ReadInt32();
+				break;
+			// Unknown field numbers are skipped, so data written with extra fields still loads.
+			default:
+				{
+					if (a == null)
+					{
+						ProtoReader.NoteObject(a = new ConditionDescr(), b);
+					}
+					b.SkipField();
+					break;
+				}
+			}
+		}
+		// An empty message (no fields) still yields a new, registered object, never null.
+		if (a == null)
+		{
+			ProtoReader.NoteObject(a = new ConditionDescr(), b);
+		}
+		return a;
+	}
+
+	/// <summary>
+	/// Writes a CQuestDescr. Field numbers 5–7 are not used, so a reader skips them if they appear.
+	/// </summary>
+	private static void Write(CQuestDescr a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(CQuestDescr))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(CQuestDescr), a.GetType());
+		}
+		string name = a.Name;
+		if (name != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+			ProtoWriter.WriteString(name, b);
+		}
+		// Each element is its own length-prefixed field 2. Null elements are dropped, so [x, null,
+		// y] reads back as [x, y] and later indices shift.
+		ConditionDescr[] acceptions = a.Acceptions;
+		if (acceptions != null)
+		{
+			foreach (ConditionDescr conditionDescr in acceptions)
+			{
+				if (conditionDescr != null)
+				{
+					ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+					SubItemToken token = ProtoWriter.StartSubItem(conditionDescr, b);
+					Write(conditionDescr, b);
+					ProtoWriter.EndSubItem(token, b);
+				}
+			}
+		}
+		ConditionDescr[] conditions = a.Conditions;
+		if (conditions != null)
+		{
+			foreach (ConditionDescr conditionDescr2 in conditions)
+			{
+				if (conditionDescr2 != null)
+				{
+					ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+					SubItemToken token = ProtoWriter.StartSubItem(conditionDescr2, b);
+					Write(conditionDescr2, b);
+					ProtoWriter.EndSubItem(token, b);
+				}
+			}
+		}
+		// None is the omitted default, so a missing field 4 relies on a new CQuestDescr starting
+		// at None.
+		EQuestResetType resetType = a.ResetType;
+		if (resetType != EQuestResetType.None)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			switch (resetType)
+			{
+			case EQuestResetType.None:
+				ProtoWriter.WriteInt32(0, b);
+				break;
+			case EQuestResetType.Daily:
+				ProtoWriter.WriteInt32(1, b);
+				break;
+			case EQuestResetType.Weekly:
+				ProtoWriter.WriteInt32(2, b);
+				break;
+			case EQuestResetType.Monthly:
+				ProtoWriter.WriteInt32(3, b);
+				break;
+			case EQuestResetType.Custom:
+				ProtoWriter.WriteInt32(4, b);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(b, resetType);
+				break;
+			}
+		}
+		bool mainColor = a.MainColor;
+		if (mainColor)
+		{
+			ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+			ProtoWriter.WriteBoolean(mainColor, b);
+		}
+		bool randomAccess = a.RandomAccess;
+		if (randomAccess)
+		{
+			ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+			ProtoWriter.WriteBoolean(randomAccess, b);
+		}
+		string rewards = a.Rewards;
+		if (rewards != null)
+		{
+			ProtoWriter.WriteFieldHeader(10, WireType.String, b);
+			ProtoWriter.WriteString(rewards, b);
+		}
+	}
+
+	/// <summary>
+	/// Reads a CQuestDescr. Repeated fields are appended to any array already on the object rather
+	/// than replacing it.
+	/// </summary>
+	private static CQuestDescr Read(CQuestDescr a, ProtoReader b)
+	{
+		while (b.ReadFieldHeader() > 0)
+		{
+			switch (b.FieldNumber)
+			{
+			case 1:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new CQuestDescr(), b);
+				}
+				string text = b.ReadString();
+				if (text != null)
+				{
+					a.Name = text;
+				}
+				break;
+			}
+			case 2:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new CQuestDescr(), b);
+				}
+				ConditionDescr[] acceptions = a.Acceptions;
+				// Collects the whole run of consecutive field-2 entries in one pass.
+				// TryReadFieldHeader only consumes the next header when it carries the same
+				// number.
+				List<ConditionDescr> source = new List<ConditionDescr>();
+				int fieldNumber = b.FieldNumber;
+				do
+				{
+					List<ConditionDescr> list = source;
+					SubItemToken token = ProtoReader.StartSubItem(b);
+					ConditionDescr item = Read(null, b);
+					ProtoReader.EndSubItem(token, b);
+					list.Add(item);
+				}
+				while (b.TryReadFieldHeader(fieldNumber));
+				ConditionDescr[] final;
+				// fieldNumber is reused from here on as the count of elements already present.
+				int num = ((acceptions != null) ? acceptions.Length : 0);
+				fieldNumber = num;
+				// Old elements come first, then the new ones. For example, 2 existing plus 3 read
+				// gives an array of 5. If the entries are split by other fields, a later field 2
+				// repeats this and appends again.
+				ConditionDescr[] array = new ConditionDescr[fieldNumber + source.Count];
+				if (num != 0)
+				{
+					Array.Copy(acceptions, 0, array, 0, fieldNumber);
+				}
+				source.CopyTo(array, fieldNumber);
+				final = array;
+				if (final != null)
+				{
+					a.Acceptions = final;
+				}
+				break;
+			}
+			case 3:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new CQuestDescr(), b);
+				}
+				ConditionDescr[] acceptions = a.Conditions;
+				List<ConditionDescr> source = new List<ConditionDescr>();
+				int fieldNumber = b.FieldNumber;
+				do
+				{
+					List<ConditionDescr> list = source;
+					SubItemToken token = ProtoReader.StartSubItem(b);
+					ConditionDescr item = Read(null, b);
+					ProtoReader.EndSubItem(token, b);
+					list.Add(item);
+				}
+				while (b.TryReadFieldHeader(fieldNumber));
+				ConditionDescr[] final;
+				int num = ((acceptions != null) ? acceptions.Length : 0);
+				fieldNumber = num;
+				ConditionDescr[] array = new ConditionDescr[fieldNumber + source.Count];
+				if (num != 0)
+				{
+					Array.Copy(acceptions, 0, array, 0, fieldNumber);
+				}
+				source.CopyTo(array, fieldNumber);
+				final = array;
+				if (final != null)
+				{
+					a.Conditions = final;
+				}
+				break;
+			}
+			case 4:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new CQuestDescr(), b);
+				}
+				int num = b.ReadInt32();
+				EQuestResetType valueFromInt = default(EQuestResetType);
+				switch (num)
+				{
+				case 0:
+					valueFromInt = EQuestResetType.None;
+					break;
+				case 1:
+					valueFromInt = EQuestResetType.Daily;
+					break;
+				case 2:
+					valueFromInt = EQuestResetType.Weekly;
+					break;
+				case 3:
+					valueFromInt = EQuestResetType.Monthly;
+					break;
+				case 4:
+					valueFromInt = EQuestResetType.Custom;
+					break;
+				default:
+					b.ThrowEnumException(typeof(EQuestResetType), num);
+					break;
+				}
+				a.ResetType = valueFromInt;
+				break;
+			}
+			case 8:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new CQuestDescr(), b);
+				}
+				bool mainColor = b.ReadBoolean();
+				a.MainColor = mainColor;
+				break;
+			}
+			case 9:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new CQuestDescr(), b);
+				}
+				bool randomAccess = b.ReadBoolean();
+				a.RandomAccess = randomAccess;
+				break;
+			}
+			case 10:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new CQuestDescr(), b);
+				}
+				string text2 = b.ReadString();
+				if (text2 != null)
+				{
+					a.Rewards = text2;
+				}
+				break;
+			}
+			default:
+				{
+					if (a == null)
+					{
+						ProtoReader.NoteObject(a = new CQuestDescr(), b);
+					}
+					b.SkipField();
+					break;
+				}
+			}
+		}
+		if (a == null)
+		{
+			ProtoReader.NoteObject(a = new CQuestDescr(), b);
+		}
+		return a;
+	}
+
+	/// <summary>
+	/// Writes the quest list as repeated field 1. Null quests are dropped, as for conditions.
+	/// </summary>
+	private static void Write(CQuestDescrs a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(CQuestDescrs))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(CQuestDescrs), a.GetType());
+		}
+		CQuestDescr[] quests = a.Quests;
+		if (quests != null)
+		{
+			foreach (CQuestDescr cQuestDescr in quests)
+			{
+				if (cQuestDescr != null)
+				{
+					ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+					SubItemToken token = ProtoWriter.StartSubItem(cQuestDescr, b);
+					Write(cQuestDescr, b);
+					ProtoWriter.EndSubItem(token, b);
+				}
+			}
+		}
+	}
+
+	/// <summary>
+	/// Entries are appended to any Quests array already present, in stream order.
+	/// </summary>
+	private static CQuestDescrs Read(CQuestDescrs a, ProtoReader b)
+	{
+		while (b.ReadFieldHeader() > 0)
+		{
+			switch (b.FieldNumber)
+			{
+			case 1:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new CQuestDescrs(), b);
+				}
+				CQuestDescr[] quests = a.Quests;
+				List<CQuestDescr> source = new List<CQuestDescr>();
+				int fieldNumber = b.FieldNumber;
+				do
+				{
+					List<CQuestDescr> list = source;
+					SubItemToken token = ProtoReader.StartSubItem(b);
+					CQuestDescr item = Read(null, b);
+					ProtoReader.EndSubItem(token, b);
+					list.Add(item);
+				}
+				while (b.TryReadFieldHeader(fieldNumber));
+				CQuestDescr[] final;
+				int num = ((quests != null) ? quests.Length : 0);
+				fieldNumber = num;
+				CQuestDescr[] array = new CQuestDescr[fieldNumber + source.Count];
+				if (num != 0)
+				{
+					Array.Copy(quests, 0, array, 0, fieldNumber);
+				}
+				source.CopyTo(array, fieldNumber);
+				final = array;
+				if (final != null)
+				{
+					a.Quests = final;
+				}
+				break;
+			}
+			default:
+				{
+					if (a == null)
+					{
+						ProtoReader.NoteObject(a = new CQuestDescrs(), b);
+					}
+					b.SkipField();
+					break;
+				}
+			}
+		}
+		if (a == null)
+		{
+			ProtoReader.NoteObject(a = new CQuestDescrs(), b);
+		}
+		return a;
+	}
+
+	/// <summary>
+	/// Writes a condition's progress. Counter 0 and Complete false are omitted, so a new object
+	/// must default to those for the values to round-trip.
+	/// </summary>
+	private static void Write(CConditionState a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(CConditionState))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(CConditionState), a.GetType());
+		}
+		string id = a.Id;
+		if (id != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+			ProtoWriter.WriteString(id, b);
+		}
+		int counter = a.Counter;
+		if (counter != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteInt32(counter, b);
+		}
+		bool complete = a.Complete;
+		if (complete)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteBoolean(complete, b);
+		}
+	}
+
+	/// <summary>
+	/// Reads a condition's progress. Missing fields keep the values of the new or passed-in object.
+	/// </summary>
+	private static CConditionState Read(CConditionState a, ProtoReader b)
+	{
+		while (b.ReadFieldHeader() > 0)
+		{
+			switch (b.FieldNumber)
+			{
+			case 1:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new CConditionState(), b);
+				}
+				string text = b.ReadString();
+				if (text != null)
+				{
+					a.Id = text;
+				}
+				break;
+			}
+			case 2:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new CConditionState(), b);
+				}
+				int counter = b.ReadInt32();
+				a.Counter = counter;
+				break;
+			}
+			case 3:
+			{
+				if (a == null)
+				{
+					ProtoReader.NoteObject(a = new CConditionState(), b);
+				}
+				bool complete = b.ReadBoolean();
+				a.Complete = complete;
+				break;
+			}
+			default:
+				{
+					if (a == null)
+					{
+						ProtoReader.NoteObject(a = new CConditionState(), b);
+					}
+					b.SkipField();
+					break;
+				}
+			}
+		}
+		if (a == null)
+		{
+			ProtoReader.NoteObject(a = new CConditionState(), b);
+		}
+		return a;
+	}
+
+	/// <summary>
+	/// Writes a quest's saved progress. Only the exact CQuestState type is accepted.
+	/// </summary>
+	private static void Write(CQuestState a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(CQuestState))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(CQuestState), a.GetType());
+		}
+		string name = a.Name;
+		if (name != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+			ProtoWriter.WriteString(name, b);
+		}
+		// OpenTime has no omitted default and is written on every call, even for
+		// DateTime.MinValue. It goes out as a length-delimited sub-message, hence WireType.String.
+		DateTime openTime = a.OpenTime;
+		ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+		BclHelpers.WriteDateTime(openTime, b);
+		// Null condition states are skipped, so positions in the read-back array can differ from
+		// the saved one.
+		CConditionState[] conditionStates = a.ConditionStates;
+		if (conditionStates != null)
+		{
+			foreach (CConditionState cConditionState in conditionStates)
+			{
+				if (cConditionState != null)
+				{
+					ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+					SubItemToken token = ProtoWriter.StartSubItem(cConditionState, b);
+					Write(cConditionState, b);
+					ProtoWriter.EndSubItem(token, b);
+				}
+			}
+		}
+		bool complete = a.Complete;
+		if (complete)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			ProtoWriter.WriteBoolean(complete, b);
+		}
+	}
+}
