@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using TheHoldCommon.StaticGameDatas;
-using TheHoldCommon.BasicDatas;
 using System.Xml.Serialization;
 using TheHoldCommon.Damage;
 using TheHoldCommon.Support;

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TheHoldCommon.BasicDatas;
 using ProtoBuf;
 using TheHoldCommon.StaticGameDatas;
-using TheHoldCommon.Stuffs;
 
 namespace TheHoldCommon.Buffs
 {

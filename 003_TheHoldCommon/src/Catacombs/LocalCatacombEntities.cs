@@ -218,7 +218,7 @@ namespace TheHoldCommon.Catacombs
             {
                 return false;
             }
-            CMagicSpellPhaseDescr_CreateEntity spellPhase = _owner.GetMagicSpellDescrs().GetCreateEntityPhase(inSpellPair.Spell, inSpellPair.Phase, ref sErrCode);
+            CMagicSpellPhaseDescr_CreateObject spellPhase = _owner.GetMagicSpellDescrs().GetCreateEntityPhase(inSpellPair.Spell, inSpellPair.Phase, ref sErrCode);
             if (spellPhase == null)
             {
                 return false;

@@ -2,7 +2,6 @@ using System;
 using TheHoldCommon.PlayerStats;
 using ProtoBuf;
 using TheHoldCommon.StaticGameDatas;
-using TheHoldCommon.BasicDatas;
 using System.Xml.Serialization;
 using TheHoldCommon.Support;
 using TheHoldCommon.Damage;

@@ -7,7 +7,6 @@ using TheHoldCommon.Buffs;
 using TheHoldCommon.ClothesDatas;
 using TheHoldCommon.Damage;
 using TheHoldCommon.MagicSpells;
-using TheHoldCommon.Operation;
 using TheHoldCommon.OperationData;
 using TheHoldCommon.PlayerStats;
 using TheHoldCommon.PvE;
@@ -20,14 +19,14 @@ namespace TheHoldCommon.PlayerStats
 {
     public interface ICommonPlayerLogic
     {
-        IEquipmentManagerOwner GetEquipManagerOwner();
+        TheHoldCommon.Equipment.IEquipManagerOwner GetEquipManagerOwner();
         int GetPlayerLevel();
-        CPlayerStat GetPlayerStatsDescr();
+        PlayerStatsDescr GetPlayerStatsDescr();
         CMagicSpellDescrs GetMagicSpellDescrs();
 
         void SaveEnergy(EnergyContainer inEnergy);
 
-        CPvEMapDescrs GetPvEMapsDescrs();
+        CPvECompanyDescr GetPvEMapsDescrs();
         float GetDamageDispercePercent();
         int GetDamageMinPercent();
         float GetEnergyRestoreTime();
@@ -41,10 +40,10 @@ namespace TheHoldCommon.PlayerStats
         CMagicSpellPhaseDescr_Damage GetTestSpellDamageTimings();
 
         ClothesSetDescr GetClothesSetDescrFromEquipments();
-        ClothesSetDescr GetClothesSetDescrFromEquipments(EEquipmentCat inCat);
+        ClothesSetDescr GetClothesSetDescrFromEquipments(EClothesInterfaceGroup inCat);
 
 
-        CPlayerQuest GetPlayerQuests();
+        TheHoldCommon.Quests.CQuestStates GetPlayerQuests();
         CPvEMapDescr GetMapDescr(SAdvPlayerId inDefCatacombId);
         bool IsQuestComplete(string inOpenQuest);
 
@@ -756,7 +755,7 @@ namespace TheHoldCommon.PlayerStats
             outDamageState = GetCurrentDamageState();
             var oldStamina = _stamina.GetValue(this);
             var datype = inSource.GetDamageType();
-            if (datype == EDamageType.HP || datype == EDamageType.HST)
+            if (datype == EDamageType.HP || datype == EDamageType.ST_HP)
             {
                 int con = GetConstitution();
                 // Constitution is subtracted flat before the shield: 50 damage against
@@ -781,10 +780,10 @@ namespace TheHoldCommon.PlayerStats
                 _hpdamage.Change(hp_change);
             }
 
-            if (datype == EDamageType.ST || datype == EDamageType.HST)
+            if (datype == EDamageType.ST || datype == EDamageType.ST_HP)
             {
-                // For ST and HST the full incoming value is spent from stamina, without
-                // constitution or shield, so HST costs both pools at different amounts.
+                // For ST and ST_HP the full incoming value is spent from stamina, without
+                // constitution or shield, so ST_HP costs both pools at different amounts.
                 _stamina.Spend(inValue, this);
             }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Generic.Exstention;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Text;

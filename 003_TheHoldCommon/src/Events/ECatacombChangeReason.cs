@@ -1,0 +1,6 @@
+namespace TheHoldCommon.Events
+{
+    public enum ECatacombChangeReason
+    {
+    }
+}

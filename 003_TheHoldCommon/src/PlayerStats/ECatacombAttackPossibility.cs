@@ -1,0 +1,10 @@
+namespace TheHoldCommon.PlayerStats
+{
+    public enum ECatacombAttackPossibility
+    {
+        Accessable,
+        OpenQuestNotComplete,
+        CloseQuestComplete,
+        EnergyNotEnough,
+    }
+}

@@ -1,0 +1,6 @@
+namespace TheHoldCommon.StaticGameDatas
+{
+    public enum EServerSettingType
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using ProtoBuf;
+
+namespace TheHoldCommon.Support
+{
+    [ProtoContract]
+    public class CNamedFloats : CNamedPairs<float>
+    {
+        public CNamedFloats()
+        {
+        }
+    }
+}
