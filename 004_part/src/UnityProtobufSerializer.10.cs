@@ -379,20 +379,20 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 			TheHoldCommon.Quests.CQuestClientEventData.EEventType y = x;
 			switch (y)
 			{
-			case TheHoldCommon.Quests.CQuestClientEventData.EEventType.ACCEPT:
+			case TheHoldCommon.Quests.CQuestClientEventData.EEventType.ConditionCheckStart:
 				{
-					ProtoWriter.WriteInt32((int)TheHoldCommon.Quests.CQuestClientEventData.EEventType.ACCEPT, b); break;
+					ProtoWriter.WriteInt32((int)TheHoldCommon.Quests.CQuestClientEventData.EEventType.ConditionCheckStart, b); break;
 				}
-			case TheHoldCommon.Quests.CQuestClientEventData.EEventType.COMPLETE:
+			case TheHoldCommon.Quests.CQuestClientEventData.EEventType.ConditionCheckFinish:
 				{
-					ProtoWriter.WriteInt32((int)TheHoldCommon.Quests.CQuestClientEventData.EEventType.COMPLETE, b); break;
+					ProtoWriter.WriteInt32((int)TheHoldCommon.Quests.CQuestClientEventData.EEventType.ConditionCheckFinish, b); break;
 				}
-			case TheHoldCommon.Quests.CQuestClientEventData.EEventType.CANCEL:
+			case TheHoldCommon.Quests.CQuestClientEventData.EEventType.QuestResult:
 				{
-					ProtoWriter.WriteInt32((int)TheHoldCommon.Quests.CQuestClientEventData.EEventType.CANCEL, b); break;
+					ProtoWriter.WriteInt32((int)TheHoldCommon.Quests.CQuestClientEventData.EEventType.QuestResult, b); break;
 				}
-			// A value outside ACCEPT, COMPLETE and CANCEL, such as one produced by a cast, throws
-			// instead of being written as a raw number.
+			// A value outside ConditionCheckStart, ConditionCheckFinish and QuestResult, such as one
+			// produced by a cast, throws instead of being written as a raw number.
 			default:
 				{
 					ProtoWriter.ThrowEnumException(b, (object)y); break;
@@ -429,9 +429,9 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 				int value0 = b.ReadInt32();
 				switch (value0)
 				{
-					case (int)TheHoldCommon.Quests.CQuestClientEventData.EEventType.ACCEPT: { value1 = TheHoldCommon.Quests.CQuestClientEventData.EEventType.ACCEPT; break; }
-					case (int)TheHoldCommon.Quests.CQuestClientEventData.EEventType.COMPLETE: { value1 = TheHoldCommon.Quests.CQuestClientEventData.EEventType.COMPLETE; break; }
-					case (int)TheHoldCommon.Quests.CQuestClientEventData.EEventType.CANCEL: { value1 = TheHoldCommon.Quests.CQuestClientEventData.EEventType.CANCEL; break; }
+					case (int)TheHoldCommon.Quests.CQuestClientEventData.EEventType.ConditionCheckStart: { value1 = TheHoldCommon.Quests.CQuestClientEventData.EEventType.ConditionCheckStart; break; }
+					case (int)TheHoldCommon.Quests.CQuestClientEventData.EEventType.ConditionCheckFinish: { value1 = TheHoldCommon.Quests.CQuestClientEventData.EEventType.ConditionCheckFinish; break; }
+					case (int)TheHoldCommon.Quests.CQuestClientEventData.EEventType.QuestResult: { value1 = TheHoldCommon.Quests.CQuestClientEventData.EEventType.QuestResult; break; }
 					// Unlike an unknown field, an unknown enum number is not skipped. It throws,
 					// so both sides must share the same enum members.
 					default: { b.ThrowEnumException(typeof (TheHoldCommon.Quests.CQuestClientEventData.EEventType), value0);

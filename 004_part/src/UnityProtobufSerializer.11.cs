@@ -314,7 +314,7 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 		// fresh instance holds it.
 		if(Level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteByte(Level, writer);
 		}
 	}
@@ -391,14 +391,14 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 		// then 0xAC 0x02. A negative id is sign-extended to 64 bits and always takes 10 bytes.
 		if(BattleLogId != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(BattleLogId, writer);
 		}
 
 		long AttackerId = obj.AttackerId;
 		if(AttackerId != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(AttackerId, writer);
 		}
 
@@ -415,7 +415,7 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 		// False is the default and is omitted; only true produces field 4.
 		if(AttackerWin)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(AttackerWin, writer);
 		}
 	}
@@ -569,7 +569,7 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 		long AuthorId = obj.AuthorId;
 		if(AuthorId != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(AuthorId, writer);
 		}
 	}
@@ -752,7 +752,7 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 		// as a varint.
 		if(NewLevel != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(NewLevel, writer);
 		}
 	}

@@ -173,21 +173,21 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// Written before the check below. A rejected value leaves this header already in the
 		// output.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		if (value == TheHoldCommon.Support.EFundTypes.EFT_Gems)
+		if (value == TheHoldCommon.Support.EFundTypes.GameFund)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.EFundTypes.EFT_Gems), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.EFundTypes.GameFund), writer);
 		}
-		else if (value == TheHoldCommon.Support.EFundTypes.EFT_GemCheck)
+		else if (value == TheHoldCommon.Support.EFundTypes.RealFund)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.EFundTypes.EFT_GemCheck), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.EFundTypes.RealFund), writer);
 		}
-		else if (value == TheHoldCommon.Support.EFundTypes.EFT_EventCurrency)
+		else if (value == TheHoldCommon.Support.EFundTypes.Experience)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.EFundTypes.EFT_EventCurrency), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.EFundTypes.Experience), writer);
 		}
-		else if (value == TheHoldCommon.Support.EFundTypes.EFT_WarChest)
+		else if (value == TheHoldCommon.Support.EFundTypes.Level)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.EFundTypes.EFT_WarChest), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.EFundTypes.Level), writer);
 		}
 		else if (value == TheHoldCommon.Support.EFundTypes.EFT_Kongs)
 		{
@@ -232,21 +232,21 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		TheHoldCommon.Support.EFundTypes eFundTypes = default(TheHoldCommon.Support.EFundTypes);
 		int num = reader.ReadInt32();
-		if (num == (int)(TheHoldCommon.Support.EFundTypes.EFT_Gems))
+		if (num == (int)(TheHoldCommon.Support.EFundTypes.GameFund))
 		{
-			eFundTypes = TheHoldCommon.Support.EFundTypes.EFT_Gems;
+			eFundTypes = TheHoldCommon.Support.EFundTypes.GameFund;
 		}
-		else if (num == (int)(TheHoldCommon.Support.EFundTypes.EFT_GemCheck))
+		else if (num == (int)(TheHoldCommon.Support.EFundTypes.RealFund))
 		{
-			eFundTypes = TheHoldCommon.Support.EFundTypes.EFT_GemCheck;
+			eFundTypes = TheHoldCommon.Support.EFundTypes.RealFund;
 		}
-		else if (num == (int)(TheHoldCommon.Support.EFundTypes.EFT_EventCurrency))
+		else if (num == (int)(TheHoldCommon.Support.EFundTypes.Experience))
 		{
-			eFundTypes = TheHoldCommon.Support.EFundTypes.EFT_EventCurrency;
+			eFundTypes = TheHoldCommon.Support.EFundTypes.Experience;
 		}
-		else if (num == (int)(TheHoldCommon.Support.EFundTypes.EFT_WarChest))
+		else if (num == (int)(TheHoldCommon.Support.EFundTypes.Level))
 		{
-			eFundTypes = TheHoldCommon.Support.EFundTypes.EFT_WarChest;
+			eFundTypes = TheHoldCommon.Support.EFundTypes.Level;
 		}
 		else if (num == (int)(TheHoldCommon.Support.EFundTypes.EFT_Kongs))
 		{
@@ -347,7 +347,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		return pair;
 	}
 	/// <summary>
-	/// Writes Languages as field 1 with varint encoding. Every listed member, L_Max included, is
+	/// Writes Languages as field 1 with varint encoding. Every listed member, fas included, is
 	/// accepted; any other number throws. A language added to the enum must also be added here and
 	/// in Read, or it cannot be sent.
 	/// </summary>
@@ -356,177 +356,177 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// The header precedes the check. An unlisted value therefore throws with this header
 		// already written.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		if (value == TheHoldCommon.Support.Languages.L_English)
+		if (value == TheHoldCommon.Support.Languages.None)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_English), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.None), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Chinese)
+		else if (value == TheHoldCommon.Support.Languages.Deutsch)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Chinese), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.Deutsch), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_French)
+		else if (value == TheHoldCommon.Support.Languages.English)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_French), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.English), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_German)
+		else if (value == TheHoldCommon.Support.Languages.Russian)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_German), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.Russian), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Italian)
+		else if (value == TheHoldCommon.Support.Languages.French)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Italian), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.French), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Japanese)
+		else if (value == TheHoldCommon.Support.Languages.Italiano)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Japanese), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.Italiano), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Korean)
+		else if (value == TheHoldCommon.Support.Languages.Spanish)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Korean), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.Spanish), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Polish)
+		else if (value == TheHoldCommon.Support.Languages.Japanese)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Polish), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.Japanese), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Portuguese)
+		else if (value == TheHoldCommon.Support.Languages.ChineseSimplified)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Portuguese), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.ChineseSimplified), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_RussianBrazil)
+		else if (value == TheHoldCommon.Support.Languages.ChineseTraditional)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_RussianBrazil), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.ChineseTraditional), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Spanish)
+		else if (value == TheHoldCommon.Support.Languages.Korean)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Spanish), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.Korean), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_DutchArabia)
+		else if (value == TheHoldCommon.Support.Languages.afr)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_DutchArabia), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.afr), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Hindi)
+		else if (value == TheHoldCommon.Support.Languages.fra)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Hindi), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.fra), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Danish)
+		else if (value == TheHoldCommon.Support.Languages.sqi)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Danish), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.sqi), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Finnish)
+		else if (value == TheHoldCommon.Support.Languages.ara)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Finnish), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.ara), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Malay)
+		else if (value == TheHoldCommon.Support.Languages.hye)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Malay), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.hye), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Norwegian)
+		else if (value == TheHoldCommon.Support.Languages.aze)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Norwegian), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.aze), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Romanian)
+		else if (value == TheHoldCommon.Support.Languages.eus)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Romanian), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.eus), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Slovak)
+		else if (value == TheHoldCommon.Support.Languages.bel)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Slovak), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.bel), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Swedish)
+		else if (value == TheHoldCommon.Support.Languages.ben)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Swedish), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.ben), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Thai)
+		else if (value == TheHoldCommon.Support.Languages.bos)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Thai), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.bos), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Turkish)
+		else if (value == TheHoldCommon.Support.Languages.bul)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Turkish), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.bul), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Vietnamese)
+		else if (value == TheHoldCommon.Support.Languages.cat)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Vietnamese), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.cat), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Indonesia)
+		else if (value == TheHoldCommon.Support.Languages.ceb)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Indonesia), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.ceb), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Japanese_Romaji)
+		else if (value == TheHoldCommon.Support.Languages.hrv)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Japanese_Romaji), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.hrv), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_ChineseTC)
+		else if (value == TheHoldCommon.Support.Languages.cze)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_ChineseTC), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.cze), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Filipino)
+		else if (value == TheHoldCommon.Support.Languages.dan)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Filipino), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.dan), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Serbian)
+		else if (value == TheHoldCommon.Support.Languages.nld)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Serbian), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.nld), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Hebrew)
+		else if (value == TheHoldCommon.Support.Languages.epo)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Hebrew), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.epo), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Arabic)
+		else if (value == TheHoldCommon.Support.Languages.est)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Arabic), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.est), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Czech)
+		else if (value == TheHoldCommon.Support.Languages.fin)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Czech), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.fin), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Greek)
+		else if (value == TheHoldCommon.Support.Languages.geo)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Greek), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.geo), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Hungarian)
+		else if (value == TheHoldCommon.Support.Languages.ell)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Hungarian), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.ell), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Ukrainian)
+		else if (value == TheHoldCommon.Support.Languages.glg)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Ukrainian), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.glg), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Bulgarian)
+		else if (value == TheHoldCommon.Support.Languages.hat)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Bulgarian), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.hat), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Croatian)
+		else if (value == TheHoldCommon.Support.Languages.hau)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Croatian), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.hau), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Slovenian)
+		else if (value == TheHoldCommon.Support.Languages.heb)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Slovenian), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.heb), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Lithuanian)
+		else if (value == TheHoldCommon.Support.Languages.hun)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Lithuanian), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.hun), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Latvian)
+		else if (value == TheHoldCommon.Support.Languages.isl)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Latvian), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.isl), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Estonian)
+		else if (value == TheHoldCommon.Support.Languages.ind)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Estonian), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.ind), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Persian)
+		else if (value == TheHoldCommon.Support.Languages.mkd)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Persian), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.mkd), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Bengali)
+		else if (value == TheHoldCommon.Support.Languages.nor)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Bengali), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.nor), writer);
 		}
-		else if (value == TheHoldCommon.Support.Languages.L_Max)
+		else if (value == TheHoldCommon.Support.Languages.fas)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.L_Max), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.Support.Languages.fas), writer);
 		}
 		else
 		{
@@ -543,177 +543,177 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		TheHoldCommon.Support.Languages languages = default(TheHoldCommon.Support.Languages);
 		int num = reader.ReadInt32();
-		if (num == (int)(TheHoldCommon.Support.Languages.L_English))
+		if (num == (int)(TheHoldCommon.Support.Languages.None))
 		{
-			languages = TheHoldCommon.Support.Languages.L_English;
+			languages = TheHoldCommon.Support.Languages.None;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Chinese))
+		else if (num == (int)(TheHoldCommon.Support.Languages.Deutsch))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Chinese;
+			languages = TheHoldCommon.Support.Languages.Deutsch;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_French))
+		else if (num == (int)(TheHoldCommon.Support.Languages.English))
 		{
-			languages = TheHoldCommon.Support.Languages.L_French;
+			languages = TheHoldCommon.Support.Languages.English;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_German))
+		else if (num == (int)(TheHoldCommon.Support.Languages.Russian))
 		{
-			languages = TheHoldCommon.Support.Languages.L_German;
+			languages = TheHoldCommon.Support.Languages.Russian;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Italian))
+		else if (num == (int)(TheHoldCommon.Support.Languages.French))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Italian;
+			languages = TheHoldCommon.Support.Languages.French;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Japanese))
+		else if (num == (int)(TheHoldCommon.Support.Languages.Italiano))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Japanese;
+			languages = TheHoldCommon.Support.Languages.Italiano;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Korean))
+		else if (num == (int)(TheHoldCommon.Support.Languages.Spanish))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Korean;
+			languages = TheHoldCommon.Support.Languages.Spanish;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Polish))
+		else if (num == (int)(TheHoldCommon.Support.Languages.Japanese))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Polish;
+			languages = TheHoldCommon.Support.Languages.Japanese;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Portuguese))
+		else if (num == (int)(TheHoldCommon.Support.Languages.ChineseSimplified))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Portuguese;
+			languages = TheHoldCommon.Support.Languages.ChineseSimplified;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_RussianBrazil))
+		else if (num == (int)(TheHoldCommon.Support.Languages.ChineseTraditional))
 		{
-			languages = TheHoldCommon.Support.Languages.L_RussianBrazil;
+			languages = TheHoldCommon.Support.Languages.ChineseTraditional;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Spanish))
+		else if (num == (int)(TheHoldCommon.Support.Languages.Korean))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Spanish;
+			languages = TheHoldCommon.Support.Languages.Korean;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_DutchArabia))
+		else if (num == (int)(TheHoldCommon.Support.Languages.afr))
 		{
-			languages = TheHoldCommon.Support.Languages.L_DutchArabia;
+			languages = TheHoldCommon.Support.Languages.afr;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Hindi))
+		else if (num == (int)(TheHoldCommon.Support.Languages.fra))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Hindi;
+			languages = TheHoldCommon.Support.Languages.fra;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Danish))
+		else if (num == (int)(TheHoldCommon.Support.Languages.sqi))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Danish;
+			languages = TheHoldCommon.Support.Languages.sqi;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Finnish))
+		else if (num == (int)(TheHoldCommon.Support.Languages.ara))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Finnish;
+			languages = TheHoldCommon.Support.Languages.ara;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Malay))
+		else if (num == (int)(TheHoldCommon.Support.Languages.hye))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Malay;
+			languages = TheHoldCommon.Support.Languages.hye;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Norwegian))
+		else if (num == (int)(TheHoldCommon.Support.Languages.aze))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Norwegian;
+			languages = TheHoldCommon.Support.Languages.aze;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Romanian))
+		else if (num == (int)(TheHoldCommon.Support.Languages.eus))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Romanian;
+			languages = TheHoldCommon.Support.Languages.eus;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Slovak))
+		else if (num == (int)(TheHoldCommon.Support.Languages.bel))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Slovak;
+			languages = TheHoldCommon.Support.Languages.bel;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Swedish))
+		else if (num == (int)(TheHoldCommon.Support.Languages.ben))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Swedish;
+			languages = TheHoldCommon.Support.Languages.ben;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Thai))
+		else if (num == (int)(TheHoldCommon.Support.Languages.bos))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Thai;
+			languages = TheHoldCommon.Support.Languages.bos;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Turkish))
+		else if (num == (int)(TheHoldCommon.Support.Languages.bul))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Turkish;
+			languages = TheHoldCommon.Support.Languages.bul;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Vietnamese))
+		else if (num == (int)(TheHoldCommon.Support.Languages.cat))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Vietnamese;
+			languages = TheHoldCommon.Support.Languages.cat;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Indonesia))
+		else if (num == (int)(TheHoldCommon.Support.Languages.ceb))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Indonesia;
+			languages = TheHoldCommon.Support.Languages.ceb;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Japanese_Romaji))
+		else if (num == (int)(TheHoldCommon.Support.Languages.hrv))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Japanese_Romaji;
+			languages = TheHoldCommon.Support.Languages.hrv;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_ChineseTC))
+		else if (num == (int)(TheHoldCommon.Support.Languages.cze))
 		{
-			languages = TheHoldCommon.Support.Languages.L_ChineseTC;
+			languages = TheHoldCommon.Support.Languages.cze;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Filipino))
+		else if (num == (int)(TheHoldCommon.Support.Languages.dan))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Filipino;
+			languages = TheHoldCommon.Support.Languages.dan;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Serbian))
+		else if (num == (int)(TheHoldCommon.Support.Languages.nld))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Serbian;
+			languages = TheHoldCommon.Support.Languages.nld;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Hebrew))
+		else if (num == (int)(TheHoldCommon.Support.Languages.epo))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Hebrew;
+			languages = TheHoldCommon.Support.Languages.epo;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Arabic))
+		else if (num == (int)(TheHoldCommon.Support.Languages.est))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Arabic;
+			languages = TheHoldCommon.Support.Languages.est;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Czech))
+		else if (num == (int)(TheHoldCommon.Support.Languages.fin))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Czech;
+			languages = TheHoldCommon.Support.Languages.fin;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Greek))
+		else if (num == (int)(TheHoldCommon.Support.Languages.geo))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Greek;
+			languages = TheHoldCommon.Support.Languages.geo;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Hungarian))
+		else if (num == (int)(TheHoldCommon.Support.Languages.ell))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Hungarian;
+			languages = TheHoldCommon.Support.Languages.ell;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Ukrainian))
+		else if (num == (int)(TheHoldCommon.Support.Languages.glg))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Ukrainian;
+			languages = TheHoldCommon.Support.Languages.glg;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Bulgarian))
+		else if (num == (int)(TheHoldCommon.Support.Languages.hat))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Bulgarian;
+			languages = TheHoldCommon.Support.Languages.hat;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Croatian))
+		else if (num == (int)(TheHoldCommon.Support.Languages.hau))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Croatian;
+			languages = TheHoldCommon.Support.Languages.hau;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Slovenian))
+		else if (num == (int)(TheHoldCommon.Support.Languages.heb))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Slovenian;
+			languages = TheHoldCommon.Support.Languages.heb;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Lithuanian))
+		else if (num == (int)(TheHoldCommon.Support.Languages.hun))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Lithuanian;
+			languages = TheHoldCommon.Support.Languages.hun;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Latvian))
+		else if (num == (int)(TheHoldCommon.Support.Languages.isl))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Latvian;
+			languages = TheHoldCommon.Support.Languages.isl;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Estonian))
+		else if (num == (int)(TheHoldCommon.Support.Languages.ind))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Estonian;
+			languages = TheHoldCommon.Support.Languages.ind;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Persian))
+		else if (num == (int)(TheHoldCommon.Support.Languages.mkd))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Persian;
+			languages = TheHoldCommon.Support.Languages.mkd;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Bengali))
+		else if (num == (int)(TheHoldCommon.Support.Languages.nor))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Bengali;
+			languages = TheHoldCommon.Support.Languages.nor;
 		}
-		else if (num == (int)(TheHoldCommon.Support.Languages.L_Max))
+		else if (num == (int)(TheHoldCommon.Support.Languages.fas))
 		{
-			languages = TheHoldCommon.Support.Languages.L_Max;
+			languages = TheHoldCommon.Support.Languages.fas;
 		}
 		else
 		{
@@ -723,24 +723,24 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		return languages;
 	}
 	/// <summary>
-	/// Writes ReqLoginData.EPlatformType as field 1 with varint encoding. Only EPT_Unknown,
-	/// EPT_Universal and EPT_Google are accepted. EPT_Unknown is itself a valid member and is
+	/// Writes ReqLoginData.EPlatformType as field 1 with varint encoding. Only Unknown,
+	/// Apple and Google are accepted. Unknown is itself a valid member and is
 	/// written normally; numbers outside these three throw.
 	/// </summary>
 	private static void Write(TheHoldCommon.OperationData.ReqLoginData.EPlatformType value, ProtoBuf.ProtoWriter writer)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		if (value == TheHoldCommon.OperationData.ReqLoginData.EPlatformType.EPT_Unknown)
+		if (value == TheHoldCommon.OperationData.ReqLoginData.EPlatformType.Unknown)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ReqLoginData.EPlatformType.EPT_Unknown), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ReqLoginData.EPlatformType.Unknown), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ReqLoginData.EPlatformType.EPT_Universal)
+		else if (value == TheHoldCommon.OperationData.ReqLoginData.EPlatformType.Apple)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ReqLoginData.EPlatformType.EPT_Universal), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ReqLoginData.EPlatformType.Apple), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ReqLoginData.EPlatformType.EPT_Google)
+		else if (value == TheHoldCommon.OperationData.ReqLoginData.EPlatformType.Google)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ReqLoginData.EPlatformType.EPT_Google), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ReqLoginData.EPlatformType.Google), writer);
 		}
 		else
 		{
@@ -750,23 +750,23 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	}
 	/// <summary>
 	/// Reads one Int32 value and maps it to EPlatformType. The value argument is ignored. Reading
-	/// EPT_Unknown is a normal result, distinct from the exception thrown for an unlisted number.
+	/// Unknown is a normal result, distinct from the exception thrown for an unlisted number.
 	/// </summary>
 	private static TheHoldCommon.OperationData.ReqLoginData.EPlatformType Read(TheHoldCommon.OperationData.ReqLoginData.EPlatformType value, ProtoBuf.ProtoReader reader)
 	{
 		TheHoldCommon.OperationData.ReqLoginData.EPlatformType ePlatformType = default(TheHoldCommon.OperationData.ReqLoginData.EPlatformType);
 		int num = reader.ReadInt32();
-		if (num == (int)(TheHoldCommon.OperationData.ReqLoginData.EPlatformType.EPT_Unknown))
+		if (num == (int)(TheHoldCommon.OperationData.ReqLoginData.EPlatformType.Unknown))
 		{
-			ePlatformType = TheHoldCommon.OperationData.ReqLoginData.EPlatformType.EPT_Unknown;
+			ePlatformType = TheHoldCommon.OperationData.ReqLoginData.EPlatformType.Unknown;
 		}
-		else if (num == (int)(TheHoldCommon.OperationData.ReqLoginData.EPlatformType.EPT_Universal))
+		else if (num == (int)(TheHoldCommon.OperationData.ReqLoginData.EPlatformType.Apple))
 		{
-			ePlatformType = TheHoldCommon.OperationData.ReqLoginData.EPlatformType.EPT_Universal;
+			ePlatformType = TheHoldCommon.OperationData.ReqLoginData.EPlatformType.Apple;
 		}
-		else if (num == (int)(TheHoldCommon.OperationData.ReqLoginData.EPlatformType.EPT_Google))
+		else if (num == (int)(TheHoldCommon.OperationData.ReqLoginData.EPlatformType.Google))
 		{
-			ePlatformType = TheHoldCommon.OperationData.ReqLoginData.EPlatformType.EPT_Google;
+			ePlatformType = TheHoldCommon.OperationData.ReqLoginData.EPlatformType.Google;
 		}
 		else
 		{
@@ -782,9 +782,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(TheHoldCommon.OperationData.EPlayerAdminRank value, ProtoBuf.ProtoWriter writer)
 	{
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		if (value == TheHoldCommon.OperationData.EPlayerAdminRank.EPAR_Normal)
+		if (value == TheHoldCommon.OperationData.EPlayerAdminRank.User)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.EPlayerAdminRank.EPAR_Normal), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.EPlayerAdminRank.User), writer);
 		}
 		else if (value == TheHoldCommon.OperationData.EPlayerAdminRank.EPAR_GameDesigner)
 		{
@@ -812,9 +812,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		TheHoldCommon.OperationData.EPlayerAdminRank ePlayerAdminRank = default(TheHoldCommon.OperationData.EPlayerAdminRank);
 		int num = reader.ReadInt32();
-		if (num == (int)(TheHoldCommon.OperationData.EPlayerAdminRank.EPAR_Normal))
+		if (num == (int)(TheHoldCommon.OperationData.EPlayerAdminRank.User))
 		{
-			ePlayerAdminRank = TheHoldCommon.OperationData.EPlayerAdminRank.EPAR_Normal;
+			ePlayerAdminRank = TheHoldCommon.OperationData.EPlayerAdminRank.User;
 		}
 		else if (num == (int)(TheHoldCommon.OperationData.EPlayerAdminRank.EPAR_GameDesigner))
 		{
@@ -836,7 +836,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		return ePlayerAdminRank;
 	}
 	/// <summary>
-	/// Writes ENotLoginReason as field 1 with varint encoding. ENL_Ok is written the same way as
+	/// Writes ENotLoginReason as field 1 with varint encoding. Ok is written the same way as
 	/// the failure reasons, so success travels in this field too. Only the listed members are
 	/// accepted; any other number throws.
 	/// </summary>
@@ -844,65 +844,65 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// Written before the value is checked. A rejected reason leaves this header in the output.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_Ok)
+		if (value == TheHoldCommon.OperationData.ENotLoginReason.Ok)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_Ok), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.Ok), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_LogginError)
+		else if (value == TheHoldCommon.OperationData.ENotLoginReason.LoginEmpty)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_LogginError), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.LoginEmpty), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_Synching)
+		else if (value == TheHoldCommon.OperationData.ENotLoginReason.NotRegisterNameRepeat)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_Synching), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.NotRegisterNameRepeat), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_Maintenance)
+		else if (value == TheHoldCommon.OperationData.ENotLoginReason.SnRepeat)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_Maintenance), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.SnRepeat), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_MarkAsChanged)
+		else if (value == TheHoldCommon.OperationData.ENotLoginReason.CharacterNotFound)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_MarkAsChanged), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.CharacterNotFound), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_ServerStateError)
+		else if (value == TheHoldCommon.OperationData.ENotLoginReason.PasswordNotMatch)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_ServerStateError), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.PasswordNotMatch), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_DataGetProcessError)
+		else if (value == TheHoldCommon.OperationData.ENotLoginReason.RoleNotFound)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_DataGetProcessError), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.RoleNotFound), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_NeedUpdateVersion)
+		else if (value == TheHoldCommon.OperationData.ENotLoginReason.RoleNameRepeat)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_NeedUpdateVersion), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.RoleNameRepeat), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_WrongSubsystemStep)
+		else if (value == TheHoldCommon.OperationData.ENotLoginReason.RoleNameLengthErr)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_WrongSubsystemStep), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.RoleNameLengthErr), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_FirstLogginNoIDSetting)
+		else if (value == TheHoldCommon.OperationData.ENotLoginReason.RoleNameIllegal)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_FirstLogginNoIDSetting), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.RoleNameIllegal), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_FirstLogginNoParameter)
+		else if (value == TheHoldCommon.OperationData.ENotLoginReason.NotAllowUseThisPlayerName)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_FirstLogginNoParameter), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.NotAllowUseThisPlayerName), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_FirstLogginIDParameterDifference)
+		else if (value == TheHoldCommon.OperationData.ENotLoginReason.NeedMore10Gold)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_FirstLogginIDParameterDifference), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.NeedMore10Gold), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_FirstLogginError)
+		else if (value == TheHoldCommon.OperationData.ENotLoginReason.AssetProviderNotResponse)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_FirstLogginError), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.AssetProviderNotResponse), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_FirstLogginIDMissMatch)
+		else if (value == TheHoldCommon.OperationData.ENotLoginReason.DatabaseNotResponse)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_FirstLogginIDMissMatch), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.DatabaseNotResponse), writer);
 		}
-		else if (value == TheHoldCommon.OperationData.ENotLoginReason.ENL_FirstLogginVerificationError)
+		else if (value == TheHoldCommon.OperationData.ENotLoginReason.LostServerConnection)
 		{
-			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.ENL_FirstLogginVerificationError), writer);
+			ProtoBuf.ProtoWriter.WriteInt32((int)(TheHoldCommon.OperationData.ENotLoginReason.LostServerConnection), writer);
 		}
 		else
 		{

@@ -1,18 +1,15 @@
 using ProtoBuf.Meta;
 using TheHoldCommon.ClothesDatas;
 using TheHoldCommon.Damage;
-using TheHoldCommon.DoorManager;
 using TheHoldCommon.ShopData;
 using TheHoldCommon.Traps;
 
 using ProtoBuf;
 
 using TheHoldCommon;
-using TheHoldCommon.Maps;
 using TheHoldCommon.Mine;
 using TheHoldCommon.OperationData;
 using TheHoldCommon.Events;
-using TheHoldCommon.GuildData;
 using TheHoldCommon.PlayerStats;
 
 // ReSharper disable RedundantNameQualifier
@@ -54,10 +51,10 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.OperationData.ENotLoginReason.Default;
+				y = TheHoldCommon.OperationData.ENotLoginReason.Ok;
 				break;
 			case 1:
-				y = TheHoldCommon.OperationData.ENotLoginReason.NotRegisterNameInvalid;
+				y = TheHoldCommon.OperationData.ENotLoginReason.LoginEmpty;
 				break;
 			case 2:
 				y = TheHoldCommon.OperationData.ENotLoginReason.NotRegisterNameRepeat;
@@ -104,7 +101,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 				source.ThrowEnumException(typeof(TheHoldCommon.OperationData.ENotLoginReason), value);
 				// protobuf-net's ThrowEnumException throws, so this value is never returned. The
 				// assignment only satisfies C#'s definite-assignment rule for y.
-				y = TheHoldCommon.OperationData.ENotLoginReason.Default;
+				y = TheHoldCommon.OperationData.ENotLoginReason.Ok;
 				break;
 		}
 		return y;
@@ -112,26 +109,26 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	
 	/// <summary>
 	/// Encodes a login key type as field 1, varint, holding the member's underlying int. Read below
-	/// decodes 0, 1 and 2 as Username, Email and Nickname. The enum must keep those values or the
-	/// two directions stop agreeing.
+	/// decodes 0, 1 and 2 as LoginPassword, Generic and GameCenter. The enum must keep those values
+	/// or the two directions stop agreeing.
 	/// </summary>
 	private static void Write(TheHoldCommon.OperationData.CLoginKey.EKeyType x, ProtoWriter dest)
 	{
 		// The header is written before the value is checked. When the default branch throws, dest
 		// already holds a field header with no value after it.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
-			case TheHoldCommon.OperationData.CLoginKey.EKeyType.Username:
+			case TheHoldCommon.OperationData.CLoginKey.EKeyType.LoginPassword:
 				// The cast sends the enum's declared value, not the position of this case. If
-				// Email were declared as 5, then 5 would go on the wire and Read would reject it.
-				ProtoWriter.WriteInt32((int)TheHoldCommon.OperationData.CLoginKey.EKeyType.Username, dest);
+				// Generic were declared as 5, then 5 would go on the wire and Read would reject it.
+				ProtoWriter.WriteInt32((int)TheHoldCommon.OperationData.CLoginKey.EKeyType.LoginPassword, dest);
 				break;
-			case TheHoldCommon.OperationData.CLoginKey.EKeyType.Email:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.OperationData.CLoginKey.EKeyType.Email, dest);
+			case TheHoldCommon.OperationData.CLoginKey.EKeyType.Generic:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.OperationData.CLoginKey.EKeyType.Generic, dest);
 				break;
-			case TheHoldCommon.OperationData.CLoginKey.EKeyType.Nickname:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.OperationData.CLoginKey.EKeyType.Nickname, dest);
+			case TheHoldCommon.OperationData.CLoginKey.EKeyType.GameCenter:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.OperationData.CLoginKey.EKeyType.GameCenter, dest);
 				break;
 			// Any value not named above throws here instead of being written, for example an int
 			// cast such as (EKeyType)3.
@@ -142,8 +139,8 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	}
 	
 	/// <summary>
-	/// Decodes a login key type: 0 is Username, 1 is Email, 2 is Nickname. Every other number
-	/// throws.
+	/// Decodes a login key type: 0 is LoginPassword, 1 is Generic, 2 is GameCenter. Every other
+	/// number throws.
 	/// </summary>
 	private static TheHoldCommon.OperationData.CLoginKey.EKeyType Read(TheHoldCommon.OperationData.CLoginKey.EKeyType x, ProtoReader source)
 	{
@@ -152,48 +149,48 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.Username;
+				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.LoginPassword;
 				break;
 			case 1:
-				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.Email;
+				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.Generic;
 				break;
 			case 2:
-				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.Nickname;
+				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.GameCenter;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.OperationData.CLoginKey.EKeyType), value);
-				// Username is only a placeholder that keeps y assigned. The call above throws
+				// LoginPassword is only a placeholder that keeps y assigned. The call above throws
 				// first.
-				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.Username;
+				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.LoginPassword;
 				break;
 		}
 		return y;
 	}
 	
 	/// <summary>
-	/// Encodes the damage subject as field 1, varint. Read below expects Teammate, StagePet,
-	/// Player, Monster and Boss to be 0 to 4 in that order. Reordering the enum changes what the
+	/// Encodes the damage subject as field 1, varint. Read below expects Hero, Trap, Monster, Mine
+	/// and LocalCatacombEntity to be 0 to 4 in that order. Reordering the enum changes what the
 	/// other side decodes.
 	/// </summary>
 	private static void Write(TheHoldCommon.Damage.EDamageSubjectType x, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
-			case TheHoldCommon.Damage.EDamageSubjectType.Teammate:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.Teammate, dest);
+			case TheHoldCommon.Damage.EDamageSubjectType.Hero:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.Hero, dest);
 				break;
-			case TheHoldCommon.Damage.EDamageSubjectType.StagePet:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.StagePet, dest);
-				break;
-			case TheHoldCommon.Damage.EDamageSubjectType.Player:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.Player, dest);
+			case TheHoldCommon.Damage.EDamageSubjectType.Trap:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.Trap, dest);
 				break;
 			case TheHoldCommon.Damage.EDamageSubjectType.Monster:
 				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.Monster, dest);
 				break;
-			case TheHoldCommon.Damage.EDamageSubjectType.Boss:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.Boss, dest);
+			case TheHoldCommon.Damage.EDamageSubjectType.Mine:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.Mine, dest);
+				break;
+			case TheHoldCommon.Damage.EDamageSubjectType.LocalCatacombEntity:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.LocalCatacombEntity, dest);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(dest, x);
@@ -212,23 +209,23 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.Damage.EDamageSubjectType.Teammate;
+				y = TheHoldCommon.Damage.EDamageSubjectType.Hero;
 				break;
 			case 1:
-				y = TheHoldCommon.Damage.EDamageSubjectType.StagePet;
+				y = TheHoldCommon.Damage.EDamageSubjectType.Trap;
 				break;
 			case 2:
-				y = TheHoldCommon.Damage.EDamageSubjectType.Player;
-				break;
-			case 3:
 				y = TheHoldCommon.Damage.EDamageSubjectType.Monster;
 				break;
+			case 3:
+				y = TheHoldCommon.Damage.EDamageSubjectType.Mine;
+				break;
 			case 4:
-				y = TheHoldCommon.Damage.EDamageSubjectType.Boss;
+				y = TheHoldCommon.Damage.EDamageSubjectType.LocalCatacombEntity;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.Damage.EDamageSubjectType), value);
-				y = TheHoldCommon.Damage.EDamageSubjectType.Teammate;
+				y = TheHoldCommon.Damage.EDamageSubjectType.Hero;
 				break;
 		}
 		return y;
@@ -241,7 +238,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// </summary>
 	private static void Write(TheHoldCommon.PlayerStats.EHitName x, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
 			case TheHoldCommon.PlayerStats.EHitName.Default:
@@ -424,7 +421,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// </summary>
 	private static void Write(TheHoldCommon.Mine.MineState.EMineState x, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
 			case TheHoldCommon.Mine.MineState.EMineState.Idle:
@@ -469,25 +466,25 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	}
 	
 	/// <summary>
-	/// Encodes the magic type as field 1, varint. Read expects Default, Occfire, OccBoil and
-	/// OccFreeze to be 0 to 3.
+	/// Encodes the magic type as field 1, varint. Read expects None, Ice, Fire and
+	/// Poison to be 0 to 3.
 	/// </summary>
 	private static void Write(TheHoldCommon.Damage.EMagicType x, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
-			case TheHoldCommon.Damage.EMagicType.Default:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EMagicType.Default, dest);
+			case TheHoldCommon.Damage.EMagicType.None:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EMagicType.None, dest);
 				break;
-			case TheHoldCommon.Damage.EMagicType.Occfire:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EMagicType.Occfire, dest);
+			case TheHoldCommon.Damage.EMagicType.Ice:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EMagicType.Ice, dest);
 				break;
-			case TheHoldCommon.Damage.EMagicType.OccBoil:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EMagicType.OccBoil, dest);
+			case TheHoldCommon.Damage.EMagicType.Fire:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EMagicType.Fire, dest);
 				break;
-			case TheHoldCommon.Damage.EMagicType.OccFreeze:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EMagicType.OccFreeze, dest);
+			case TheHoldCommon.Damage.EMagicType.Poison:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EMagicType.Poison, dest);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(dest, x);
@@ -505,20 +502,20 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.Damage.EMagicType.Default;
+				y = TheHoldCommon.Damage.EMagicType.None;
 				break;
 			case 1:
-				y = TheHoldCommon.Damage.EMagicType.Occfire;
+				y = TheHoldCommon.Damage.EMagicType.Ice;
 				break;
 			case 2:
-				y = TheHoldCommon.Damage.EMagicType.OccBoil;
+				y = TheHoldCommon.Damage.EMagicType.Fire;
 				break;
 			case 3:
-				y = TheHoldCommon.Damage.EMagicType.OccFreeze;
+				y = TheHoldCommon.Damage.EMagicType.Poison;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.Damage.EMagicType), value);
-				y = TheHoldCommon.Damage.EMagicType.Default;
+				y = TheHoldCommon.Damage.EMagicType.None;
 				break;
 		}
 		return y;
@@ -526,36 +523,36 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	
 	/// <summary>
 	/// Encodes a clothing slot as field 1, varint. There are eight members, which Read maps to 0 to
-	/// 7, from CloseupTop through HandBehind.
+	/// 7, from Chest through Last.
 	/// </summary>
 	private static void Write(TheHoldCommon.ClothesDatas.EClothesType x, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
-			case TheHoldCommon.ClothesDatas.EClothesType.CloseupTop:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.CloseupTop, dest);
+			case TheHoldCommon.ClothesDatas.EClothesType.Chest:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Chest, dest);
 				break;
-			case TheHoldCommon.ClothesDatas.EClothesType.Tops:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Tops, dest);
+			case TheHoldCommon.ClothesDatas.EClothesType.Head:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Head, dest);
+				break;
+			case TheHoldCommon.ClothesDatas.EClothesType.Legs:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Legs, dest);
+				break;
+			case TheHoldCommon.ClothesDatas.EClothesType.Hands:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Hands, dest);
 				break;
 			case TheHoldCommon.ClothesDatas.EClothesType.Back:
 				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Back, dest);
 				break;
-			case TheHoldCommon.ClothesDatas.EClothesType.Gloves:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Gloves, dest);
+			case TheHoldCommon.ClothesDatas.EClothesType.Shield:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Shield, dest);
 				break;
-			case TheHoldCommon.ClothesDatas.EClothesType.Pants:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Pants, dest);
+			case TheHoldCommon.ClothesDatas.EClothesType.Weapon:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Weapon, dest);
 				break;
-			case TheHoldCommon.ClothesDatas.EClothesType.Shoes:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Shoes, dest);
-				break;
-			case TheHoldCommon.ClothesDatas.EClothesType.Decorate:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Decorate, dest);
-				break;
-			case TheHoldCommon.ClothesDatas.EClothesType.HandBehind:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.HandBehind, dest);
+			case TheHoldCommon.ClothesDatas.EClothesType.Last:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Last, dest);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(dest, x);
@@ -574,63 +571,63 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.ClothesDatas.EClothesType.CloseupTop;
+				y = TheHoldCommon.ClothesDatas.EClothesType.Chest;
 				break;
 			case 1:
-				y = TheHoldCommon.ClothesDatas.EClothesType.Tops;
+				y = TheHoldCommon.ClothesDatas.EClothesType.Head;
 				break;
 			case 2:
-				y = TheHoldCommon.ClothesDatas.EClothesType.Back;
+				y = TheHoldCommon.ClothesDatas.EClothesType.Legs;
 				break;
 			case 3:
-				y = TheHoldCommon.ClothesDatas.EClothesType.Gloves;
+				y = TheHoldCommon.ClothesDatas.EClothesType.Hands;
 				break;
 			case 4:
-				y = TheHoldCommon.ClothesDatas.EClothesType.Pants;
+				y = TheHoldCommon.ClothesDatas.EClothesType.Back;
 				break;
 			case 5:
-				y = TheHoldCommon.ClothesDatas.EClothesType.Shoes;
+				y = TheHoldCommon.ClothesDatas.EClothesType.Shield;
 				break;
 			case 6:
-				y = TheHoldCommon.ClothesDatas.EClothesType.Decorate;
+				y = TheHoldCommon.ClothesDatas.EClothesType.Weapon;
 				break;
 			case 7:
-				y = TheHoldCommon.ClothesDatas.EClothesType.HandBehind;
+				y = TheHoldCommon.ClothesDatas.EClothesType.Last;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.ClothesDatas.EClothesType), value);
-				y = TheHoldCommon.ClothesDatas.EClothesType.CloseupTop;
+				y = TheHoldCommon.ClothesDatas.EClothesType.Chest;
 				break;
 		}
 		return y;
 	}
 	
 	/// <summary>
-	/// Encodes the clothes interface group as field 1, varint. Read expects Basic through Basic4 to
-	/// be 0 to 4 and Other to be 5.
+	/// Encodes the clothes interface group as field 1, varint. Read expects Clothes through Mace to
+	/// be 0 to 4 and Last to be 5.
 	/// </summary>
 	private static void Write(TheHoldCommon.ClothesDatas.EClothesInterfaceGroup x, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
-			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic, dest);
+			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Clothes:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Clothes, dest);
 				break;
-			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic1:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic1, dest);
+			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Shield:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Shield, dest);
 				break;
-			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic2:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic2, dest);
+			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Sword:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Sword, dest);
 				break;
-			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic3:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic3, dest);
+			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Axe:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Axe, dest);
 				break;
-			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic4:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic4, dest);
+			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Mace:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Mace, dest);
 				break;
-			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Other:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Other, dest);
+			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Last:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Last, dest);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(dest, x);
@@ -648,26 +645,26 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic;
+				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Clothes;
 				break;
 			case 1:
-				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic1;
+				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Shield;
 				break;
 			case 2:
-				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic2;
+				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Sword;
 				break;
 			case 3:
-				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic3;
+				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Axe;
 				break;
 			case 4:
-				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic4;
+				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Mace;
 				break;
 			case 5:
-				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Other;
+				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Last;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.ClothesDatas.EClothesInterfaceGroup), value);
-				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Basic;
+				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Clothes;
 				break;
 		}
 		return y;
@@ -679,7 +676,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// </summary>
 	private static void Write(TheHoldCommon.Traps.ETrapRangeType x, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
 			case TheHoldCommon.Traps.ETrapRangeType.Rectangle:
@@ -730,7 +727,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// </summary>
 	private static void Write(TheHoldCommon.Traps.ETrapTargetType x, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
 			case TheHoldCommon.Traps.ETrapTargetType.Teammate:
@@ -775,22 +772,22 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	}
 	
 	/// <summary>
-	/// Encodes the damage result as field 1, varint. Read expects Normal, Critical and Miss to be
+	/// Encodes the damage result as field 1, varint. Read expects ST_HP, HP and ST to be
 	/// 0, 1 and 2.
 	/// </summary>
 	private static void Write(TheHoldCommon.Damage.EDamageType x, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
-			case TheHoldCommon.Damage.EDamageType.Normal:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageType.Normal, dest);
+			case TheHoldCommon.Damage.EDamageType.ST_HP:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageType.ST_HP, dest);
 				break;
-			case TheHoldCommon.Damage.EDamageType.Critical:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageType.Critical, dest);
+			case TheHoldCommon.Damage.EDamageType.HP:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageType.HP, dest);
 				break;
-			case TheHoldCommon.Damage.EDamageType.Miss:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageType.Miss, dest);
+			case TheHoldCommon.Damage.EDamageType.ST:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageType.ST, dest);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(dest, x);
@@ -808,17 +805,17 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.Damage.EDamageType.Normal;
+				y = TheHoldCommon.Damage.EDamageType.ST_HP;
 				break;
 			case 1:
-				y = TheHoldCommon.Damage.EDamageType.Critical;
+				y = TheHoldCommon.Damage.EDamageType.HP;
 				break;
 			case 2:
-				y = TheHoldCommon.Damage.EDamageType.Miss;
+				y = TheHoldCommon.Damage.EDamageType.ST;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.Damage.EDamageType), value);
-				y = TheHoldCommon.Damage.EDamageType.Normal;
+				y = TheHoldCommon.Damage.EDamageType.ST_HP;
 				break;
 		}
 		return y;
@@ -831,7 +828,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// </summary>
 	private static void Write(TheHoldCommon.ShopData.EShopItemType x, ProtoWriter dest)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (x)
 		{
 			case TheHoldCommon.ShopData.EShopItemType.Not:
@@ -849,8 +846,8 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 			case TheHoldCommon.ShopData.EShopItemType.Throw_away_item:
 				ProtoWriter.WriteInt32((int)TheHoldCommon.ShopData.EShopItemType.Throw_away_item, dest);
 				break;
-			case TheHoldCommon.ShopData.EShopItemType.Special_resources:
-				ProtoWriter.WriteInt32((int)TheHoldCommon.ShopData.EShopItemType.Special_resources, dest);
+			case TheHoldCommon.ShopData.EShopItemType.Last:
+				ProtoWriter.WriteInt32((int)TheHoldCommon.ShopData.EShopItemType.Last, dest);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(dest, x);

@@ -12,17 +12,17 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	private static void Write(TheHoldCommon.Buffs.EBuffTypes value, ProtoWriter writer)
 	{
 		// This is field 1 as a varint, so the header byte is (1 << 3) | 0 = 0x08. For example,
-		// PlayEffect goes out as the two bytes 08 05.
+		// Invulnerable goes out as the two bytes 08 05.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// A value is always written, including 0. A value with no branch, such as an integer cast
 		// to the enum, throws instead of being sent under a guessed number.
-		if (value == TheHoldCommon.Buffs.EBuffTypes.CreatureDamageOverTime) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Buffs.EBuffTypes.PlayerDamageOverTime) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.Buffs.EBuffTypes.ModifyDamageDealt) ProtoWriter.WriteInt32((int)2, writer);
-		else if (value == TheHoldCommon.Buffs.EBuffTypes.DamageAbsorb) ProtoWriter.WriteInt32((int)3, writer);
-		else if (value == TheHoldCommon.Buffs.EBuffTypes.PlaySound) ProtoWriter.WriteInt32((int)4, writer);
-		else if (value == TheHoldCommon.Buffs.EBuffTypes.PlayEffect) ProtoWriter.WriteInt32((int)5, writer);
-		else if (value == TheHoldCommon.Buffs.EBuffTypes.VeteranHealing) ProtoWriter.WriteInt32((int)6, writer);
+		if (value == TheHoldCommon.Buffs.EBuffTypes.None) ProtoWriter.WriteInt32((int)0, writer);
+		else if (value == TheHoldCommon.Buffs.EBuffTypes.Health) ProtoWriter.WriteInt32((int)1, writer);
+		else if (value == TheHoldCommon.Buffs.EBuffTypes.Stamina) ProtoWriter.WriteInt32((int)2, writer);
+		else if (value == TheHoldCommon.Buffs.EBuffTypes.Strength) ProtoWriter.WriteInt32((int)3, writer);
+		else if (value == TheHoldCommon.Buffs.EBuffTypes.Constitution) ProtoWriter.WriteInt32((int)4, writer);
+		else if (value == TheHoldCommon.Buffs.EBuffTypes.Invulnerable) ProtoWriter.WriteInt32((int)5, writer);
+		else if (value == TheHoldCommon.Buffs.EBuffTypes.Tireless) ProtoWriter.WriteInt32((int)6, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	/// <summary>
@@ -39,122 +39,121 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 		int key = reader.ReadInt32();
 		// These branches must stay the exact inverse of Write's table. If a number is swapped in
 		// only one of the two methods, the meanings swap silently and nothing throws.
-		if (key == 0) result = TheHoldCommon.Buffs.EBuffTypes.CreatureDamageOverTime;
-		else if (key == 1) result = TheHoldCommon.Buffs.EBuffTypes.PlayerDamageOverTime;
-		else if (key == 2) result = TheHoldCommon.Buffs.EBuffTypes.ModifyDamageDealt;
-		else if (key == 3) result = TheHoldCommon.Buffs.EBuffTypes.DamageAbsorb;
-		else if (key == 4) result = TheHoldCommon.Buffs.EBuffTypes.PlaySound;
-		else if (key == 5) result = TheHoldCommon.Buffs.EBuffTypes.PlayEffect;
-		else if (key == 6) result = TheHoldCommon.Buffs.EBuffTypes.VeteranHealing;
+		if (key == 0) result = TheHoldCommon.Buffs.EBuffTypes.None;
+		else if (key == 1) result = TheHoldCommon.Buffs.EBuffTypes.Health;
+		else if (key == 2) result = TheHoldCommon.Buffs.EBuffTypes.Stamina;
+		else if (key == 3) result = TheHoldCommon.Buffs.EBuffTypes.Strength;
+		else if (key == 4) result = TheHoldCommon.Buffs.EBuffTypes.Constitution;
+		else if (key == 5) result = TheHoldCommon.Buffs.EBuffTypes.Invulnerable;
+		else if (key == 6) result = TheHoldCommon.Buffs.EBuffTypes.Tireless;
 		else reader.ThrowEnumException(typeof(TheHoldCommon.Buffs.EBuffTypes), key);
 		return result;
 	}
 	/// <summary>
-	/// There are five members, 0 to 4, and AreaOfTrigger takes 0.
+	/// There are five members, 0 to 4, and None takes 0.
 	/// </summary>
 	private static void Write(TheHoldCommon.Buffs.EAoTTypes value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == TheHoldCommon.Buffs.EAoTTypes.AreaOfTrigger) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Buffs.EAoTTypes.DamageToCreatures) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.Buffs.EAoTTypes.DamageToPlayers) ProtoWriter.WriteInt32((int)2, writer);
-		else if (value == TheHoldCommon.Buffs.EAoTTypes.HealingToCreatures) ProtoWriter.WriteInt32((int)3, writer);
-		else if (value == TheHoldCommon.Buffs.EAoTTypes.HealingToPlayers) ProtoWriter.WriteInt32((int)4, writer);
+		if (value == TheHoldCommon.Buffs.EAoTTypes.None) ProtoWriter.WriteInt32((int)0, writer);
+		else if (value == TheHoldCommon.Buffs.EAoTTypes.HealthChange) ProtoWriter.WriteInt32((int)1, writer);
+		else if (value == TheHoldCommon.Buffs.EAoTTypes.StaminaChange) ProtoWriter.WriteInt32((int)2, writer);
+		else if (value == TheHoldCommon.Buffs.EAoTTypes.ClearBuffs) ProtoWriter.WriteInt32((int)3, writer);
+		else if (value == TheHoldCommon.Buffs.EAoTTypes.ClearAoTs) ProtoWriter.WriteInt32((int)4, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	private static TheHoldCommon.Buffs.EAoTTypes Read(TheHoldCommon.Buffs.EAoTTypes value, ProtoReader reader)
 	{
 		TheHoldCommon.Buffs.EAoTTypes result = default(TheHoldCommon.Buffs.EAoTTypes);
 		int key = reader.ReadInt32();
-		if (key == 0) result = TheHoldCommon.Buffs.EAoTTypes.AreaOfTrigger;
-		else if (key == 1) result = TheHoldCommon.Buffs.EAoTTypes.DamageToCreatures;
-		else if (key == 2) result = TheHoldCommon.Buffs.EAoTTypes.DamageToPlayers;
-		else if (key == 3) result = TheHoldCommon.Buffs.EAoTTypes.HealingToCreatures;
-		else if (key == 4) result = TheHoldCommon.Buffs.EAoTTypes.HealingToPlayers;
+		if (key == 0) result = TheHoldCommon.Buffs.EAoTTypes.None;
+		else if (key == 1) result = TheHoldCommon.Buffs.EAoTTypes.HealthChange;
+		else if (key == 2) result = TheHoldCommon.Buffs.EAoTTypes.StaminaChange;
+		else if (key == 3) result = TheHoldCommon.Buffs.EAoTTypes.ClearBuffs;
+		else if (key == 4) result = TheHoldCommon.Buffs.EAoTTypes.ClearAoTs;
 		else reader.ThrowEnumException(typeof(TheHoldCommon.Buffs.EAoTTypes), key);
 		return result;
 	}
 	/// <summary>
-	/// Only two values exist, Time as 0 and Usage as 1. Any other key is rejected on read.
+	/// Only two values exist, Buff as 0 and AoT as 1. Any other key is rejected on read.
 	/// </summary>
 	private static void Write(TheHoldCommon.Buffs.ETemporaryType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == TheHoldCommon.Buffs.ETemporaryType.Time) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Buffs.ETemporaryType.Usage) ProtoWriter.WriteInt32((int)1, writer);
+		if (value == TheHoldCommon.Buffs.ETemporaryType.Buff) ProtoWriter.WriteInt32((int)0, writer);
+		else if (value == TheHoldCommon.Buffs.ETemporaryType.AoT) ProtoWriter.WriteInt32((int)1, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	private static TheHoldCommon.Buffs.ETemporaryType Read(TheHoldCommon.Buffs.ETemporaryType value, ProtoReader reader)
 	{
 		TheHoldCommon.Buffs.ETemporaryType result = default(TheHoldCommon.Buffs.ETemporaryType);
 		int key = reader.ReadInt32();
-		if (key == 0) result = TheHoldCommon.Buffs.ETemporaryType.Time;
-		else if (key == 1) result = TheHoldCommon.Buffs.ETemporaryType.Usage;
+		if (key == 0) result = TheHoldCommon.Buffs.ETemporaryType.Buff;
+		else if (key == 1) result = TheHoldCommon.Buffs.ETemporaryType.AoT;
 		else reader.ThrowEnumException(typeof(TheHoldCommon.Buffs.ETemporaryType), key);
 		return result;
 	}
 	/// <summary>
-	/// Empty is wire 0, so a zero payload decodes to Empty and not to Drink or Active.
+	/// None is wire 0, so a zero payload decodes to None and not to Stamina or Health.
 	/// </summary>
 	private static void Write(TheHoldCommon.Buffs.EPotionActionTypes value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == TheHoldCommon.Buffs.EPotionActionTypes.Empty) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Buffs.EPotionActionTypes.Active) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.Buffs.EPotionActionTypes.Drink) ProtoWriter.WriteInt32((int)2, writer);
+		if (value == TheHoldCommon.Buffs.EPotionActionTypes.None) ProtoWriter.WriteInt32((int)0, writer);
+		else if (value == TheHoldCommon.Buffs.EPotionActionTypes.Health) ProtoWriter.WriteInt32((int)1, writer);
+		else if (value == TheHoldCommon.Buffs.EPotionActionTypes.Stamina) ProtoWriter.WriteInt32((int)2, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	private static TheHoldCommon.Buffs.EPotionActionTypes Read(TheHoldCommon.Buffs.EPotionActionTypes value, ProtoReader reader)
 	{
 		TheHoldCommon.Buffs.EPotionActionTypes result = default(TheHoldCommon.Buffs.EPotionActionTypes);
 		int key = reader.ReadInt32();
-		if (key == 0) result = TheHoldCommon.Buffs.EPotionActionTypes.Empty;
-		else if (key == 1) result = TheHoldCommon.Buffs.EPotionActionTypes.Active;
-		else if (key == 2) result = TheHoldCommon.Buffs.EPotionActionTypes.Drink;
+		if (key == 0) result = TheHoldCommon.Buffs.EPotionActionTypes.None;
+		else if (key == 1) result = TheHoldCommon.Buffs.EPotionActionTypes.Health;
+		else if (key == 2) result = TheHoldCommon.Buffs.EPotionActionTypes.Stamina;
 		else reader.ThrowEnumException(typeof(TheHoldCommon.Buffs.EPotionActionTypes), key);
 		return result;
 	}
 	/// <summary>
-	/// Numbers 0 to 10 match EQuestConditionType member for member. UndeadKilled, however, is 11
-	/// here and 16 in the quest condition table. A wire number from one enum must not be decoded
-	/// with the other.
+	/// Numbers 0 to 11 are also used by EQuestConditionType, where they name other members. A wire
+	/// number from one enum must not be decoded with the other.
 	/// </summary>
 	private static void Write(TheHoldCommon.Achievments.EAchievType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == TheHoldCommon.Achievments.EAchievType.GetLvl) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.CollectFlower) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.CollectArtifact) ProtoWriter.WriteInt32((int)2, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.CollectQuestArtifact) ProtoWriter.WriteInt32((int)3, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.CollectRareResource) ProtoWriter.WriteInt32((int)4, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.HarvestResource) ProtoWriter.WriteInt32((int)5, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.PlayerKilled) ProtoWriter.WriteInt32((int)6, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.SlimeKilled) ProtoWriter.WriteInt32((int)7, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.GoblinSoldierKilled) ProtoWriter.WriteInt32((int)8, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.GoblinWarriorKilled) ProtoWriter.WriteInt32((int)9, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.GoblinHuntsmanKilled) ProtoWriter.WriteInt32((int)10, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.UndeadKilled) ProtoWriter.WriteInt32((int)11, writer);
+		if (value == TheHoldCommon.Achievments.EAchievType.ChestUpgarde) ProtoWriter.WriteInt32((int)0, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.RoomOpen) ProtoWriter.WriteInt32((int)1, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.RateAchiev) ProtoWriter.WriteInt32((int)2, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.GoldSteal) ProtoWriter.WriteInt32((int)3, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.TrapSet) ProtoWriter.WriteInt32((int)4, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.MonsterMake) ProtoWriter.WriteInt32((int)5, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.MonsterKill) ProtoWriter.WriteInt32((int)6, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.TrapKill) ProtoWriter.WriteInt32((int)7, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.PvPStars) ProtoWriter.WriteInt32((int)8, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.BackStabCount) ProtoWriter.WriteInt32((int)9, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.ParryCount) ProtoWriter.WriteInt32((int)10, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.CounterAttackCount) ProtoWriter.WriteInt32((int)11, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	/// <summary>
-	/// Key 11 is UndeadKilled here. In EQuestConditionType the same key means FinishDialogue.
+	/// Key 11 is CounterAttackCount here. In EQuestConditionType the same key means FinishDialogue.
 	/// </summary>
 	private static TheHoldCommon.Achievments.EAchievType Read(TheHoldCommon.Achievments.EAchievType value, ProtoReader reader)
 	{
 		TheHoldCommon.Achievments.EAchievType result = default(TheHoldCommon.Achievments.EAchievType);
 		int key = reader.ReadInt32();
-		if (key == 0) result = TheHoldCommon.Achievments.EAchievType.GetLvl;
-		else if (key == 1) result = TheHoldCommon.Achievments.EAchievType.CollectFlower;
-		else if (key == 2) result = TheHoldCommon.Achievments.EAchievType.CollectArtifact;
-		else if (key == 3) result = TheHoldCommon.Achievments.EAchievType.CollectQuestArtifact;
-		else if (key == 4) result = TheHoldCommon.Achievments.EAchievType.CollectRareResource;
-		else if (key == 5) result = TheHoldCommon.Achievments.EAchievType.HarvestResource;
-		else if (key == 6) result = TheHoldCommon.Achievments.EAchievType.PlayerKilled;
-		else if (key == 7) result = TheHoldCommon.Achievments.EAchievType.SlimeKilled;
-		else if (key == 8) result = TheHoldCommon.Achievments.EAchievType.GoblinSoldierKilled;
-		else if (key == 9) result = TheHoldCommon.Achievments.EAchievType.GoblinWarriorKilled;
-		else if (key == 10) result = TheHoldCommon.Achievments.EAchievType.GoblinHuntsmanKilled;
-		else if (key == 11) result = TheHoldCommon.Achievments.EAchievType.UndeadKilled;
+		if (key == 0) result = TheHoldCommon.Achievments.EAchievType.ChestUpgarde;
+		else if (key == 1) result = TheHoldCommon.Achievments.EAchievType.RoomOpen;
+		else if (key == 2) result = TheHoldCommon.Achievments.EAchievType.RateAchiev;
+		else if (key == 3) result = TheHoldCommon.Achievments.EAchievType.GoldSteal;
+		else if (key == 4) result = TheHoldCommon.Achievments.EAchievType.TrapSet;
+		else if (key == 5) result = TheHoldCommon.Achievments.EAchievType.MonsterMake;
+		else if (key == 6) result = TheHoldCommon.Achievments.EAchievType.MonsterKill;
+		else if (key == 7) result = TheHoldCommon.Achievments.EAchievType.TrapKill;
+		else if (key == 8) result = TheHoldCommon.Achievments.EAchievType.PvPStars;
+		else if (key == 9) result = TheHoldCommon.Achievments.EAchievType.BackStabCount;
+		else if (key == 10) result = TheHoldCommon.Achievments.EAchievType.ParryCount;
+		else if (key == 11) result = TheHoldCommon.Achievments.EAchievType.CounterAttackCount;
 		else reader.ThrowEnumException(typeof(TheHoldCommon.Achievments.EAchievType), key);
 		return result;
 	}
@@ -339,11 +338,11 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	private static void Write(TheHoldCommon.Damage.EMagicSensitivity value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		// Normal is 0, Vulnerable 1 and Resistant 2. Any other value throws rather than being
+		// Normal is 0, Immune 1 and Weak 2. Any other value throws rather than being
 		// written.
 		if (value == TheHoldCommon.Damage.EMagicSensitivity.Normal) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Damage.EMagicSensitivity.Vulnerable) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.Damage.EMagicSensitivity.Resistant) ProtoWriter.WriteInt32((int)2, writer);
+		else if (value == TheHoldCommon.Damage.EMagicSensitivity.Immune) ProtoWriter.WriteInt32((int)1, writer);
+		else if (value == TheHoldCommon.Damage.EMagicSensitivity.Weak) ProtoWriter.WriteInt32((int)2, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 }

@@ -93,31 +93,31 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
         // A zero Id is not written. On reading, the object keeps whatever Id it was constructed or
         // passed in with.
         if((long)f0 != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt64(f0, b);
         }
         global::TheHoldCommon.OperationData.EPlayerAdminRank f1 = (global::TheHoldCommon.OperationData.EPlayerAdminRank)a.AdminRank;
         // The default rank is not written at all. The reader then keeps the rank the constructed
         // object already holds.
         if(f1 != default(TheHoldCommon.OperationData.EPlayerAdminRank)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             // Wire numbers 0–3 are fixed here rather than taken from the enum's numeric values.
             // Reordering or renumbering the enum members leaves the wire format unchanged. Any
             // other value throws instead of being written.
             switch (f1) {
-            case global::TheHoldCommon.OperationData.EPlayerAdminRank.RegularUser: {
+            case global::TheHoldCommon.OperationData.EPlayerAdminRank.User: {
                 ProtoWriter.WriteInt32((int)0, b);
                 break;
             }
-            case global::TheHoldCommon.OperationData.EPlayerAdminRank.Moderator: {
+            case global::TheHoldCommon.OperationData.EPlayerAdminRank.EPAR_GameDesigner: {
                 ProtoWriter.WriteInt32((int)1, b);
                 break;
             }
-            case global::TheHoldCommon.OperationData.EPlayerAdminRank.Admin: {
+            case global::TheHoldCommon.OperationData.EPlayerAdminRank.EPAR_Developer: {
                 ProtoWriter.WriteInt32((int)2, b);
                 break;
             }
-            case global::TheHoldCommon.OperationData.EPlayerAdminRank.Tester: {
+            case global::TheHoldCommon.OperationData.EPlayerAdminRank.EPAR_InternalTester: {
                 ProtoWriter.WriteInt32((int)3, b);
                 break;
             }
@@ -174,7 +174,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
         // LeagueIndex 0 is omitted. Any other byte value (1–255) takes 1 or 2 bytes as a varint.
         global::System.Byte f8 = (global::System.Byte)a.LeagueIndex;
         if((byte)f8 != default(System.Byte)) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
             ProtoWriter.WriteByte(f8, b);
         }
         global::System.String f9 = (global::System.String)a.PlayerName;
@@ -242,19 +242,19 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
             global::System.Int32 rawRank = b.ReadInt32();
             switch (rawRank) {
             case 0: {
-                f1 = global::TheHoldCommon.OperationData.EPlayerAdminRank.RegularUser;
+                f1 = global::TheHoldCommon.OperationData.EPlayerAdminRank.User;
                 break;
             }
             case 1: {
-                f1 = global::TheHoldCommon.OperationData.EPlayerAdminRank.Moderator;
+                f1 = global::TheHoldCommon.OperationData.EPlayerAdminRank.EPAR_GameDesigner;
                 break;
             }
             case 2: {
-                f1 = global::TheHoldCommon.OperationData.EPlayerAdminRank.Admin;
+                f1 = global::TheHoldCommon.OperationData.EPlayerAdminRank.EPAR_Developer;
                 break;
             }
             case 3: {
-                f1 = global::TheHoldCommon.OperationData.EPlayerAdminRank.Tester;
+                f1 = global::TheHoldCommon.OperationData.EPlayerAdminRank.EPAR_InternalTester;
                 break;
             }
             default: {
@@ -326,7 +326,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
                 a = z;
             }
             SubItemToken st2 = ProtoReader.StartSubItem(b);
-            global::TheHoldCommon.Support.CNamedDateTimes f6 = (global::TheHoldCommon.Support.CNamedDateTimes)(object)global::UnityProtobufSerializer.Read((global::TheHoldCommon.Support.CNamedPairs<global::System.DateTime>)a.NamedCooldowns, b);
+            global::TheHoldCommon.Support.CNamedDateTimes f6 = (global::TheHoldCommon.Support.CNamedDateTimes)(object)global::UnityProtobufSerializer.Read((global::TheHoldCommon.Support.CNamedPairs<global::System.DateTime>)(a.NamedCooldowns ?? new global::TheHoldCommon.Support.CNamedDateTimes()), b);
             ProtoReader.EndSubItem(st2, b);
             if(f6 != null) {
                 a.NamedCooldowns = f6;
@@ -623,22 +623,22 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
         // sign-extended to a 64-bit varint, so -1 takes 10 bytes after the header, while 300 takes
         // 2.
         if((int)f2 != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(f2, b);
         }
         global::System.Int32 f3 = (global::System.Int32)a.Time;
         if((int)f3 != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(f3, b);
         }
         global::System.Int32 f4 = (global::System.Int32)a.PlayerLevel;
         if((int)f4 != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(f4, b);
         }
         global::System.Int32 f5 = (global::System.Int32)a.ExpReward;
         if((int)f5 != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt32(f5, b);
         }
     }

@@ -135,11 +135,11 @@ public sealed partial class UnityProtobufSerializer : global::ProtoBuf.Meta.Type
             // Wire numbers are bound to members by name here and in the reader. Reordering the
             // enum keeps the format, but a new member must be added to both tables or writing it
             // throws.
-            if( _x1 == global::TheHoldCommon.Damage.EDamageSubjectType.HOLD_ITEM ) { global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); }
-            else if( _x1 == global::TheHoldCommon.Damage.EDamageSubjectType.PLAYER_ABILATY ) { global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); }
-            else if( _x1 == global::TheHoldCommon.Damage.EDamageSubjectType.PARTY_ATTACK ) { global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); }
-            else if( _x1 == global::TheHoldCommon.Damage.EDamageSubjectType.MONSTER_ATTACK ) { global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); }
-            else if( _x1 == global::TheHoldCommon.Damage.EDamageSubjectType.MOD_EFFECT_DAMAGE ) { global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); }
+            if( _x1 == global::TheHoldCommon.Damage.EDamageSubjectType.Hero ) { global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); }
+            else if( _x1 == global::TheHoldCommon.Damage.EDamageSubjectType.Trap ) { global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); }
+            else if( _x1 == global::TheHoldCommon.Damage.EDamageSubjectType.Monster ) { global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); }
+            else if( _x1 == global::TheHoldCommon.Damage.EDamageSubjectType.Mine ) { global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); }
+            else if( _x1 == global::TheHoldCommon.Damage.EDamageSubjectType.LocalCatacombEntity ) { global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); }
             else { global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _x1); }
         }
 
@@ -157,11 +157,11 @@ public sealed partial class UnityProtobufSerializer : global::ProtoBuf.Meta.Type
                 var num2 = source.ReadInt32();
                 // Any wire number outside 0..4 throws. The default assignment after the throw only
                 // satisfies definite assignment.
-                global::TheHoldCommon.Damage.EDamageSubjectType _l0; if(num2 == 0) { _l0 = global::TheHoldCommon.Damage.EDamageSubjectType.HOLD_ITEM; }
-                else if(num2 == 1) { _l0 = global::TheHoldCommon.Damage.EDamageSubjectType.PLAYER_ABILATY; }
-                else if(num2 == 2) { _l0 = global::TheHoldCommon.Damage.EDamageSubjectType.PARTY_ATTACK; }
-                else if(num2 == 3) { _l0 = global::TheHoldCommon.Damage.EDamageSubjectType.MONSTER_ATTACK; }
-                else if(num2 == 4) { _l0 = global::TheHoldCommon.Damage.EDamageSubjectType.MOD_EFFECT_DAMAGE; }
+                global::TheHoldCommon.Damage.EDamageSubjectType _l0; if(num2 == 0) { _l0 = global::TheHoldCommon.Damage.EDamageSubjectType.Hero; }
+                else if(num2 == 1) { _l0 = global::TheHoldCommon.Damage.EDamageSubjectType.Trap; }
+                else if(num2 == 2) { _l0 = global::TheHoldCommon.Damage.EDamageSubjectType.Monster; }
+                else if(num2 == 3) { _l0 = global::TheHoldCommon.Damage.EDamageSubjectType.Mine; }
+                else if(num2 == 4) { _l0 = global::TheHoldCommon.Damage.EDamageSubjectType.LocalCatacombEntity; }
                 else { source.ThrowEnumException(typeof(global::TheHoldCommon.Damage.EDamageSubjectType), num2); _l0 = default(global::TheHoldCommon.Damage.EDamageSubjectType); }
                 value.SubjectType = _l0;
             } else if(num == 2) {                long _l1 = source.ReadInt64();                value.Id = _l1;
@@ -221,31 +221,31 @@ public sealed partial class UnityProtobufSerializer : global::ProtoBuf.Meta.Type
         // written.
         if(_x0 != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);            global::TheHoldCommon.PlayerStats.EHitName _x1 = _x0;
-            if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.UNKNOW ) { global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.PHYSICAL_DAMAGE ) { global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.MAGIC ) { global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.FIRE ) { global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.COLD ) { global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.POWER_LIGHTNING ) { global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.POWER_EARTH ) { global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.POWER_WATER ) { global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.SHIELDED_DAMAGE ) { global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.ARMOR_REGUCTION ) { global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.SILENCE ) { global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.HEAL ) { global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.ATTACK ) { global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.LIFE_STEAL ) { global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.DAMAGE_REBOUND ) { global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.RESURRECTION ) { global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.STOP_TIME ) { global::ProtoBuf.ProtoWriter.WriteInt32(16, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.ADD_BUFF ) { global::ProtoBuf.ProtoWriter.WriteInt32(17, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.STEALTH ) { global::ProtoBuf.ProtoWriter.WriteInt32(18, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.POLYMORPH ) { global::ProtoBuf.ProtoWriter.WriteInt32(19, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.LIGHTNING_CHAIN ) { global::ProtoBuf.ProtoWriter.WriteInt32(20, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.LAY_ON_HANDS ) { global::ProtoBuf.ProtoWriter.WriteInt32(21, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.FROST_NOVA ) { global::ProtoBuf.ProtoWriter.WriteInt32(22, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.WATER_CIRCLE ) { global::ProtoBuf.ProtoWriter.WriteInt32(23, dest); }
-            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.AURA_POWER_BUILDER ) { global::ProtoBuf.ProtoWriter.WriteInt32(24, dest); }
+            if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.Default ) { global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.HpCurrent ) { global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.HpMax ) { global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.HpRecover ) { global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.Hit ) { global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.Speed ) { global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.RateCritical ) { global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.RateCriticalRatio ) { global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.RateMiss ) { global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.RateDoubleHit ) { global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.RateDoubleHitRatio ) { global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.BurstCriticalRecover ) { global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.RateHpSteal ) { global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.RateHpRecover ) { global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.Duration ) { global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.RateHitRecover ) { global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.RateTreasure ) { global::ProtoBuf.ProtoWriter.WriteInt32(16, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.Pain ) { global::ProtoBuf.ProtoWriter.WriteInt32(17, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.GoldByDistance ) { global::ProtoBuf.ProtoWriter.WriteInt32(18, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.TurtleAttackPower ) { global::ProtoBuf.ProtoWriter.WriteInt32(19, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.BloodSuckingByAttackPower ) { global::ProtoBuf.ProtoWriter.WriteInt32(20, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.PainByAttackPower ) { global::ProtoBuf.ProtoWriter.WriteInt32(21, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.FeverDuration ) { global::ProtoBuf.ProtoWriter.WriteInt32(22, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.HpCurrentDecimal ) { global::ProtoBuf.ProtoWriter.WriteInt32(23, dest); }
+            else if( _x1 == global::TheHoldCommon.PlayerStats.EHitName.HpRecoverDecimal ) { global::ProtoBuf.ProtoWriter.WriteInt32(24, dest); }
             else { global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _x1); }
         }
 
@@ -294,33 +294,33 @@ public sealed partial class UnityProtobufSerializer : global::ProtoBuf.Meta.Type
                 int _l16 = source.ReadInt32();                value.Value = _l16;
             } else if(num == 4) {                if(value == null) { global::ProtoBuf.ProtoReader.NoteObject(value = new global::TheHoldCommon.Damage.DamagePack(), source); }
                 var num2 = source.ReadInt32();
-                // Numbers 0..24 map to members by name, so 3 reads as FIRE and 24 as
-                // AURA_POWER_BUILDER. Any other number throws.
-                global::TheHoldCommon.PlayerStats.EHitName _l17; if(num2 == 0) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.UNKNOW; }
-                else if(num2 == 1) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.PHYSICAL_DAMAGE; }
-                else if(num2 == 2) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.MAGIC; }
-                else if(num2 == 3) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.FIRE; }
-                else if(num2 == 4) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.COLD; }
-                else if(num2 == 5) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.POWER_LIGHTNING; }
-                else if(num2 == 6) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.POWER_EARTH; }
-                else if(num2 == 7) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.POWER_WATER; }
-                else if(num2 == 8) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.SHIELDED_DAMAGE; }
-                else if(num2 == 9) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.ARMOR_REGUCTION; }
-                else if(num2 == 10) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.SILENCE; }
-                else if(num2 == 11) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.HEAL; }
-                else if(num2 == 12) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.ATTACK; }
-                else if(num2 == 13) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.LIFE_STEAL; }
-                else if(num2 == 14) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.DAMAGE_REBOUND; }
-                else if(num2 == 15) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.RESURRECTION; }
-                else if(num2 == 16) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.STOP_TIME; }
-                else if(num2 == 17) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.ADD_BUFF; }
-                else if(num2 == 18) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.STEALTH; }
-                else if(num2 == 19) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.POLYMORPH; }
-                else if(num2 == 20) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.LIGHTNING_CHAIN; }
-                else if(num2 == 21) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.LAY_ON_HANDS; }
-                else if(num2 == 22) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.FROST_NOVA; }
-                else if(num2 == 23) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.WATER_CIRCLE; }
-                else if(num2 == 24) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.AURA_POWER_BUILDER; }
+                // Numbers 0..24 map to members by name, so 3 reads as HpRecover and 24 as
+                // HpRecoverDecimal. Any other number throws.
+                global::TheHoldCommon.PlayerStats.EHitName _l17; if(num2 == 0) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.Default; }
+                else if(num2 == 1) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.HpCurrent; }
+                else if(num2 == 2) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.HpMax; }
+                else if(num2 == 3) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.HpRecover; }
+                else if(num2 == 4) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.Hit; }
+                else if(num2 == 5) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.Speed; }
+                else if(num2 == 6) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.RateCritical; }
+                else if(num2 == 7) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.RateCriticalRatio; }
+                else if(num2 == 8) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.RateMiss; }
+                else if(num2 == 9) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.RateDoubleHit; }
+                else if(num2 == 10) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.RateDoubleHitRatio; }
+                else if(num2 == 11) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.BurstCriticalRecover; }
+                else if(num2 == 12) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.RateHpSteal; }
+                else if(num2 == 13) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.RateHpRecover; }
+                else if(num2 == 14) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.Duration; }
+                else if(num2 == 15) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.RateHitRecover; }
+                else if(num2 == 16) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.RateTreasure; }
+                else if(num2 == 17) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.Pain; }
+                else if(num2 == 18) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.GoldByDistance; }
+                else if(num2 == 19) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.TurtleAttackPower; }
+                else if(num2 == 20) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.BloodSuckingByAttackPower; }
+                else if(num2 == 21) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.PainByAttackPower; }
+                else if(num2 == 22) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.FeverDuration; }
+                else if(num2 == 23) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.HpCurrentDecimal; }
+                else if(num2 == 24) { _l17 = global::TheHoldCommon.PlayerStats.EHitName.HpRecoverDecimal; }
                 else { source.ThrowEnumException(typeof(global::TheHoldCommon.PlayerStats.EHitName), num2); _l17 = default(global::TheHoldCommon.PlayerStats.EHitName); }
                 value.HitName = _l17;
             } else {                if(value == null) { global::ProtoBuf.ProtoReader.NoteObject(value = new global::TheHoldCommon.Damage.DamagePack(), source); }

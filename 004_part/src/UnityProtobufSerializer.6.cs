@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using TheHoldCommon.Support;
-using TheHoldCommon.Chat;
-using TheHoldCommon.UI;
-using TheHoldCommon.UI.Hints;
 using TheHoldCommon.Rooms;
 using TheHoldCommon.Catacombs;
 
@@ -204,11 +201,11 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 		TheHoldCommon.Catacombs.EDefenderType defenderType = obj.DefenderType;
 		if(defenderType != default(TheHoldCommon.Catacombs.EDefenderType)) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			// The wire numbers are fixed per member: Defender is 0 and Boss is 1. Any other member
+			// The wire numbers are fixed per member: Monster is 0 and Trap is 1. Any other member
 			// throws instead of being written, and the reader throws on any number other than 0 or
 			// 1.
-			if(defenderType != global::TheHoldCommon.Catacombs.EDefenderType.Defender) {
-				if(defenderType != global::TheHoldCommon.Catacombs.EDefenderType.Boss) {
+			if(defenderType != global::TheHoldCommon.Catacombs.EDefenderType.Monster) {
+				if(defenderType != global::TheHoldCommon.Catacombs.EDefenderType.Trap) {
 					ProtoWriter.ThrowEnumException(writer, defenderType);
 				} else {
 					ProtoWriter.WriteInt32(1, writer);
@@ -241,13 +238,13 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 				int value = reader.ReadInt32();
 				if(value != 0) {
 					if(value == 1) {
-						defenderType = global::TheHoldCommon.Catacombs.EDefenderType.Boss;
+						defenderType = global::TheHoldCommon.Catacombs.EDefenderType.Trap;
 					} else {
 						reader.ThrowEnumException(typeof(TheHoldCommon.Catacombs.EDefenderType), value);
 						defenderType = default(TheHoldCommon.Catacombs.EDefenderType);
 					}
 				} else {
-					defenderType = global::TheHoldCommon.Catacombs.EDefenderType.Defender;
+					defenderType = global::TheHoldCommon.Catacombs.EDefenderType.Monster;
 				}
 				obj.DefenderType = defenderType;
 				continue;
@@ -289,11 +286,11 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 		TheHoldCommon.Catacombs.ZoneType roomType = obj.RoomType;
 		if(roomType != default(TheHoldCommon.Catacombs.ZoneType)) {
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-			// The ZoneType wire numbers are fixed: Out is 0, Safe is 1 and Dangerous is 2. A value
+			// The ZoneType wire numbers are fixed: Room is 0, Corridor is 1 and Mine is 2. A value
 			// outside these throws.
-			if(roomType != global::TheHoldCommon.Catacombs.ZoneType.Out) {
-				if(roomType != global::TheHoldCommon.Catacombs.ZoneType.Safe) {
-					if(roomType != global::TheHoldCommon.Catacombs.ZoneType.Dangerous) {
+			if(roomType != global::TheHoldCommon.Catacombs.ZoneType.Room) {
+				if(roomType != global::TheHoldCommon.Catacombs.ZoneType.Corridor) {
+					if(roomType != global::TheHoldCommon.Catacombs.ZoneType.Mine) {
 						ProtoWriter.ThrowEnumException(writer, roomType);
 					} else {
 						ProtoWriter.WriteInt32(2, writer);
@@ -365,9 +362,9 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 				// ZoneType.
 				if(value != 0) {
 					if(value == 1) {
-						zoneType = global::TheHoldCommon.Catacombs.ZoneType.Safe;
+						zoneType = global::TheHoldCommon.Catacombs.ZoneType.Corridor;
 					} else if(value == 2) {
-						zoneType = global::TheHoldCommon.Catacombs.ZoneType.Dangerous;
+						zoneType = global::TheHoldCommon.Catacombs.ZoneType.Mine;
 					} else {
 						reader.ThrowEnumException(typeof(TheHoldCommon.Catacombs.ZoneType), value);
 						// This assignment only satisfies definite assignment; the call above
@@ -375,7 +372,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 						zoneType = default(TheHoldCommon.Catacombs.ZoneType);
 					}
 				} else {
-					zoneType = global::TheHoldCommon.Catacombs.ZoneType.Out;
+					zoneType = global::TheHoldCommon.Catacombs.ZoneType.Room;
 				}
 				obj.RoomType = zoneType;
 				continue;

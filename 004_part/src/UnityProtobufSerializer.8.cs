@@ -75,7 +75,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 
   /// <summary>
   /// Writes a ShopItem in ascending field order 1, 2, 3, 5, 6, 7, and number 4 is never used.
-  /// Fields equal to their default (null, None, 0) are left out, so the reader keeps whatever a new
+  /// Fields equal to their default (null, Not, 0) are left out, so the reader keeps whatever a new
   /// object holds for them.
   /// </summary>
   private static void Write(ShopItem instance, ProtoWriter writer)
@@ -91,8 +91,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       ProtoWriter.WriteString(name, writer);
     }
     EShopItemType shopType = instance.ShopType;
-    // None is not written, so it only round-trips if a new ShopItem starts with ShopType None.
-    if (shopType != EShopItemType.None)
+    // Not is not written, so it only round-trips if a new ShopItem starts with ShopType Not.
+    if (shopType != EShopItemType.Not)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       // Wire numbers are fixed here, not taken from the enum's underlying values. Any change to
@@ -100,22 +100,22 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       // value throws.
       switch (shopType)
       {
-        case EShopItemType.None:
+        case EShopItemType.Not:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case EShopItemType.Buff:
+        case EShopItemType.Avatars:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case EShopItemType.Movement:
+        case EShopItemType.Player_collect_props:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case EShopItemType.Interact:
+        case EShopItemType.Intermediate_materials:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case EShopItemType.Reaction:
+        case EShopItemType.Throw_away_item:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case EShopItemType.Suit:
+        case EShopItemType.Last:
           ProtoWriter.WriteInt32(5, writer);
           break;
         default:
@@ -191,27 +191,27 @@ public sealed partial class UnityProtobufSerializer : TypeModel
             switch (shopTypeValue)
             {
               case 0:
-                EShopItemType eshopItemType1 = EShopItemType.None;
+                EShopItemType eshopItemType1 = EShopItemType.Not;
                 instance.ShopType = eshopItemType1;
                 continue;
               case 1:
-                EShopItemType eshopItemType2 = EShopItemType.Buff;
+                EShopItemType eshopItemType2 = EShopItemType.Avatars;
                 instance.ShopType = eshopItemType2;
                 continue;
               case 2:
-                EShopItemType eshopItemType3 = EShopItemType.Movement;
+                EShopItemType eshopItemType3 = EShopItemType.Player_collect_props;
                 instance.ShopType = eshopItemType3;
                 continue;
               case 3:
-                EShopItemType eshopItemType4 = EShopItemType.Interact;
+                EShopItemType eshopItemType4 = EShopItemType.Intermediate_materials;
                 instance.ShopType = eshopItemType4;
                 continue;
               case 4:
-                EShopItemType eshopItemType5 = EShopItemType.Reaction;
+                EShopItemType eshopItemType5 = EShopItemType.Throw_away_item;
                 instance.ShopType = eshopItemType5;
                 continue;
               case 5:
-                EShopItemType eshopItemType6 = EShopItemType.Suit;
+                EShopItemType eshopItemType6 = EShopItemType.Last;
                 instance.ShopType = eshopItemType6;
                 continue;
               default:
@@ -396,29 +396,29 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       ProtoWriter.WriteString(name, writer);
     }
     EShopItemType shopType = instance.ShopType;
-    if (shopType != EShopItemType.None)
+    if (shopType != EShopItemType.Not)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       // These wire values must stay identical to the ShopItem mapping and to the switch in
       // Read(ShopOrder).
       switch (shopType)
       {
-        case EShopItemType.None:
+        case EShopItemType.Not:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case EShopItemType.Buff:
+        case EShopItemType.Avatars:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case EShopItemType.Movement:
+        case EShopItemType.Player_collect_props:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case EShopItemType.Interact:
+        case EShopItemType.Intermediate_materials:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case EShopItemType.Reaction:
+        case EShopItemType.Throw_away_item:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case EShopItemType.Suit:
+        case EShopItemType.Last:
           ProtoWriter.WriteInt32(5, writer);
           break;
         default:
@@ -470,27 +470,27 @@ public sealed partial class UnityProtobufSerializer : TypeModel
             switch (shopTypeValue)
             {
               case 0:
-                EShopItemType eshopItemType1 = EShopItemType.None;
+                EShopItemType eshopItemType1 = EShopItemType.Not;
                 instance.ShopType = eshopItemType1;
                 continue;
               case 1:
-                EShopItemType eshopItemType2 = EShopItemType.Buff;
+                EShopItemType eshopItemType2 = EShopItemType.Avatars;
                 instance.ShopType = eshopItemType2;
                 continue;
               case 2:
-                EShopItemType eshopItemType3 = EShopItemType.Movement;
+                EShopItemType eshopItemType3 = EShopItemType.Player_collect_props;
                 instance.ShopType = eshopItemType3;
                 continue;
               case 3:
-                EShopItemType eshopItemType4 = EShopItemType.Interact;
+                EShopItemType eshopItemType4 = EShopItemType.Intermediate_materials;
                 instance.ShopType = eshopItemType4;
                 continue;
               case 4:
-                EShopItemType eshopItemType5 = EShopItemType.Reaction;
+                EShopItemType eshopItemType5 = EShopItemType.Throw_away_item;
                 instance.ShopType = eshopItemType5;
                 continue;
               case 5:
-                EShopItemType eshopItemType6 = EShopItemType.Suit;
+                EShopItemType eshopItemType6 = EShopItemType.Last;
                 instance.ShopType = eshopItemType6;
                 continue;
               default:
@@ -740,7 +740,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
   }
 
   /// <summary>
-  /// Writes a CPotionDescr. Field numbers 2 and 3 are not used, and defaults (null, 0, NONE) are
+  /// Writes a CPotionDescr. Field numbers 2 and 3 are not used, and defaults (null, 0, None) are
   /// omitted.
   /// </summary>
   private static void Write(CPotionDescr instance, ProtoWriter writer)
@@ -812,91 +812,91 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       }
     }
     EPotionIconTypes iconType = instance.IconType;
-    // NONE is omitted through an early return. A field added after IconType needs an if block
+    // None is omitted through an early return. A field added after IconType needs an if block
     // instead.
-    if (iconType == EPotionIconTypes.NONE)
+    if (iconType == EPotionIconTypes.None)
       return;
     ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
     // Wire values 0 to 25 follow the listed order and must stay fixed if EPotionIconTypes changes.
     // An unknown value throws.
     switch (iconType)
     {
-      case EPotionIconTypes.NONE:
+      case EPotionIconTypes.None:
         ProtoWriter.WriteInt32(0, writer);
         break;
-      case EPotionIconTypes.ARMOR:
+      case EPotionIconTypes.Health1:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case EPotionIconTypes.BOUL_CRACKABLE:
+      case EPotionIconTypes.Health2:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case EPotionIconTypes.BUFF:
+      case EPotionIconTypes.Health3:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case EPotionIconTypes.CHECKPOINT:
+      case EPotionIconTypes.Health4:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case EPotionIconTypes.CHEST_STANDING:
+      case EPotionIconTypes.Health5:
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case EPotionIconTypes.CRATE_PILLAR:
+      case EPotionIconTypes.Stamina1:
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case EPotionIconTypes.ENEMY_BOMB:
+      case EPotionIconTypes.Stamina2:
         ProtoWriter.WriteInt32(7, writer);
         break;
-      case EPotionIconTypes.ENEMY_BOOKWORM:
+      case EPotionIconTypes.Stamina3:
         ProtoWriter.WriteInt32(8, writer);
         break;
-      case EPotionIconTypes.ENEMY_BOULDER:
+      case EPotionIconTypes.Stamina4:
         ProtoWriter.WriteInt32(9, writer);
         break;
-      case EPotionIconTypes.ENEMY_ENEMY3:
+      case EPotionIconTypes.Stamina5:
         ProtoWriter.WriteInt32(10, writer);
         break;
-      case EPotionIconTypes.ENEMY_ENEMY4:
+      case EPotionIconTypes.Strength1:
         ProtoWriter.WriteInt32(11, writer);
         break;
-      case EPotionIconTypes.ENEMY_EYE:
+      case EPotionIconTypes.Strength2:
         ProtoWriter.WriteInt32(12, writer);
         break;
-      case EPotionIconTypes.ENEMY_GUARD_DOG:
+      case EPotionIconTypes.Strength3:
         ProtoWriter.WriteInt32(13, writer);
         break;
-      case EPotionIconTypes.ENEMY_HALBERDSTEP:
+      case EPotionIconTypes.Strength4:
         ProtoWriter.WriteInt32(14, writer);
         break;
-      case EPotionIconTypes.ENEMY_MAGE:
+      case EPotionIconTypes.Strength5:
         ProtoWriter.WriteInt32(15, writer);
         break;
-      case EPotionIconTypes.ENEMY_SHIELD:
+      case EPotionIconTypes.Constitution1:
         ProtoWriter.WriteInt32(16, writer);
         break;
-      case EPotionIconTypes.ENEMY_TOMBGUARD:
+      case EPotionIconTypes.Constitution2:
         ProtoWriter.WriteInt32(17, writer);
         break;
-      case EPotionIconTypes.ENEMY_TOWER:
+      case EPotionIconTypes.Constitution3:
         ProtoWriter.WriteInt32(18, writer);
         break;
-      case EPotionIconTypes.FORCE_FIELD:
+      case EPotionIconTypes.Constitution4:
         ProtoWriter.WriteInt32(19, writer);
         break;
-      case EPotionIconTypes.ITEM_ANIMA:
+      case EPotionIconTypes.Constitution5:
         ProtoWriter.WriteInt32(20, writer);
         break;
-      case EPotionIconTypes.LEVER:
+      case EPotionIconTypes.Invulnerable1:
         ProtoWriter.WriteInt32(21, writer);
         break;
-      case EPotionIconTypes.MOVEMENT:
+      case EPotionIconTypes.Invulnerable2:
         ProtoWriter.WriteInt32(22, writer);
         break;
-      case EPotionIconTypes.PING:
+      case EPotionIconTypes.Invulnerable3:
         ProtoWriter.WriteInt32(23, writer);
         break;
-      case EPotionIconTypes.PUSH_TRAP:
+      case EPotionIconTypes.Invulnerable4:
         ProtoWriter.WriteInt32(24, writer);
         break;
-      case EPotionIconTypes.SIGHTSEEING:
+      case EPotionIconTypes.Invulnerable5:
         ProtoWriter.WriteInt32(25, writer);
         break;
       default:

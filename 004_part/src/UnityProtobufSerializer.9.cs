@@ -10,7 +10,7 @@ using TheHoldCommon.Quests;
 public sealed partial class UnityProtobufSerializer : TypeModel
 {
 	/// <summary>
-	/// Writes one ConditionDescr as protobuf fields 1–6. A field that holds its default (TALK,
+	/// Writes one ConditionDescr as protobuf fields 1–6. A field that holds its default (GetLvl,
 	/// group 0, count 1, local false, level 1) is left out, so the reader keeps whatever a freshly
 	/// built ConditionDescr holds for it.
 	/// </summary>
@@ -22,93 +22,93 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ConditionDescr), a.GetType());
 		}
-		// TALK is the default and is never written. A message without field 1 therefore means TALK
-		// only if a new ConditionDescr starts out as TALK.
+		// GetLvl is the default and is never written. A message without field 1 therefore means
+		// GetLvl only if a new ConditionDescr starts out as GetLvl.
 		EQuestConditionType conditionType = a.ConditionType;
-		if (conditionType != EQuestConditionType.TALK)
+		if (conditionType != EQuestConditionType.GetLvl)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// Wire numbers are fixed by these cases, not by the enum's declared values. Reordering
 			// enum members leaves the format unchanged, but the reader's switch must keep the same
 			// numbers.
 			switch (conditionType)
 			{
-			case EQuestConditionType.TALK:
+			case EQuestConditionType.GetLvl:
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case EQuestConditionType.KILL:
+			case EQuestConditionType.CollectFlower:
 				ProtoWriter.WriteInt32(1, b);
 				break;
-			case EQuestConditionType.OBJECT_COLLECT:
+			case EQuestConditionType.CollectArtifact:
 				ProtoWriter.WriteInt32(2, b);
 				break;
-			case EQuestConditionType.OBJECT_COLLECT_LOCAL_LEVEL:
+			case EQuestConditionType.CollectQuestArtifact:
 				ProtoWriter.WriteInt32(3, b);
 				break;
-			case EQuestConditionType.OBJECT_COLLECT_WORLDMAP_LEVEL:
+			case EQuestConditionType.CollectRareResource:
 				ProtoWriter.WriteInt32(4, b);
 				break;
-			case EQuestConditionType.KILL_GROUP:
+			case EQuestConditionType.HarvestResource:
 				ProtoWriter.WriteInt32(5, b);
 				break;
-			case EQuestConditionType.DO:
+			case EQuestConditionType.PlayerKilled:
 				ProtoWriter.WriteInt32(6, b);
 				break;
-			case EQuestConditionType.APPROACH_WORLDMAP_PICT:
+			case EQuestConditionType.SlimeKilled:
 				ProtoWriter.WriteInt32(7, b);
 				break;
-			case EQuestConditionType.BECOME_LEVEL:
+			case EQuestConditionType.GoblinSoldierKilled:
 				ProtoWriter.WriteInt32(8, b);
 				break;
-			case EQuestConditionType.ARENA:
+			case EQuestConditionType.GoblinWarriorKilled:
 				ProtoWriter.WriteInt32(9, b);
 				break;
-			case EQuestConditionType.PART_MOVE:
+			case EQuestConditionType.GoblinHuntsmanKilled:
 				ProtoWriter.WriteInt32(10, b);
 				break;
-			case EQuestConditionType.SIZE_BECOME:
+			case EQuestConditionType.FinishDialogue:
 				ProtoWriter.WriteInt32(11, b);
 				break;
-			case EQuestConditionType.APPROACH_QUEST:
+			case EQuestConditionType.FinishQuestDialogue:
 				ProtoWriter.WriteInt32(12, b);
 				break;
-			case EQuestConditionType.READ_WORLDMAP_PICT:
+			case EQuestConditionType.RuinVisited:
 				ProtoWriter.WriteInt32(13, b);
 				break;
-			case EQuestConditionType.SIZE_WORLDMAP_PICT:
+			case EQuestConditionType.SubzoneEntered:
 				ProtoWriter.WriteInt32(14, b);
 				break;
-			case EQuestConditionType.PART_EAT:
+			case EQuestConditionType.AbilityUsed:
 				ProtoWriter.WriteInt32(15, b);
 				break;
-			case EQuestConditionType.PART_ZERO:
+			case EQuestConditionType.UndeadKilled:
 				ProtoWriter.WriteInt32(16, b);
 				break;
-			case EQuestConditionType.MARRIAGE_MONSTER:
+			case EQuestConditionType.SignQuestActivated:
 				ProtoWriter.WriteInt32(17, b);
 				break;
-			case EQuestConditionType.PET_SUPPORT:
+			case EQuestConditionType.PuzzleFinished:
 				ProtoWriter.WriteInt32(18, b);
 				break;
-			case EQuestConditionType.QUEST_LOG_READ:
+			case EQuestConditionType.StashOpened:
 				ProtoWriter.WriteInt32(19, b);
 				break;
-			case EQuestConditionType.CONDITION_OWNER:
+			case EQuestConditionType.CounterReset:
 				ProtoWriter.WriteInt32(20, b);
 				break;
-			case EQuestConditionType.HELP:
+			case EQuestConditionType.HorseKilled:
 				ProtoWriter.WriteInt32(21, b);
 				break;
-			case EQuestConditionType.PART_REDUCE:
+			case EQuestConditionType.SpawnerKilled:
 				ProtoWriter.WriteInt32(22, b);
 				break;
-			case EQuestConditionType.BUY_ITEM:
+			case EQuestConditionType.PuzzleStep:
 				ProtoWriter.WriteInt32(23, b);
 				break;
-			case EQuestConditionType.SELL_ITEM:
+			case EQuestConditionType.PuzzleReset:
 				ProtoWriter.WriteInt32(24, b);
 				break;
-			case EQuestConditionType.ACCUMULATION_GAME:
+			case EQuestConditionType.LootChestOpeningStages:
 				ProtoWriter.WriteInt32(25, b);
 				break;
 			// A member with no case here, such as a newly added one, makes the write fail instead
@@ -121,7 +121,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 		byte group = a.Group;
 		if (group != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteByte(group, b);
 		}
 		string objectName = a.ObjectName;
@@ -135,19 +135,19 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 		// explicitly.
 		if (count != 1)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			ProtoWriter.WriteInt32(count, b);
 		}
 		bool local = a.Local;
 		if (local)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(local, b);
 		}
 		int level = a.Level;
 		if (level != 1)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
 			ProtoWriter.WriteInt32(level, b);
 		}
 	}
@@ -176,82 +176,82 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 				switch (num)
 				{
 				case 0:
-					valueFromInt = EQuestConditionType.TALK;
+					valueFromInt = EQuestConditionType.GetLvl;
 					break;
 				case 1:
-					valueFromInt = EQuestConditionType.KILL;
+					valueFromInt = EQuestConditionType.CollectFlower;
 					break;
 				case 2:
-					valueFromInt = EQuestConditionType.OBJECT_COLLECT;
+					valueFromInt = EQuestConditionType.CollectArtifact;
 					break;
 				case 3:
-					valueFromInt = EQuestConditionType.OBJECT_COLLECT_LOCAL_LEVEL;
+					valueFromInt = EQuestConditionType.CollectQuestArtifact;
 					break;
 				case 4:
-					valueFromInt = EQuestConditionType.OBJECT_COLLECT_WORLDMAP_LEVEL;
+					valueFromInt = EQuestConditionType.CollectRareResource;
 					break;
 				case 5:
-					valueFromInt = EQuestConditionType.KILL_GROUP;
+					valueFromInt = EQuestConditionType.HarvestResource;
 					break;
 				case 6:
-					valueFromInt = EQuestConditionType.DO;
+					valueFromInt = EQuestConditionType.PlayerKilled;
 					break;
 				case 7:
-					valueFromInt = EQuestConditionType.APPROACH_WORLDMAP_PICT;
+					valueFromInt = EQuestConditionType.SlimeKilled;
 					break;
 				case 8:
-					valueFromInt = EQuestConditionType.BECOME_LEVEL;
+					valueFromInt = EQuestConditionType.GoblinSoldierKilled;
 					break;
 				case 9:
-					valueFromInt = EQuestConditionType.ARENA;
+					valueFromInt = EQuestConditionType.GoblinWarriorKilled;
 					break;
 				case 10:
-					valueFromInt = EQuestConditionType.PART_MOVE;
+					valueFromInt = EQuestConditionType.GoblinHuntsmanKilled;
 					break;
 				case 11:
-					valueFromInt = EQuestConditionType.SIZE_BECOME;
+					valueFromInt = EQuestConditionType.FinishDialogue;
 					break;
 				case 12:
-					valueFromInt = EQuestConditionType.APPROACH_QUEST;
+					valueFromInt = EQuestConditionType.FinishQuestDialogue;
 					break;
 				case 13:
-					valueFromInt = EQuestConditionType.READ_WORLDMAP_PICT;
+					valueFromInt = EQuestConditionType.RuinVisited;
 					break;
 				case 14:
-					valueFromInt = EQuestConditionType.SIZE_WORLDMAP_PICT;
+					valueFromInt = EQuestConditionType.SubzoneEntered;
 					break;
 				case 15:
-					valueFromInt = EQuestConditionType.PART_EAT;
+					valueFromInt = EQuestConditionType.AbilityUsed;
 					break;
 				case 16:
-					valueFromInt = EQuestConditionType.PART_ZERO;
+					valueFromInt = EQuestConditionType.UndeadKilled;
 					break;
 				case 17:
-					valueFromInt = EQuestConditionType.MARRIAGE_MONSTER;
+					valueFromInt = EQuestConditionType.SignQuestActivated;
 					break;
 				case 18:
-					valueFromInt = EQuestConditionType.PET_SUPPORT;
+					valueFromInt = EQuestConditionType.PuzzleFinished;
 					break;
 				case 19:
-					valueFromInt = EQuestConditionType.QUEST_LOG_READ;
+					valueFromInt = EQuestConditionType.StashOpened;
 					break;
 				case 20:
-					valueFromInt = EQuestConditionType.CONDITION_OWNER;
+					valueFromInt = EQuestConditionType.CounterReset;
 					break;
 				case 21:
-					valueFromInt = EQuestConditionType.HELP;
+					valueFromInt = EQuestConditionType.HorseKilled;
 					break;
 				case 22:
-					valueFromInt = EQuestConditionType.PART_REDUCE;
+					valueFromInt = EQuestConditionType.SpawnerKilled;
 					break;
 				case 23:
-					valueFromInt = EQuestConditionType.BUY_ITEM;
+					valueFromInt = EQuestConditionType.PuzzleStep;
 					break;
 				case 24:
-					valueFromInt = EQuestConditionType.SELL_ITEM;
+					valueFromInt = EQuestConditionType.PuzzleReset;
 					break;
 				case 25:
-					valueFromInt = EQuestConditionType.ACCUMULATION_GAME;
+					valueFromInt = EQuestConditionType.LootChestOpeningStages;
 					break;
 				default:
 					b.ThrowEnumException(typeof(EQuestConditionType), num);
@@ -372,27 +372,27 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 				}
 			}
 		}
-		// None is the omitted default, so a missing field 4 relies on a new CQuestDescr starting
-		// at None.
+		// NoReset is the omitted default, so a missing field 4 relies on a new CQuestDescr starting
+		// at NoReset.
 		EQuestResetType resetType = a.ResetType;
-		if (resetType != EQuestResetType.None)
+		if (resetType != EQuestResetType.NoReset)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			switch (resetType)
 			{
-			case EQuestResetType.None:
+			case EQuestResetType.NoReset:
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case EQuestResetType.Daily:
+			case EQuestResetType.OnLogon:
 				ProtoWriter.WriteInt32(1, b);
 				break;
-			case EQuestResetType.Weekly:
+			case EQuestResetType.OnPassage:
 				ProtoWriter.WriteInt32(2, b);
 				break;
-			case EQuestResetType.Monthly:
+			case EQuestResetType.OnCancel:
 				ProtoWriter.WriteInt32(3, b);
 				break;
-			case EQuestResetType.Custom:
+			case EQuestResetType.OnCompletion:
 				ProtoWriter.WriteInt32(4, b);
 				break;
 			default:
@@ -403,13 +403,13 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 		bool mainColor = a.MainColor;
 		if (mainColor)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(mainColor, b);
 		}
 		bool randomAccess = a.RandomAccess;
 		if (randomAccess)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(randomAccess, b);
 		}
 		string rewards = a.Rewards;
@@ -459,7 +459,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 				{
 					List<ConditionDescr> list = source;
 					SubItemToken token = ProtoReader.StartSubItem(b);
-					ConditionDescr item = Read(null, b);
+					ConditionDescr item = Read((ConditionDescr)null, b);
 					ProtoReader.EndSubItem(token, b);
 					list.Add(item);
 				}
@@ -497,7 +497,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 				{
 					List<ConditionDescr> list = source;
 					SubItemToken token = ProtoReader.StartSubItem(b);
-					ConditionDescr item = Read(null, b);
+					ConditionDescr item = Read((ConditionDescr)null, b);
 					ProtoReader.EndSubItem(token, b);
 					list.Add(item);
 				}
@@ -529,19 +529,19 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 				switch (num)
 				{
 				case 0:
-					valueFromInt = EQuestResetType.None;
+					valueFromInt = EQuestResetType.NoReset;
 					break;
 				case 1:
-					valueFromInt = EQuestResetType.Daily;
+					valueFromInt = EQuestResetType.OnLogon;
 					break;
 				case 2:
-					valueFromInt = EQuestResetType.Weekly;
+					valueFromInt = EQuestResetType.OnPassage;
 					break;
 				case 3:
-					valueFromInt = EQuestResetType.Monthly;
+					valueFromInt = EQuestResetType.OnCancel;
 					break;
 				case 4:
-					valueFromInt = EQuestResetType.Custom;
+					valueFromInt = EQuestResetType.OnCompletion;
 					break;
 				default:
 					b.ThrowEnumException(typeof(EQuestResetType), num);
@@ -648,7 +648,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 				{
 					List<CQuestDescr> list = source;
 					SubItemToken token = ProtoReader.StartSubItem(b);
-					CQuestDescr item = Read(null, b);
+					CQuestDescr item = Read((CQuestDescr)null, b);
 					ProtoReader.EndSubItem(token, b);
 					list.Add(item);
 				}
@@ -706,13 +706,13 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 		int counter = a.Counter;
 		if (counter != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt32(counter, b);
 		}
 		bool complete = a.Complete;
 		if (complete)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(complete, b);
 		}
 	}
@@ -816,7 +816,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 		bool complete = a.Complete;
 		if (complete)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(complete, b);
 		}
 	}

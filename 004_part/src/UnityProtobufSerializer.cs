@@ -348,37 +348,37 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch(fundType)
       {
-        case EFundTypes.EFT_NONE:
+        case EFundTypes.GameFund:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case EFundTypes.EFT_TEST:
+        case EFundTypes.RealFund:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case EFundTypes.EFT_OFFERWALL:
+        case EFundTypes.Experience:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case EFundTypes.EFT_XMARKET:
+        case EFundTypes.Level:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case EFundTypes.EFT_ADS_ON_REWARD:
+        case EFundTypes.EFT_Kongs:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case EFundTypes.EFT_ADS_BANNER:
+        case EFundTypes.EFT_Embers:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case EFundTypes.EFT_ADS_INTER:
+        case EFundTypes.EFT_SilverCredits:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case EFundTypes.EFT_ADS_REWARD_INTER:
+        case EFundTypes.EFT_Vouchers:
           ProtoWriter.WriteInt32(7, writer);
           break;
-        case EFundTypes.EFT_ADS_INTER_BANNER:
+        case EFundTypes.EFT_GoldCoins:
           ProtoWriter.WriteInt32(8, writer);
           break;
-        case EFundTypes.EFT_ADS_NATIVE:
+        case EFundTypes.EFT_GrowthCoins:
           ProtoWriter.WriteInt32(9, writer);
           break;
-        case EFundTypes.EFT_IAP:
+        case EFundTypes.EFT_GroCoins:
           ProtoWriter.WriteInt32(10, writer);
           break;
         default:
@@ -416,37 +416,37 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           switch(value)
           {
             case 0:
-              fundType = EFundTypes.EFT_NONE;
+              fundType = EFundTypes.GameFund;
               break;
             case 1:
-              fundType = EFundTypes.EFT_TEST;
+              fundType = EFundTypes.RealFund;
               break;
             case 2:
-              fundType = EFundTypes.EFT_OFFERWALL;
+              fundType = EFundTypes.Experience;
               break;
             case 3:
-              fundType = EFundTypes.EFT_XMARKET;
+              fundType = EFundTypes.Level;
               break;
             case 4:
-              fundType = EFundTypes.EFT_ADS_ON_REWARD;
+              fundType = EFundTypes.EFT_Kongs;
               break;
             case 5:
-              fundType = EFundTypes.EFT_ADS_BANNER;
+              fundType = EFundTypes.EFT_Embers;
               break;
             case 6:
-              fundType = EFundTypes.EFT_ADS_INTER;
+              fundType = EFundTypes.EFT_SilverCredits;
               break;
             case 7:
-              fundType = EFundTypes.EFT_ADS_REWARD_INTER;
+              fundType = EFundTypes.EFT_Vouchers;
               break;
             case 8:
-              fundType = EFundTypes.EFT_ADS_INTER_BANNER;
+              fundType = EFundTypes.EFT_GoldCoins;
               break;
             case 9:
-              fundType = EFundTypes.EFT_ADS_NATIVE;
+              fundType = EFundTypes.EFT_GrowthCoins;
               break;
             case 10:
-              fundType = EFundTypes.EFT_IAP;
+              fundType = EFundTypes.EFT_GroCoins;
               break;
             default:
               reader.ThrowEnumException(typeof(EFundTypes), value);

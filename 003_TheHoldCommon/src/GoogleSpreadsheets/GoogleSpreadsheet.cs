@@ -11,11 +11,11 @@ namespace TheHoldCommon.GoogleSpreadsheets
     public class GoogleSpreadsheet
     {
         [ProtoMember(1)]
-        public readonly string Spreadsheetid;
+        public string Spreadsheetid;
         [ProtoMember(3)]
-        public readonly string Pagename;
+        public string Pagename;
         [ProtoMember(2)]
-        public readonly List<Row> Rows;
+        public List<Row> Rows;
 
         /// <summary>
         /// The parameterless constructor is used on deserialization and leaves the fields as
@@ -59,9 +59,9 @@ namespace TheHoldCommon.GoogleSpreadsheets
         public class Row
         {
             [ProtoMember(1)]
-            public readonly string Name;
+            public string Name;
             [ProtoMember(2)]
-            public readonly List<KeyValuePair<string, string>> Cells;
+            public List<KeyValuePair<string, string>> Cells;
             public int Count { get { return Cells.Count; } }
 
             public Row()

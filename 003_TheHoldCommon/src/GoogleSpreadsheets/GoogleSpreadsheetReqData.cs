@@ -7,9 +7,9 @@ namespace TheHoldCommon.GoogleSpreadsheets
     public class GoogleSpreadsheetReqData
     {
         [ProtoMember(1)]
-        public readonly string Sheetid;
+        public string Sheetid;
         [ProtoMember(2)]
-        public readonly string Pagename;
+        public string Pagename;
         public GoogleSpreadsheetReqData()
         {
             this.Sheetid = String.Empty;

@@ -17,7 +17,7 @@ namespace TheHoldCommon.OperationData
 	public class AnswerLoginData
 	{
 		[ProtoMember(1)]
-		public readonly long Id;
+		public long Id;
 
 		[ProtoMember(2)]
 		public EPlayerAdminRank AdminRank;

@@ -18,11 +18,10 @@ namespace TheHoldCommon.OperationData
 	public class CPlayerLoadData
 	{
 		/// <summary>
-		/// This field is readonly yet is a ProtoMember, so it is set only through the constructors
-		/// or by the serializer.
+		/// This field is set through the constructors or by the serializer.
 		/// </summary>
 		[ProtoMember(1)]
-		public readonly long Id;
+		public long Id;
 
 		[ProtoMember(2)]
 		public EPlayerAdminRank AdminRank;
