@@ -115,7 +115,7 @@ public class SerializerTests
             Model.Serialize(stream, value);
             return stream.ToArray();
         }
-        using (var writer = new ProtoWriter(stream, Model, null))
+        using (var writer = ProtoWriter.Create(stream, Model, null))
         {
             try { SerializeByKey.Invoke(Model, new object[] { key, value, writer }); }
             catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
