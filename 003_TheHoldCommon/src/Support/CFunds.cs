@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text;
 using ProtoBuf;
 
 namespace TheHoldCommon.Support
@@ -68,10 +67,7 @@ namespace TheHoldCommon.Support
 
         public override string ToString()
         {
-            var sb = new StringBuilder();
-            foreach (var fund in Funds)
-                sb.Append(fund);
-            return sb.ToString();
+            return string.Concat(Funds);
         }
     }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text;
 using ProtoBuf;
 
 namespace TheHoldCommon.Support
@@ -34,10 +33,7 @@ namespace TheHoldCommon.Support
 
         public override string ToString()
         {
-            var sb = new StringBuilder();
-            foreach (var pair in Pairs)
-                sb.Append(pair);
-            return sb.ToString();
+            return string.Concat(Pairs);
         }
     }
 
