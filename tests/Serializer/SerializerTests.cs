@@ -21,20 +21,23 @@ public class SerializerTests
     static readonly UnityProtobufSerializer Model = new UnityProtobufSerializer();
     static readonly RuntimeTypeModel Runtime = RuntimeTypeModel.Create();
 
-    public static IEnumerable<object[]> AllKeys => Keys.Values.OrderBy(k => k).Select(k => new object[] { k });
-    public static IEnumerable<object[]> MessageKeys => AllKeys.Where(k => !TypeOf((int)k[0]).IsEnum);
+    // A subtype shares the key of its include base, so the cases are named by type.
+    public static IEnumerable<object[]> AllTypes => Keys.OrderBy(p => p.Value).Select(p => new object[] { p.Key.ToString() });
+    public static IEnumerable<object[]> MessageTypes => AllTypes.Where(t => !TypeNamed((string)t[0]).IsEnum);
 
-    static Type TypeOf(int key) => Keys.Single(p => p.Value == key).Key;
+    static Type TypeNamed(string name) => Keys.Keys.Single(t => t.ToString() == name);
 
     [Theory]
-    [MemberData(nameof(AllKeys))]
-    public void EveryKeyRoundTripsAndWritesWhatTheRuntimeModelWrites(int key)
+    [MemberData(nameof(AllTypes))]
+    public void EveryTypeRoundTripsAndWritesWhatTheRuntimeModelWrites(string name)
     {
-        Type type = TypeOf(key);
+        Type type = TypeNamed(name);
+        int key = Keys[type];
         object original = Sample(type);
         byte[] bytes = Write(key, original);
 
         Same(original, Read(type, bytes), type.Name);
+        Same(original, Model.DeepClone(original), type.Name);
 
         if (NotComparedKeys.Contains(key)) return;
         object plain = Sample(type, leaveNamedPairs: true);
@@ -43,21 +46,20 @@ public class SerializerTests
 
     // Not compared with the runtime model, by design: 0-2 (CNamedCounters/-DateTimes/-Floats) write the field Pairs
     // of their base CNamedPairs<T>, which the runtime model leaves out (the base has no ProtoInclude), so it writes them
-    // empty; for the same reason the byte comparison leaves CNamed* members at their empty default. 3-18 (subtypes of
-    // CTemporaryDescr, CMessage, CMagicSpellPhaseDescr) write only their own fields, while the runtime model writes the
-    // base's include wrapper and the base fields.
-    static readonly HashSet<int> NotComparedKeys = new HashSet<int>(Enumerable.Range(0, 19));
+    // empty; for the same reason the byte comparison leaves CNamed* members at their empty default.
+    static readonly HashSet<int> NotComparedKeys = new HashSet<int>(Enumerable.Range(0, 3));
 
     [Theory]
-    [MemberData(nameof(MessageKeys))]
-    public void UnknownFieldsAreSkipped(int key)
+    [MemberData(nameof(MessageTypes))]
+    public void UnknownFieldsAreSkipped(string name)
     {
-        Type type = TypeOf(key);
+        Type type = TypeNamed(name);
+        int key = Keys[type];
         object original = Sample(type);
         // field 999 as a length-delimited "xy", field 998 as a varint; in front and behind, but an abstract base
         // (as in protobuf-net's own model) cannot create its instance before the subtype's tag, so only behind there
         byte[] unknown = { 0xBA, 0x3E, 2, (byte)'x', (byte)'y', 0xB0, 0x3E, 5 };
-        byte[] bytes = (type.IsAbstract ? new byte[0] : unknown).Concat(Write(key, original)).Concat(unknown).ToArray();
+        byte[] bytes = (Root(type).IsAbstract ? new byte[0] : unknown).Concat(Write(key, original)).Concat(unknown).ToArray();
 
         Same(original, Read(type, bytes), type.Name);
     }
@@ -138,17 +140,17 @@ public class SerializerTests
     const int MaxDepth = 4;
     static int counter;
 
-    // A subtype key writes only its own fields, so its sample sets only those.
-    static object Sample(Type type, bool leaveNamedPairs = false) => Fill(type, 0, leaveNamedPairs, IncludeBase(type.BaseType));
+    static object Sample(Type type, bool leaveNamedPairs = false) => Fill(type, 0, leaveNamedPairs);
 
     static bool IsNamedPairs(Type t) =>
         t.BaseType != null && t.BaseType.IsGenericType && t.BaseType.GetGenericTypeDefinition() == typeof(CNamedPairs<>);
 
     static bool IncludeBase(Type type) => type != null && type.IsDefined(typeof(ProtoIncludeAttribute), false);
+    static Type Root(Type type) => IncludeBase(type.BaseType) ? Root(type.BaseType) : type;
 
-    static IEnumerable<MemberInfo> Members(Type type, bool declaredOnly = false)
+    static IEnumerable<MemberInfo> Members(Type type)
     {
-        for (Type t = type; t != null && t != typeof(object); t = declaredOnly ? null : t.BaseType)
+        for (Type t = type; t != null && t != typeof(object); t = t.BaseType)
             foreach (MemberInfo m in t.GetMembers(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 if ((m is FieldInfo || m is PropertyInfo) && m.IsDefined(typeof(ProtoMemberAttribute), false))
                     yield return m;
@@ -159,7 +161,7 @@ public class SerializerTests
 
     static bool IsScalar(Type t) => t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(DateTime) || t == typeof(byte[]);
 
-    static object Fill(Type t, int depth, bool leaveNamed, bool declaredOnly = false)
+    static object Fill(Type t, int depth, bool leaveNamed)
     {
         int n = ++counter % 100 + 2;
         if (t == typeof(string)) return "s" + n;
@@ -188,7 +190,7 @@ public class SerializerTests
         if (t.IsAbstract)
             t = t.GetCustomAttributes<ProtoIncludeAttribute>().OrderBy(a => a.Tag).First().KnownType;
         object o = Activator.CreateInstance(t, true);
-        foreach (MemberInfo m in Members(t, declaredOnly))
+        foreach (MemberInfo m in Members(t))
         {
             Type mt = MemberType(m);
             if (depth >= MaxDepth && !IsScalar(mt) || leaveNamed && IsNamedPairs(mt)) continue;
