@@ -38,12 +38,15 @@ public class FundsTests
         funds.Change("gold", 5);
         funds.Change("GOLD", 3);
         funds.Change("crystal", 0);
+        funds.Change("silver", 4);
         Assert.Equal(8, funds.GetCount("gold"));
         Assert.Equal(0, funds.GetCount("exp"));
         Assert.Equal(2, funds.Funds.Count);
 
         var copy = new CFunds(funds);
         copy.Change("gold", 1);
+        copy.Funds.Add(new CFund((ushort)0, 4));
+        Assert.Equal(0, copy.GetCount("bronze"));
         Assert.Equal(8, funds.GetCount("gold"));
 
         funds.RemoveZeroFunds();

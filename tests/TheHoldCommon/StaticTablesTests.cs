@@ -216,7 +216,7 @@ public class StaticTablesTests
         Refused(() => Drop(d => d.ShopType = EShopItemType.Last).CheckValid(ref _err), "type_undefined");
         Refused(() => Drop(d => d.ChanceValue = 101).CheckValid(ref _err), "ChanceValue_too_much");
         Refused(() => Drop(d => d.MinCount = -1).CheckValid(ref _err), "MinCount_must_be_positive");
-        Refused(() => Drop(d => d.MaxCount = -1).CheckValid(ref _err), "MinCount_must_be_positive");
+        Refused(() => Drop(d => d.MaxCount = -1).CheckValid(ref _err), "MaxCount_must_be_positive");
         Refused(() => Drop(d => d.MaxCount = 1).CheckValid(ref _err), "MinCount_cant_greate_MaxCount");
 
         var m = new MonsterUpgradeDescr { Level = 50, Health = 1 };

@@ -60,7 +60,7 @@ namespace TheHoldCommon.Monsters
 			}
 			if (this.MaxCount < 0)
 			{
-				sEc = "MinCount_must_be_positive";
+				sEc = "MaxCount_must_be_positive";
 				return false;
 			}
 			// Equal counts are allowed, which gives a fixed drop count.

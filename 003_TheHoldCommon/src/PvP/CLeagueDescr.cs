@@ -22,6 +22,11 @@ namespace TheHoldCommon.PvP
         [ProtoMember(5)]
         public int UpCount;
 
+        public override string ToString()
+        {
+            return string.Format("Name: {0}, UpRate: {1}, Size: {2}, UpCount: {3}", Name, UpRate, Size, UpCount);
+        }
+
         public bool CheckValid(ref string sErrCode)
         {
             if (string.IsNullOrEmpty(Name))

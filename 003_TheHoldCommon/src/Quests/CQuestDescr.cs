@@ -97,6 +97,11 @@ namespace TheHoldCommon.Quests
         [ProtoMember(10)]
         public string Rewards;
 
+        public override string ToString()
+        {
+            return string.Format("Name: {0}, ResetType: {1}, MainColor: {2}, RandomAccess: {3}, Rewards: {4}", Name, ResetType, MainColor, RandomAccess, Rewards);
+        }
+
         public bool CheckValid(ref string sErrCode)
         {
             if (string.IsNullOrEmpty(Name))

@@ -15,6 +15,11 @@ namespace TheHoldCommon.Rooms
 
         [ProtoMember(2)]
         public int RoomCellIndex;
+
+        public override string ToString()
+        {
+            return string.Format("RoomId: {0}, RoomCellIndex: {1}", RoomId, RoomCellIndex);
+        }
     }
 
     [ProtoContract]
@@ -31,6 +36,11 @@ namespace TheHoldCommon.Rooms
 
         [ProtoMember(4)]
         public byte CountRooms;
+
+        public override string ToString()
+        {
+            return string.Format("RoomId: {0}, Open: {1}, StartOpeningTime: {2}, CountRooms: {3}", RoomId, Open, StartOpeningTime, CountRooms);
+        }
     }
 
     [ProtoContract]

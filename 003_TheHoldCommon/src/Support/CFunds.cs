@@ -39,7 +39,7 @@ namespace TheHoldCommon.Support
         }
 
         /// <summary>
-        /// The count of the named currency, 0 when it is not in the set.
+        /// The count of the named currency, 0 when it is not in the set or the name is no currency.
         /// </summary>
         public int GetCount(string inFundName)
         {
@@ -49,10 +49,13 @@ namespace TheHoldCommon.Support
 
         /// <summary>
         /// Adds inDelta to the named currency, adding the currency when it is not in the set.
+        /// A name that is no currency (id 0) leaves the set as it is.
         /// </summary>
         public void Change(string inFundName, int inDelta)
         {
             ushort id = CFund.ParseId(inFundName);
+            if (id == 0)
+                return;
             var fund = Find(id);
             if (fund == null)
                 Funds.Add(new CFund(id, inDelta));
@@ -62,7 +65,7 @@ namespace TheHoldCommon.Support
 
         private CFund Find(ushort inId)
         {
-            return Funds.Find(f => f.Id == inId);
+            return inId == 0 ? null : Funds.Find(f => f.Id == inId);
         }
 
         public override string ToString()

@@ -11,6 +11,11 @@ namespace TheHoldCommon.Support
 
         [ProtoMember(2)]
         public string Value;
+
+        public override string ToString()
+        {
+            return string.Format("{0}:{1};", Key, Value);
+        }
     }
 
     /// <summary>
@@ -33,6 +38,11 @@ namespace TheHoldCommon.Support
                 foreach (var pair in inPairs)
                     pairs.Add(new CStringPair { Key = pair.Key, Value = pair.Value });
             Pairs = pairs.ToArray();
+        }
+
+        public override string ToString()
+        {
+            return Pairs == null ? string.Empty : string.Concat((IEnumerable<CStringPair>)Pairs);
         }
     }
 }
