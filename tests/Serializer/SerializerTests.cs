@@ -107,8 +107,8 @@ public class SerializerTests
         Assert.Same(achiev, list.States[0]);
     }
 
-    // The key's own Serialize; a value whose type has another key (a subtype under its base's key) goes
-    // through the protected Serialize(key, ...) so that the key, not the runtime type, picks the Write.
+    // The public Serialize for a value whose type has this key; any other value (a subtype that its base
+    // does not list) goes through the protected Serialize(key, ...) so that the key, not the runtime type, picks the Write.
     static byte[] Write(int key, object value)
     {
         var stream = new MemoryStream();
