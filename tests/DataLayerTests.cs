@@ -69,6 +69,26 @@ public class BasePoolTests
         Assert.DoesNotContain(fifth, got);
     }
 
+    private class SlowItem : BasePoolItem
+    {
+        public override void Clear() { }
+        public override void Init() { Thread.Sleep(20); }
+    }
+
+    [Fact]
+    public void ConcurrentResizesKeepEveryHandedOutItem()
+    {
+        var pool = new BasePool<SlowItem>(60000);
+        for (int i = 0; i < 4; i++) pool.Get();
+        var start = new Barrier(2);
+        var got = new SlowItem[2];
+        var threads = new[] { 0, 1 }.Select(t => new Thread(() => { start.SignalAndWait(); got[t] = pool.Get(); })).ToList();
+        threads.ForEach(t => t.Start());
+        threads.ForEach(t => t.Join());
+        Assert.NotSame(got[0], got[1]);
+        Assert.All(got, i => Assert.Contains(i, pool.GetPoolList()));
+    }
+
     [Fact]
     public void FreedItemIsClearedAndFreedAfterItsDelay()
     {

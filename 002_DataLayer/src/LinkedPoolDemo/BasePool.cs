@@ -14,8 +14,9 @@ namespace LinkedPoolDemo
 		{
 			int tc = (Environment.TickCount & Int32.MaxValue);
 			// Any Use above 1 is the tick after which the item is reclaimed. For example, a delay
-			// of 500 at tick 10000 gives 10500.
-			System.Threading.Interlocked.Exchange(ref Use, freeDelay + tc) ;
+			// of 500 at tick 10000 gives 10500. Near the top the sum wraps to 0 like the tick count,
+			// kept above the Free (0) and Used (1) marks.
+			System.Threading.Interlocked.Exchange(ref Use, Math.Max(2, (freeDelay + tc) & Int32.MaxValue)) ;
 		}
 	}
 
@@ -43,7 +44,10 @@ namespace LinkedPoolDemo
 				this.pool[ix].Init();
 			}
 	        this.timer = new System.Timers.Timer(checkInterval);
-	        this.timer.Elapsed += this.onTimer;
+	        // The handler holds the pool weakly, so an enabled timer does not keep a dropped pool
+	        // alive and the finalizer can stop it.
+	        WeakReference<BasePool<T>> owner = new WeakReference<BasePool<T>>(this);
+	        this.timer.Elapsed += (sender, args) => { BasePool<T> target; if (owner.TryGetTarget(out target)) target.onTimer(sender, args); };
 	        this.timer.Enabled = true;
 	    }
 
@@ -80,8 +84,10 @@ namespace LinkedPoolDemo
                 for ( int i = 0; i < num; i++)
                 {
                     // Only released items whose deadline has passed are cleared. Free (0) and Used
-                    // (1) are skipped.
-                    if ((this.pool[i].Use > 1) && (this.pool[i].Use < tc))
+                    // (1) are skipped. The ticks past the deadline are counted across the tick
+                    // count's wrap; a deadline still ahead gives a count of 2^30 or more.
+                    int late = (tc - this.pool[i].Use) & Int32.MaxValue;
+                    if ((this.pool[i].Use > 1) && (late > 0) && (late < (1 << 30)))
                     {
                         this.pool[i].Clear();
                         System.Threading.Interlocked.Exchange(ref this.pool[i].Use, this.Free);
@@ -116,6 +122,9 @@ namespace LinkedPoolDemo
             }
 			lock(resizelocker)
 			{
+				// Another Get may have grown the pool while this one waited for the lock, so the
+				// current length is read again and all of its items are copied.
+				mod = this.pool.Length;
 				int num=mod*2;
 				T[] newpool=new T[num];
 				Array.Copy(this.pool,newpool,mod);
