@@ -142,7 +142,7 @@ public class FundsTests
     [Theory]
     [InlineData(10, 0.25f, CFund.EMultiplyRound.Round, 3)]
     [InlineData(10, 0.24f, CFund.EMultiplyRound.Round, 2)]
-    [InlineData(-9, 0.3f, CFund.EMultiplyRound.Round, -2)]
+    [InlineData(-9, 0.3f, CFund.EMultiplyRound.Round, -3)]
     [InlineData(10, 0.25f, CFund.EMultiplyRound.AlwaysDown, 2)]
     [InlineData(10, 0.24f, CFund.EMultiplyRound.AlwaysUp, 3)]
     [InlineData(10, 0.205f, CFund.EMultiplyRound.AlwaysUp, 2)]

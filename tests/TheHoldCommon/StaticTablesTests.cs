@@ -152,6 +152,7 @@ public class StaticTablesTests
         Assert.Null(data.FindRecipe("water", "leaf", "leaf"));
         Assert.Equal("broth", data.FindRecipe("water", "", "salt").Result);
         Assert.Equal("brine", data.FindRecipe("water", "salt", "salt").Result);
+        Assert.False(data.Recipes[2].IsAppropriate("water", null, "salt"));
         Assert.Null(data.FindRecipe("water", "salt", "pepper"));
         Assert.True(data.CheckValid(ref _err));
         data.Recipes[1].Price = 0;

@@ -56,6 +56,9 @@ public class TemporariesTests
         c.SetStates(new CTemporaryStates { States = new[] { new CTemporaryState { Id = 9001, Name = "regen", TemporaryType = ETemporaryType.AoT, Start = Tables.T0 } } });
         var state = Assert.Single(c.GetStates().States);
         Assert.Equal((9001UL, Tables.T0), (state.Id, state.Start));
+        c.SetStates(new CTemporaryStates { States = new[] { new CTemporaryState { Name = "nope", TemporaryType = ETemporaryType.Buff }, state } });
+        Assert.Equal(new[] { "regen" }, Held(c));
+        Assert.Equal("Temporary unknown: nope [Buff]", Assert.Single(_owner.Errors));
         c.SetStates(new CTemporaryStates());
         Assert.True(c.IsEmpty());
         Assert.Equal(ETemporariesUpdateReason.SetStates, _owner.Changes.Last());
@@ -135,6 +138,10 @@ public class BattlePotionTests
 
         var state = bp.Potions[0].GetState(_descrs, t.AddSeconds(40)).Value;
         Assert.Equal((CBattlePotionState.EBattlePotionState.Ready, 40d), (state.State, state.TimeBeforeEndState));
+
+        Assert.True(bp.SetBattlePotions("rage, HEAL2", ref _err, _descrs));
+        Assert.False(bp.UseBattlePotions(1, _descrs, t.AddSeconds(35), 1, ref _err, out descr));
+        Assert.Equal("cooldown", _err);
     }
 
     [Fact]

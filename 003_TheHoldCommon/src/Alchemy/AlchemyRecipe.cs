@@ -35,7 +35,7 @@ namespace TheHoldCommon.Alchemy
 
 			// When the recipe needs the same modifier twice, both inputs must be that modifier.
 			if (Mod1.Equals(Mod2))
-				return inMod1.Equals(inMod2);
+				return string.Equals(inMod1, inMod2);
 
 			if (string.IsNullOrEmpty(Mod2))
 				return (string.IsNullOrEmpty(inMod1) || string.IsNullOrEmpty(inMod2));

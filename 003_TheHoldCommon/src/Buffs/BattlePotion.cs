@@ -153,6 +153,14 @@ namespace TheHoldCommon.Buffs
                 sErrCode = "too_many_potions:" + inPotions;
                 return false;
             }
+            // A name already held keeps its later last use, so sending it again does not reset its
+            // cooldown.
+            foreach (CBattlePotion potion in inPotions.Potions)
+            {
+                CBattlePotion held = Potions.Find(p => string.Equals(p.Name, potion.Name, StringComparison.InvariantCultureIgnoreCase));
+                if (held != null && held.LastUse > potion.LastUse)
+                    potion.LastUse = held.LastUse;
+            }
             // The list itself is taken over, not copied, so later changes to inPotions show up
             // here.
             Potions = inPotions.Potions;

@@ -68,6 +68,12 @@ namespace TheHoldCommon.Buffs
 					foreach (CTemporaryState targetState in inStates.States)
 					{
 						CTemporaryDescr descr = _owner.GetTemporaryDescr(targetState.TemporaryType, targetState.Name);
+						// An unknown state is reported and skipped, as in AddTemporaries.
+						if (descr == null)
+						{
+							_owner.AddError(String.Format("Temporary unknown: {0} [{1}]", targetState.Name, targetState.TemporaryType));
+							continue;
+						}
 						CTemporary temp = CreateTemporary(targetState.Id, descr, targetState.Start);
 						_temporaries.Add(temp);
 					}

@@ -193,6 +193,7 @@ namespace TheHoldCommon.Catacombs
             // overwrites Damage.
             if (_DmgOpId > inDmgOpId)
                 return false;
+            _DmgOpId = inDmgOpId;
             int oldDmg = _state.Damage;
             // Damage is replaced, not added, by the incoming absolute value.
             _state.Damage = inDamageState.HpDamage;

@@ -34,9 +34,9 @@ namespace TheHoldCommon.OperationData
 		{
 			if (string.IsNullOrEmpty(this.Reason))
 			{
-				return this.BeforeTime.ToString("yyyy-MM-dd HH:mm");
+				return this.BeforeTime.ToString("yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture);
 			}
-			return string.Format("{0}@{1}", this.BeforeTime.ToString("yyyy-MM-dd HH:mm"), this.Reason);
+			return string.Format("{0}@{1}", this.BeforeTime.ToString("yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture), this.Reason);
 		}
 
 		/// <summary>

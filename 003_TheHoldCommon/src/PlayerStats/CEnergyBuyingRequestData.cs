@@ -17,7 +17,7 @@ namespace TheHoldCommon.PlayerStats
         public override string ToString()
         {
             if (PercentOrValue)
-                return $"{Value}% energy";
+                return $"{Value * 100}% energy";
             return $"{Value} energy";
         }
 

@@ -810,9 +810,10 @@ namespace TheHoldCommon.PlayerStats
 
         public bool ApplyDamageState(long inDmgOpId, DamageState inDamageState, List<string> outDebugInfo)
         {
-            // A state whose id is lower than the last damage operation is ignored. Equal ids are
-            // applied, so the same state can be sent again.
+            // A state whose id is lower than the last damage operation or applied state is
+            // ignored. Equal ids are applied, so the same state can be sent again.
             if (_DmgOpId > inDmgOpId) return false;
+            _DmgOpId = inDmgOpId;
             var preValue = _hpdamage.Value;
             // This overwrites the damage counter with the given state and applies no constitution,
             // shield or floor.

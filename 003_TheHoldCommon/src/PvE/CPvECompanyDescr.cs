@@ -70,15 +70,18 @@ namespace TheHoldCommon.PvE
         public CPvEMapDescr GetMapDescr(int inIndex, EPvEMapType inMapType)
         {
             int count = -1;
+            CPvEMapDescr last = null;
             for (int i = 0; i < MapsDescrs.Length; i++)
                 if (MapsDescrs[i].MapType == inMapType)
                 {
                     ++count;
+                    last = MapsDescrs[i];
                     if (inIndex == count)
                         return MapsDescrs[i];
                 }
             //если не нашли - значит пытаемся прыгнуть слишком далеко.
-            return MapsDescrs[MapsDescrs.Length - 1];
+            // Past the end comes the last map of the requested type, or the last map when none has it.
+            return last ?? MapsDescrs[MapsDescrs.Length - 1];
         }
 
         #region ICheckable Members

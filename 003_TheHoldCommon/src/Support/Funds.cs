@@ -128,10 +128,9 @@ namespace TheHoldCommon.Support {
                     ++Count;
                 break;
             case EMultiplyRound.Round:
-                // Adding 0.5 then truncating rounds half up only for non-negative results; for
-                // negatives the cast truncates toward zero, so -2.7 becomes -2.
+                // Adding 0.5 then flooring rounds half up, for negatives too: -2.7 becomes -3.
                 result += 0.5f;
-                Count = (int) result;
+                Count = (int) Math.Floor(result);
                 break;
             }
         }
