@@ -32,7 +32,7 @@ namespace LinkedPoolDemo
         protected T[] pool = new T[4];
 		internal int quart = 4;
 		object resizelocker=new object();
-        private int num;
+        private int scanStart;
         private System.Timers.Timer timer;
 
 	    public BasePool( int checkInterval )
@@ -78,10 +78,10 @@ namespace LinkedPoolDemo
             this.timer.Enabled = false;
             try
             {
-                int num = this.pool.Length;
+                int count = this.pool.Length;
                 int tc = (Environment.TickCount & Int32.MaxValue);
 
-                for ( int i = 0; i < num; i++)
+                for ( int i = 0; i < count; i++)
                 {
                     // Only released items whose deadline has passed are cleared. Free (0) and Used
                     // (1) are skipped. The ticks past the deadline are counted across the tick
@@ -104,11 +104,11 @@ namespace LinkedPoolDemo
         public T Get()
         {
             int mod = this.pool.Length;
-			int c=this.num;
+			int start=this.scanStart;
 			// Each call starts its scan quart slots further on, wrapping to 0.
-			System.Threading.Interlocked.Exchange(ref this.num , this.num+this.quart<mod?this.num+this.quart:0);
+			System.Threading.Interlocked.Exchange(ref this.scanStart , this.scanStart+this.quart<mod?this.scanStart+this.quart:0);
 		
-			for (int k = c; k < mod+c; k++)
+			for (int k = start; k < mod+start; k++)
             {
 				// The mask wraps the index correctly only because the pool length is always a
 				// power of two. It starts at 4 and each resize doubles it.
@@ -125,10 +125,10 @@ namespace LinkedPoolDemo
 				// Another Get may have grown the pool while this one waited for the lock, so the
 				// current length is read again and all of its items are copied.
 				mod = this.pool.Length;
-				int num=mod*2;
-				T[] newpool=new T[num];
+				int newLength=mod*2;
+				T[] newpool=new T[newLength];
 				Array.Copy(this.pool,newpool,mod);
-				for (int ix = mod; ix < num; ix++) 
+				for (int ix = mod; ix < newLength; ix++) 
 				{
 					newpool[ix] = new T();
 					newpool[ix].Init();
