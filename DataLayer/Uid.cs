@@ -321,17 +321,17 @@ namespace DataLayer
         public static bool TryParse(string s, out Uid uid)
         {
             ulong result = 0UL;
-            bool rto = ulong.TryParse(s, out result);
+            bool parsed = ulong.TryParse(s, out result);
             uid = new Uid(result);
-            return rto;
+            return parsed;
         }
 
         public static bool TryParse(string s, NumberStyles style, IFormatProvider provider, out Uid uid)
         {
             ulong result = 0UL;
-            bool rto = ulong.TryParse(s, style, provider, out result);
+            bool parsed = ulong.TryParse(s, style, provider, out result);
             uid = new Uid(result);
-            return rto;
+            return parsed;
         }
 
         public int CompareTo(object obj)
