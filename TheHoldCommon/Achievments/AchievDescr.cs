@@ -115,7 +115,7 @@ namespace TheHoldCommon.Achievments
 		public CAchievDescr GetDescr(EAchievType inType)
 		{
 			// Array.Find throws if Achievs is null. It returns the first match, or null.
-			return Array.Find(Achievs, cs => cs.AchievType == inType);
+			return Array.Find(Achievs, descr => descr.AchievType == inType);
 		}
 
 		public override string ToString()
@@ -146,11 +146,11 @@ namespace TheHoldCommon.Achievments
 			}
 
 			String sEC = String.Empty; 
-			object item = Array.Find(Achievs, u =>
+			object item = Array.Find(Achievs, descr =>
 			{
-				if (!u.CheckValid(ref sEC))
+				if (!descr.CheckValid(ref sEC))
 				{
-					sEC += " Item: " + u.AchievType;
+					sEC += " Item: " + descr.AchievType;
 					return true;
 				}
 				return false;

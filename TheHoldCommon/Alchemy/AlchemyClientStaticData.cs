@@ -44,11 +44,11 @@ namespace TheHoldCommon.Alchemy
 			}
 
 			String sEC = String.Empty;
-			object item = Array.Find(Recipes, u =>
+			object item = Array.Find(Recipes, recipe =>
 			{
-				if (!u.CheckValid(ref sEC))
+				if (!recipe.CheckValid(ref sEC))
 				{
-					sEC += " Recipe: " + u.Result;
+					sEC += " Recipe: " + recipe.Result;
 					return true;
 				}
 				return false;
