@@ -150,11 +150,11 @@ namespace TheHoldCommon.Buffs
             }
             string sEC = string.Empty;
 
-            if (Array.Find(Descrs, (CAoTDescr u) =>
+            if (Array.Find(Descrs, (CAoTDescr descr) =>
             {
-                if (!u.CheckValid(ref sEC))
+                if (!descr.CheckValid(ref sEC))
                 {
-                    sEC = sEC + " Descr: " + u.Name;
+                    sEC = sEC + " Descr: " + descr.Name;
                     return true;
                 }
                 return false;

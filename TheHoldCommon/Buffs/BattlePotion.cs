@@ -143,7 +143,7 @@ namespace TheHoldCommon.Buffs
         {
             // Every name must be known before the count check, so the error for an unknown name
             // wins over too many.
-            if (!inPotions.Potions.TrueForAll(t => inDescrs.IsPotionPresent(t.Name)))
+            if (!inPotions.Potions.TrueForAll(potion => inDescrs.IsPotionPresent(potion.Name)))
             {
                 sErrCode = "unknown_potions:" + inPotions;
                 return false;
@@ -176,23 +176,23 @@ namespace TheHoldCommon.Buffs
             }
             // Empty items are dropped and names trimmed, e.g. "a, ,b" becomes two potions, since "
             // " trims to an empty name that must then be known.
-            string[] pot = inPotions.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-            for (int i = 0; i < pot.Length; i++)
-                pot[i] = pot[i].Trim();
+            string[] names = inPotions.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            for (int i = 0; i < names.Length; i++)
+                names[i] = names[i].Trim();
             // More than three names is reported as a format error; the list check reports it as
             // too_many.
-            if (pot.Length > 3)
+            if (names.Length > 3)
             {
                 sErrCode = "unknown_format:" + inPotions;
                 return false;
             }
-            CBattlePotions inS = new CBattlePotions();
-            for (int i = 0; i < pot.Length; i++)
+            CBattlePotions potions = new CBattlePotions();
+            for (int i = 0; i < names.Length; i++)
             {
-                inS.Potions.Add(new CBattlePotion(pot[i]));
+                potions.Potions.Add(new CBattlePotion(names[i]));
             }
 
-            return SetBattlePotions(inS, ref sErrCode, inDescrs);
+            return SetBattlePotions(potions, ref sErrCode, inDescrs);
         }
 
         private bool IsBattlePotionGroupCooldown(int inBuffGroup, CPotionDescrs inDescrs, DateTime inNowTime)

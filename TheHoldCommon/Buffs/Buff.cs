@@ -86,11 +86,11 @@ namespace TheHoldCommon.Buffs
                 return false;
             }
             string sEC = string.Empty;
-            if (Array.Find(Descrs, (CBuffDescr u) =>
+            if (Array.Find(Descrs, (CBuffDescr descr) =>
             {
-                if (!u.CheckValid(ref sEC))
+                if (!descr.CheckValid(ref sEC))
                 {
-                    sEC = sEC + " Descr: " + u.Name;
+                    sEC = sEC + " Descr: " + descr.Name;
                     return true;
                 }
                 return false;

@@ -112,20 +112,20 @@ namespace TheHoldCommon.Buffs
 			bool bNeedUpdate = false;
 			lock (_lock)
 			{
-				foreach (KeyValuePair<ETemporaryType, string> targetBuff in inTemporaryNames)
+				foreach (KeyValuePair<ETemporaryType, string> target in inTemporaryNames)
 				{
-					CTemporaryDescr descr = _owner.GetTemporaryDescr(targetBuff.Key, targetBuff.Value);
+					CTemporaryDescr descr = _owner.GetTemporaryDescr(target.Key, target.Value);
 					// Unknown names are reported and skipped; the other entries in the same call
 					// are still applied.
 					if (descr == null)
-						_owner.AddError(String.Format("Temporary unknown: {0} [{1}]", targetBuff.Value, targetBuff.Key));
+						_owner.AddError(String.Format("Temporary unknown: {0} [{1}]", target.Value, target.Key));
 					else if (descr.StackType != ETemporaryStack.NonStackable ||
-							 !_temporaries.Exists(b => IsEqualByParam(b.Descr, descr)))
+							 !_temporaries.Exists(existing => IsEqualByParam(existing.Descr, descr)))
 					{
 						// Stackable adds another copy, Override replaces every equal one, and
 						// NonStackable adds only when no equal one exists yet.
 						if (descr.StackType == ETemporaryStack.Override)
-							_temporaries.RemoveAll(b => IsEqualByParam(b.Descr, descr));
+							_temporaries.RemoveAll(existing => IsEqualByParam(existing.Descr, descr));
 						// Every new entry is built with id 0, so it takes a fresh counter id and
 						// starts at the owner's current time.
 						_temporaries.Add(CreateTemporary(descr, _owner.GetNowTime()));

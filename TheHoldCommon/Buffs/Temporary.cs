@@ -59,10 +59,10 @@ namespace TheHoldCommon.Buffs
 		/// </summary>
 		public double GetTimeLeft(DateTime inNow)
 		{
-			TimeSpan start = inNow - _start;
-			double Res = (_descr.LifeTime - start.TotalSeconds);
-			if (Res > 0)
-				return Res;
+			TimeSpan elapsed = inNow - _start;
+			double timeLeft = (_descr.LifeTime - elapsed.TotalSeconds);
+			if (timeLeft > 0)
+				return timeLeft;
 			else
 				return 0;
 		}
@@ -280,11 +280,11 @@ namespace TheHoldCommon.Buffs
 			string sEC = String.Empty;
 			// Array.Find stops at the first invalid item, so only that item's error code and name
 			// are reported.
-			object item = Array.Find(Descrs, (CPotionDescr u) =>
+			object item = Array.Find(Descrs, (CPotionDescr descr) =>
 			{
-				if (!u.CheckValid(ref sEC))
+				if (!descr.CheckValid(ref sEC))
 				{
-					sEC += " Descr: " + u.Name;
+					sEC += " Descr: " + descr.Name;
 					return true;
 				}
 				return false;
