@@ -52,19 +52,19 @@ namespace TheHoldCommon.Catacombs
 
         public override string ToString()
         {
-            string dd = "none";
+            string defenders = "none";
             if (DefendersDescr != null && DefendersDescr.Length > 0)
             {
-                dd = string.Empty;
+                defenders = string.Empty;
                 foreach (RoomDefenderDescr d in DefendersDescr)
                 {
-                    dd += d + ", ";
+                    defenders += d + ", ";
 
                 }
             }
             // Arguments are indexed out of order: RoomType is {5} and the defenders list is {6}.
             return String.Format("id {0}, initopen {1}, name {2}, type {5}, Housing {3}, Size {4}, DefendersDescr {6}", Id, InitOpen, Name, 
-                                 Housing, Size, RoomType, dd);
+                                 Housing, Size, RoomType, defenders);
         }
 
         public bool IsMine()
@@ -101,13 +101,13 @@ namespace TheHoldCommon.Catacombs
 
         public override string ToString()
         {
-            string ss = string.Empty;
+            string rooms = string.Empty;
             // Throws when Rooms is null, so only call this on data that passed CheckValid.
             foreach (RoomDescr rd in Rooms)
             {
-                ss += "room: " + rd + ", ";
+                rooms += "room: " + rd + ", ";
             }
-            return String.Format("Name {0}, chest room {2}, {1}", Name, ss, InitChestRoom);
+            return String.Format("Name {0}, chest room {2}, {1}", Name, rooms, InitChestRoom);
         }
 
         /// <summary>
@@ -140,8 +140,8 @@ namespace TheHoldCommon.Catacombs
         /// </summary>
         public byte GetInitRoomId()
         {
-            int Length = Rooms.Length;
-            for (int i = 0; i < Length; i++ )
+            int roomCount = Rooms.Length;
+            for (int i = 0; i < roomCount; i++ )
             {
                 if (Rooms[i].InitOpen)
                     return Rooms[i].Id;

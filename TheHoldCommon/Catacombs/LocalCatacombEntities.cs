@@ -423,7 +423,7 @@ namespace TheHoldCommon.Catacombs
             string sEc = string.Empty;
             // Stops at the first invalid entity; that entity's error code is returned without its
             // name.
-            if (Array.Find(Entities, (CLocalCatacombEntityDescr u) => !u.CheckValid(ref sEc)) != null)
+            if (Array.Find(Entities, (CLocalCatacombEntityDescr entity) => !entity.CheckValid(ref sEc)) != null)
             {
                 sErrCode = sEc;
                 return false;
@@ -434,7 +434,7 @@ namespace TheHoldCommon.Catacombs
         public CLocalCatacombEntityDescr GetDescr(string inName)
         {
             // Case-sensitive, and throws if Entities is null or any entry has a null Name.
-            return Array.Find(Entities, (CLocalCatacombEntityDescr r) => r.Name.Equals(inName));
+            return Array.Find(Entities, (CLocalCatacombEntityDescr entity) => entity.Name.Equals(inName));
         }
     }
     
