@@ -67,11 +67,11 @@ namespace TheHoldCommon.ClothesDatas
             string sEC = string.Empty;
             // Array.Find stops at the first invalid entry, so only that entry's error code,
             // suffixed with its name, is reported.
-            if(Array.Find(Descrs, (ClothesDescr u) =>
+            if(Array.Find(Descrs, (ClothesDescr descr) =>
             {
-                if (!u.CheckValid(ref sEC))
+                if (!descr.CheckValid(ref sEC))
                 {
-                    sEC = sEC + " Descr: " + u.Name;
+                    sEC = sEC + " Descr: " + descr.Name;
                     return true;
                 }
                 return false;
@@ -170,9 +170,9 @@ namespace TheHoldCommon.ClothesDatas
             }
 
             // The first pass discards the error text and only locates the first invalid set.
-            ClothesSetDescr set = Array.Find(Descrs, (ClothesSetDescr u) => { 
+            ClothesSetDescr set = Array.Find(Descrs, (ClothesSetDescr descr) => { 
                 string se = String.Empty;
-                return !u.CheckValid(ref se); });
+                return !descr.CheckValid(ref se); });
             // The located set is validated again to write its error into sErrCode; this returns
             // false because the set already failed once.
             if (set != null)
