@@ -177,10 +177,10 @@ namespace TheHoldCommon.Damage
             // with no targets.
             if (destinations != null)
             {
-                foreach (var d in destinations)
+                foreach (var destination in destinations)
                 {
                     //find destination
-                    var actor = inDamageActorOwner.GetDamageActor(d.Subject);
+                    var actor = inDamageActorOwner.GetDamageActor(destination.Subject);
                     if (actor == null)
                     {
                         sErrCode = "damage_destination_not_found";
@@ -191,12 +191,12 @@ namespace TheHoldCommon.Damage
                     if (!actor.IsDead())
                     {
                         DamageState state;
-                        if (!inDamagePack.SetDamage(inDmgOpId, actor, d.WasShielded, ref sErrCode, out state))
+                        if (!inDamagePack.SetDamage(inDmgOpId, actor, destination.WasShielded, ref sErrCode, out state))
                         {
                             return false;
                         }
 
-                        inDamageActorOwner.LogDamage(inDamagePack.GetDamageName(), d, state, inDmgOpId);
+                        inDamageActorOwner.LogDamage(inDamagePack.GetDamageName(), destination, state, inDmgOpId);
 
                         outLifeStates.Add(state);
 
@@ -211,9 +211,9 @@ namespace TheHoldCommon.Damage
             }
 
             // The source's own state is always the last entry, added after all target states.
-            DamageState kamageState;
-            inDamagePack.AfterAttack(out kamageState);
-            outLifeStates.Add(kamageState);
+            DamageState sourceState;
+            inDamagePack.AfterAttack(out sourceState);
+            outLifeStates.Add(sourceState);
 
             return true;
         }

@@ -61,16 +61,16 @@ namespace TheHoldCommon.Damage
 
             foreach (EMagicType type in Enum.GetValues(typeof(EMagicType)))
             {
-                var types = 0;
+                var count = 0;
                 foreach (var element in Table)
                 {
                     if (element.Magic == type)
                     {
-                        types++;
+                        count++;
                     }
                 }
 
-                if (types > 1)
+                if (count > 1)
                 {
                     sErrCode = string.Format("Dublicate magic {0} in Magic Table", type);
                     return false;
