@@ -47,13 +47,13 @@ namespace TheHoldCommon.Equipment
 
             if (inEquip != null)
             {
-                foreach (var cd in inEquip)
+                foreach (var name in inEquip)
                 {
-                    var descr = _owner.GetClothesDescr(cd);
+                    var descr = _owner.GetClothesDescr(name);
 
                     if (descr == null)
                     {
-                        _owner.AddError(String.Format("{0}: ClothesDescr wasn't found for {1}", MethodBase.GetCurrentMethod().Name, cd));
+                        _owner.AddError(String.Format("{0}: ClothesDescr wasn't found for {1}", MethodBase.GetCurrentMethod().Name, name));
                     }
                     else
                     {
@@ -443,12 +443,12 @@ namespace TheHoldCommon.Equipment
         {
             float diff = 0;
             int count = 0;
-            foreach (var r in inParams)
+            foreach (var param in inParams)
             {
                 // Exact float comparison. A value only close to 1 still counts as a deviation.
-                if (r != 1)
+                if (param != 1)
                 {
-                    diff += (r - 1);
+                    diff += (param - 1);
                     count++;
                 }
             }
