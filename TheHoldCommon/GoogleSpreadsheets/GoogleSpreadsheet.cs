@@ -83,12 +83,12 @@ namespace TheHoldCommon.GoogleSpreadsheets
 
             public override string ToString()
             {
-                string celss = string.Empty;
+                string cellsText = string.Empty;
                 foreach (KeyValuePair<string, string> el in Cells)
                 {
-                    celss += string.Format("{0}: {1}, ", el.Key, el.Value);
+                    cellsText += string.Format("{0}: {1}, ", el.Key, el.Value);
                 }
-                return string.Format("{0} [{1}]", this.Name, celss);
+                return string.Format("{0} [{1}]", this.Name, cellsText);
             }
 
             /// <summary>

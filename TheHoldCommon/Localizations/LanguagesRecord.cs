@@ -85,7 +85,7 @@ namespace TheHoldCommon.Localizations
 
             string sEc = String.Empty;
             // Reports only the first invalid record's code, without its index.
-            var fail = Array.Find(Records, u => !u.CheckValid(ref sEc));
+            var fail = Array.Find(Records, record => !record.CheckValid(ref sEc));
             if (fail != null)
             {
                 sErrCode = sEc;
