@@ -63,14 +63,14 @@ namespace TheHoldCommon.MagicSpells {
             string sEC = String.Empty;
             // Array.Find stops at the first failing phase, so only one error is reported even if
             // several phases are invalid.
-            var fail = Array.Find(Phases, u =>
+            var fail = Array.Find(Phases, phase =>
             {
-                if (u.CheckValid(ref sEC))
+                if (phase.CheckValid(ref sEC))
                 {
                     return false;
                 }
 
-                sEC += " Phase: " + u.Name;
+                sEC += " Phase: " + phase.Name;
                 return true;
             });
             if (fail != null)
@@ -88,7 +88,7 @@ namespace TheHoldCommon.MagicSpells {
         /// </summary>
         public CMagicSpellPhaseDescr GetPhaseDescr(string inName)
         {
-            return Array.Find<CMagicSpellPhaseDescr>(Phases, r=> { return r.Name.Equals(inName); });
+            return Array.Find<CMagicSpellPhaseDescr>(Phases, phase=> { return phase.Name.Equals(inName); });
         }
     }
 
@@ -129,14 +129,14 @@ namespace TheHoldCommon.MagicSpells {
             string sEC = String.Empty;
             // The spell's error code is extended with " Spell: " and the spell name, e.g.
             // "name_empty Phase: X Spell: Fire".
-            var fail = Array.Find(Spells, u =>
+            var fail = Array.Find(Spells, spell =>
             {
-                if (u.CheckValid(ref sEC))
+                if (spell.CheckValid(ref sEC))
                 {
                     return false;
                 }
 
-                sEC += " Spell: " + u.Name;
+                sEC += " Spell: " + spell.Name;
                 return true;
             });
             if (fail != null)
@@ -153,7 +153,7 @@ namespace TheHoldCommon.MagicSpells {
         /// </summary>
         public CMagicSpellDescr GetDescr(string inName)
         {
-            return Array.Find<CMagicSpellDescr>(Spells, r => { return r.Name.Equals(inName); });
+            return Array.Find<CMagicSpellDescr>(Spells, spell => { return spell.Name.Equals(inName); });
         }
 
         /// <summary>
@@ -176,18 +176,18 @@ namespace TheHoldCommon.MagicSpells {
                 return null;
             }
 
-            CMagicSpellPhaseDescr_Damage work;
+            CMagicSpellPhaseDescr_Damage damagePhase;
             if(phase is CMagicSpellPhaseDescr_Damage)
             {
-                work = phase as CMagicSpellPhaseDescr_Damage;
+                damagePhase = phase as CMagicSpellPhaseDescr_Damage;
             }
             else
             {
-                work = null;
+                damagePhase = null;
                 sErrCode = "phase_spell_not_damage:" + inSpellName + "-" + inPhaseName;
             }
 
-            return work;
+            return damagePhase;
         }
 
         /// <summary>
@@ -209,18 +209,18 @@ namespace TheHoldCommon.MagicSpells {
                 return null;
             }
 
-            CMagicSpellPhaseDescr_CreateObject work;
+            CMagicSpellPhaseDescr_CreateObject createPhase;
             if(phase is CMagicSpellPhaseDescr_CreateObject)
             {
-                work = phase as CMagicSpellPhaseDescr_CreateObject;
+                createPhase = phase as CMagicSpellPhaseDescr_CreateObject;
             }
             else
             {
-                work = null;
+                createPhase = null;
                 sErrCode = "phase_spell_not_create:" + inSpellName + "-" + inPhaseName;
             }
 
-            return work;
+            return createPhase;
         }
     }
 }
