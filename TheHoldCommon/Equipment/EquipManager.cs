@@ -109,8 +109,8 @@ namespace TheHoldCommon.Equipment
         }
 
         /// <summary>
-        /// Returns the set name only if each of the first five clothes types (the loop stops at int
-        /// value 5, starting from Chest) has a worn item and all of them share the set of the Chest
+        /// Returns the set name only if each of the first five clothes types (Chest to Back: the
+        /// loop stops at Shield) has a worn item and all of them share the set of the Chest
         /// item. Set names are compared ignoring case. Otherwise it returns the empty string.
         /// </summary>
         public string GetCommonEquipSet()
@@ -121,7 +121,7 @@ namespace TheHoldCommon.Equipment
             string setName = String.Empty;
             // The loop ends early once bFail is set, so a missing piece or a mismatch stops the
             // scan.
-            for (EClothesType t = EClothesType.Chest; (int)t < 5 && (bFail == false); t++)
+            for (EClothesType t = EClothesType.Chest; t < EClothesType.Shield && (bFail == false); t++)
             {
                 // Find takes the first worn item of this type. If duplicates are worn, only that
                 // one is checked.
