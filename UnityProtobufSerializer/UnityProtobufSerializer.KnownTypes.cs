@@ -181,7 +181,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.GetType() != typeof(global::TheHoldCommon.Buffs.CBuffDescr)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Buffs.CBuffDescr), instance.GetType());
 		{
 			global::TheHoldCommon.Buffs.EBuffTypes value = instance.BuffType;
-			if (value != (global::TheHoldCommon.Buffs.EBuffTypes)0)
+			if (value != global::TheHoldCommon.Buffs.EBuffTypes.None)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 6) ProtoWriter.WriteInt32((int)value, writer);
@@ -239,7 +239,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.GetType() != typeof(global::TheHoldCommon.Buffs.CAoTDescr)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Buffs.CAoTDescr), instance.GetType());
 		{
 			global::TheHoldCommon.Buffs.EAoTTypes value = instance.AoTType;
-			if (value != (global::TheHoldCommon.Buffs.EAoTTypes)0)
+			if (value != global::TheHoldCommon.Buffs.EAoTTypes.None)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 4) ProtoWriter.WriteInt32((int)value, writer);
@@ -449,7 +449,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.GetType() != typeof(global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr_Damage)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr_Damage), instance.GetType());
 		{
 			global::TheHoldCommon.MagicSpells.EDamageDirection value = instance.DamageDirection;
-			if (value != (global::TheHoldCommon.MagicSpells.EDamageDirection)0)
+			if (value != global::TheHoldCommon.MagicSpells.EDamageDirection.Front)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 4) ProtoWriter.WriteInt32((int)value, writer);
@@ -474,7 +474,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			global::TheHoldCommon.MagicSpells.ETargetPoint value = instance.TargetPoint;
-			if (value != (global::TheHoldCommon.MagicSpells.ETargetPoint)0)
+			if (value != global::TheHoldCommon.MagicSpells.ETargetPoint.Face)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 4) ProtoWriter.WriteInt32((int)value, writer);
@@ -507,7 +507,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			global::TheHoldCommon.Damage.EDamageType value = instance.DamageType;
-			if (value != (global::TheHoldCommon.Damage.EDamageType)0)
+			if (value != global::TheHoldCommon.Damage.EDamageType.ST_HP)
 			{
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 2) ProtoWriter.WriteInt32((int)value, writer);
@@ -715,7 +715,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			global::TheHoldCommon.MagicSpells.ETargetPoint value = instance.TargetPoint;
-			if (value != (global::TheHoldCommon.MagicSpells.ETargetPoint)0)
+			if (value != global::TheHoldCommon.MagicSpells.ETargetPoint.Face)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 4) ProtoWriter.WriteInt32((int)value, writer);
@@ -1076,7 +1076,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.GetType() != typeof(global::TheHoldCommon.OperationData.CChangeInternalCounter)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.OperationData.CChangeInternalCounter), instance.GetType());
 		{
 			global::TheHoldCommon.Support.EInternalFunds value = instance.NameCounter;
-			if (value != (global::TheHoldCommon.Support.EInternalFunds)0)
+			if (value != global::TheHoldCommon.Support.EInternalFunds.EIF_Max)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 6) ProtoWriter.WriteInt32((int)value, writer);
@@ -1211,7 +1211,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			global::TheHoldCommon.OperationData.EPlayerAdminRank value = instance.AdminRank;
-			if (value != (global::TheHoldCommon.OperationData.EPlayerAdminRank)0)
+			if (value != global::TheHoldCommon.OperationData.EPlayerAdminRank.User)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 3) ProtoWriter.WriteInt32((int)value, writer);
@@ -1476,7 +1476,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.GetType() != typeof(global::TheHoldCommon.OperationData.CAnswerNotLoginData)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.OperationData.CAnswerNotLoginData), instance.GetType());
 		{
 			global::TheHoldCommon.OperationData.ENotLoginReason value = instance.Reason;
-			if (value != (global::TheHoldCommon.OperationData.ENotLoginReason)0)
+			if (value != global::TheHoldCommon.OperationData.ENotLoginReason.Ok)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 14) ProtoWriter.WriteInt32((int)value, writer);
@@ -1542,7 +1542,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			global::TheHoldCommon.OperationData.CLoginKey.EKeyType value = instance.KeyType;
-			if (value != (global::TheHoldCommon.OperationData.CLoginKey.EKeyType)0)
+			if (value != global::TheHoldCommon.OperationData.CLoginKey.EKeyType.LoginPassword)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 2) ProtoWriter.WriteInt32((int)value, writer);
@@ -2681,7 +2681,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.GetType() != typeof(global::TheHoldCommon.PlayerStats.HitParams)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PlayerStats.HitParams), instance.GetType());
 		{
 			global::TheHoldCommon.PlayerStats.EHitName value = instance.HitName;
-			if (value != (global::TheHoldCommon.PlayerStats.EHitName)0)
+			if (value != global::TheHoldCommon.PlayerStats.EHitName.Default)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 24) ProtoWriter.WriteInt32((int)value, writer);
@@ -2943,7 +2943,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			global::TheHoldCommon.Damage.EMagicType value = instance.MagicType;
-			if (value != (global::TheHoldCommon.Damage.EMagicType)0)
+			if (value != global::TheHoldCommon.Damage.EMagicType.None)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 3) ProtoWriter.WriteInt32((int)value, writer);
@@ -3081,7 +3081,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			global::TheHoldCommon.ClothesDatas.EClothesType value = instance.ClothesType;
-			if (value != (global::TheHoldCommon.ClothesDatas.EClothesType)0)
+			if (value != global::TheHoldCommon.ClothesDatas.EClothesType.Chest)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 7) ProtoWriter.WriteInt32((int)value, writer);
@@ -3122,7 +3122,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			global::TheHoldCommon.ClothesDatas.EClothesInterfaceGroup value = instance.InterfaceGroup;
-			if (value != (global::TheHoldCommon.ClothesDatas.EClothesInterfaceGroup)0)
+			if (value != global::TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Clothes)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 5) ProtoWriter.WriteInt32((int)value, writer);
@@ -3557,7 +3557,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			global::TheHoldCommon.ShopData.EShopItemType value = instance.ShopType;
-			if (value != (global::TheHoldCommon.ShopData.EShopItemType)0)
+			if (value != global::TheHoldCommon.ShopData.EShopItemType.Not)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				if ((int)value >= 0 && (int)value <= 5) ProtoWriter.WriteInt32((int)value, writer);
@@ -4404,7 +4404,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.GetType() != typeof(global::TheHoldCommon.Catacombs.CCatacombObjectPointer)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Catacombs.CCatacombObjectPointer), instance.GetType());
 		{
 			global::TheHoldCommon.Catacombs.ECatacombObjectType v = instance.ObjType;
-			if (v != (global::TheHoldCommon.Catacombs.ECatacombObjectType)0)
+			if (v != global::TheHoldCommon.Catacombs.ECatacombObjectType.AlchemyLab)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				if ((int)v >= 0 && (int)v <= 6) ProtoWriter.WriteInt32((int)v, writer);
@@ -4618,7 +4618,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			global::TheHoldCommon.PvP.EBattleType v = instance.BattleType;
-			if (v != (global::TheHoldCommon.PvP.EBattleType)0)
+			if (v != global::TheHoldCommon.PvP.EBattleType.PvP)
 			{
 				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				if ((int)v >= 0 && (int)v <= 3) ProtoWriter.WriteInt32((int)v, writer);
@@ -5324,7 +5324,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			global::TheHoldCommon.Buffs.ETemporaryStack v = instance.StackType;
-			if (v != (global::TheHoldCommon.Buffs.ETemporaryStack)0)
+			if (v != global::TheHoldCommon.Buffs.ETemporaryStack.NonStackable)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				if ((int)v >= 0 && (int)v <= 2) ProtoWriter.WriteInt32((int)v, writer);
@@ -5554,7 +5554,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			global::TheHoldCommon.Buffs.ETemporaryType v = instance.TemporaryType;
-			if (v != (global::TheHoldCommon.Buffs.ETemporaryType)0)
+			if (v != global::TheHoldCommon.Buffs.ETemporaryType.Buff)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				if ((int)v >= 0 && (int)v <= 1) ProtoWriter.WriteInt32((int)v, writer);
@@ -5692,7 +5692,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.GetType() != typeof(global::TheHoldCommon.Buffs.CPotionAction)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Buffs.CPotionAction), instance.GetType());
 		{
 			global::TheHoldCommon.Buffs.EPotionActionTypes v = instance.PotionActionType;
-			if (v != (global::TheHoldCommon.Buffs.EPotionActionTypes)0)
+			if (v != global::TheHoldCommon.Buffs.EPotionActionTypes.None)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				if ((int)v >= 0 && (int)v <= 2) ProtoWriter.WriteInt32((int)v, writer);
@@ -5854,7 +5854,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.GetType() != typeof(global::TheHoldCommon.Achievments.CAchievDescr)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Achievments.CAchievDescr), instance.GetType());
 		{
 			global::TheHoldCommon.Achievments.EAchievType v = instance.AchievType;
-			if (v != (global::TheHoldCommon.Achievments.EAchievType)0)
+			if (v != global::TheHoldCommon.Achievments.EAchievType.ChestUpgarde)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				if ((int)v >= 0 && (int)v <= 11) ProtoWriter.WriteInt32((int)v, writer);
@@ -5991,7 +5991,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.GetType() != typeof(global::TheHoldCommon.Achievments.CAchievState)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Achievments.CAchievState), instance.GetType());
 		{
 			global::TheHoldCommon.Achievments.EAchievType v = instance.AchievType;
-			if (v != (global::TheHoldCommon.Achievments.EAchievType)0)
+			if (v != global::TheHoldCommon.Achievments.EAchievType.ChestUpgarde)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				if ((int)v >= 0 && (int)v <= 11) ProtoWriter.WriteInt32((int)v, writer);
@@ -6485,7 +6485,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (instance.GetType() != typeof(global::TheHoldCommon.Damage.CMagicSensitivity)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Damage.CMagicSensitivity), instance.GetType());
 		{
 			global::TheHoldCommon.Damage.EMagicType v = instance.Magic;
-			if (v != (global::TheHoldCommon.Damage.EMagicType)0)
+			if (v != global::TheHoldCommon.Damage.EMagicType.None)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				if ((int)v >= 0 && (int)v <= 3) ProtoWriter.WriteInt32((int)v, writer);
@@ -6494,7 +6494,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		{
 			global::TheHoldCommon.Damage.EMagicSensitivity v = instance.Sensitivity;
-			if (v != (global::TheHoldCommon.Damage.EMagicSensitivity)0)
+			if (v != global::TheHoldCommon.Damage.EMagicSensitivity.Normal)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				if ((int)v >= 0 && (int)v <= 2) ProtoWriter.WriteInt32((int)v, writer);
