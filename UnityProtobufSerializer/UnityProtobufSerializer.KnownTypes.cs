@@ -5283,7 +5283,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							list.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						if ((object)v != (object)list) instance.Potions = list;
+						if (v != list) instance.Potions = list;
 						break;
 					}
 				default:
@@ -6096,7 +6096,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							list.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						if ((object)v != (object)list) instance.States = list;
+						if (v != list) instance.States = list;
 						break;
 					}
 				default:
