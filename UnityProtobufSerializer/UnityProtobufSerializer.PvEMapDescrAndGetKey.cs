@@ -10,208 +10,204 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 	/// Accepts only the wire values 0, 1 and 2. Any other number goes to ThrowEnumException instead
 	/// of yielding an undefined enum value.
 	/// </summary>
-	static TheHoldCommon.Damage.EMagicSensitivity Read(TheHoldCommon.Damage.EMagicSensitivity a, ProtoBuf.ProtoReader b)
+	static TheHoldCommon.Damage.EMagicSensitivity Read(TheHoldCommon.Damage.EMagicSensitivity value, ProtoBuf.ProtoReader reader)
 	{
-		TheHoldCommon.Damage.EMagicSensitivity c = default;
-		int v = b.ReadInt32();
-		switch (v)
+		TheHoldCommon.Damage.EMagicSensitivity result = default;
+		int wireValue = reader.ReadInt32();
+		switch (wireValue)
 		{
 			case 0:
 				{
-					c = (TheHoldCommon.Damage.EMagicSensitivity)(0);
+					result = TheHoldCommon.Damage.EMagicSensitivity.Normal;
 					break;
 				}
 			case 1:
 				{
-					c = (TheHoldCommon.Damage.EMagicSensitivity)(1);
+					result = TheHoldCommon.Damage.EMagicSensitivity.Immune;
 					break;
 				}
 			case 2:
 				{
-					c = (TheHoldCommon.Damage.EMagicSensitivity)(2);
+					result = TheHoldCommon.Damage.EMagicSensitivity.Weak;
 					break;
 				}
 			default:
 				{
-					b.ThrowEnumException(typeof(TheHoldCommon.Damage.EMagicSensitivity), v);
+					reader.ThrowEnumException(typeof(TheHoldCommon.Damage.EMagicSensitivity), wireValue);
 					break;
 				}
 		}
-		return c;
+		return result;
 	}
 
-	static void Write(TheHoldCommon.PvE.CPvEMapDescr a, ProtoBuf.ProtoWriter b)
+	static void Write(TheHoldCommon.PvE.CPvEMapDescr instance, ProtoBuf.ProtoWriter writer)
 	{
 		// A derived type would lose its extra members here, so any subtype is rejected before a
 		// byte is written.
-		if (a.GetType() != typeof(TheHoldCommon.PvE.CPvEMapDescr)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheHoldCommon.PvE.CPvEMapDescr), a.GetType());
+		if (instance.GetType() != typeof(TheHoldCommon.PvE.CPvEMapDescr)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TheHoldCommon.PvE.CPvEMapDescr), instance.GetType());
 		{
-			string c = a.MapName;
-			if (c != null)
+			string mapName = instance.MapName;
+			if (mapName != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(c, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(mapName, writer);
 			}
 		}
 		{
-			int c = a.Exp;
+			int exp = instance.Exp;
 			// Zero, like null strings and map type 0, is left off the wire. On reading, the target
 			// then keeps whatever it already holds for that field.
-			if (c != default(int))
+			if (exp != default(int))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(c, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
 			}
 		}
 		{
-			int c = a.Gold;
-			if (c != default(int))
+			int gold = instance.Gold;
+			if (gold != default(int))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(c, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(gold, writer);
 			}
 		}
 		{
-			int c = a.Level;
-			if (c != default(int))
+			int level = instance.Level;
+			if (level != default(int))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(c, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(level, writer);
 			}
 		}
 		{
-			TheHoldCommon.PvE.EPvEMapType c = a.MapType;
-			if (c != (TheHoldCommon.PvE.EPvEMapType)(0))
+			TheHoldCommon.PvE.EPvEMapType mapType = instance.MapType;
+			if (mapType != TheHoldCommon.PvE.EPvEMapType.Normal)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-				switch (c)
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+				switch (mapType)
 				{
-					case (TheHoldCommon.PvE.EPvEMapType)(0):
+					case TheHoldCommon.PvE.EPvEMapType.Normal:
 						{
-							ProtoBuf.ProtoWriter.WriteInt32(0, b);
+							ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 							break;
 						}
-					case (TheHoldCommon.PvE.EPvEMapType)(1):
+					case TheHoldCommon.PvE.EPvEMapType.Tutorial:
 						{
-							ProtoBuf.ProtoWriter.WriteInt32(1, b);
+							ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 							break;
 						}
 					default:
 						{
-							ProtoBuf.ProtoWriter.ThrowEnumException(b, c);
+							ProtoBuf.ProtoWriter.ThrowEnumException(writer, mapType);
 							break;
 						}
 				}
 			}
 		}
 		{
-			string c = a.OpenQuest;
-			if (c != null)
+			string openQuest = instance.OpenQuest;
+			if (openQuest != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(c, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(openQuest, writer);
 			}
 		}
 		{
-			string c = a.CloseQuest;
-			if (c != null)
+			string closeQuest = instance.CloseQuest;
+			if (closeQuest != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(c, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(closeQuest, writer);
 			}
 		}
 	}
 
-	static TheHoldCommon.PvE.CPvEMapDescr Read(TheHoldCommon.PvE.CPvEMapDescr a, ProtoBuf.ProtoReader b)
+	static TheHoldCommon.PvE.CPvEMapDescr Read(TheHoldCommon.PvE.CPvEMapDescr instance, ProtoBuf.ProtoReader reader)
 	{
 		int fieldNumber;
 		// Fields may arrive in any order. If one repeats, the last value wins.
-		while ((fieldNumber = b.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			switch (fieldNumber)
 			{
 				case 1:
 					{
 						// The object is created on the first field and registered with the reader
 						// before it is filled.
-						if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new TheHoldCommon.PvE.CPvEMapDescr(), b);
+						if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new TheHoldCommon.PvE.CPvEMapDescr(), reader);
 						{
-							string c = b.ReadString();
+							string mapName = reader.ReadString();
 							// A null string is never assigned, so an existing value survives.
-							if (c != null)
+							if (mapName != null)
 							{
-								a.MapName = c;
+								instance.MapName = mapName;
 							}
 						}
 						break;
 					}
 				case 2:
 					{
-						if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new TheHoldCommon.PvE.CPvEMapDescr(), b);
-						int c = b.ReadInt32();
-						a.Exp = c;
+						if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new TheHoldCommon.PvE.CPvEMapDescr(), reader);
+						instance.Exp = reader.ReadInt32();
 						break;
 					}
 				case 3:
 					{
-						if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new TheHoldCommon.PvE.CPvEMapDescr(), b);
-						int c = b.ReadInt32();
-						a.Gold = c;
+						if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new TheHoldCommon.PvE.CPvEMapDescr(), reader);
+						instance.Gold = reader.ReadInt32();
 						break;
 					}
 				case 4:
 					{
-						if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new TheHoldCommon.PvE.CPvEMapDescr(), b);
-						int c = b.ReadInt32();
-						a.Level = c;
+						if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new TheHoldCommon.PvE.CPvEMapDescr(), reader);
+						instance.Level = reader.ReadInt32();
 						break;
 					}
 				case 5:
 					{
-						if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new TheHoldCommon.PvE.CPvEMapDescr(), b);
-						int x = b.ReadInt32();
-						TheHoldCommon.PvE.EPvEMapType u = default;
-						switch (x)
+						if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new TheHoldCommon.PvE.CPvEMapDescr(), reader);
+						int wireValue = reader.ReadInt32();
+						TheHoldCommon.PvE.EPvEMapType mapType = default;
+						switch (wireValue)
 						{
 							case 0:
 								{
-									u = (TheHoldCommon.PvE.EPvEMapType)(0);
+									mapType = TheHoldCommon.PvE.EPvEMapType.Normal;
 									break;
 								}
 							case 1:
 								{
-									u = (TheHoldCommon.PvE.EPvEMapType)(1);
+									mapType = TheHoldCommon.PvE.EPvEMapType.Tutorial;
 									break;
 								}
 							default:
 								{
-									b.ThrowEnumException(typeof(TheHoldCommon.PvE.EPvEMapType), x);
+									reader.ThrowEnumException(typeof(TheHoldCommon.PvE.EPvEMapType), wireValue);
 									break;
 								}
 						}
-						TheHoldCommon.PvE.EPvEMapType w = u;
-						a.MapType = w;
+						instance.MapType = mapType;
 						break;
 					}
 				case 6:
 					{
-						if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new TheHoldCommon.PvE.CPvEMapDescr(), b);
+						if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new TheHoldCommon.PvE.CPvEMapDescr(), reader);
 						{
-							string c = b.ReadString();
-							if (c != null)
+							string openQuest = reader.ReadString();
+							if (openQuest != null)
 							{
-								a.OpenQuest = c;
+								instance.OpenQuest = openQuest;
 							}
 						}
 						break;
 					}
 				case 7:
 					{
-						if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new TheHoldCommon.PvE.CPvEMapDescr(), b);
+						if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new TheHoldCommon.PvE.CPvEMapDescr(), reader);
 						{
-							string c = b.ReadString();
-							if (c != null)
+							string closeQuest = reader.ReadString();
+							if (closeQuest != null)
 							{
-								a.CloseQuest = c;
+								instance.CloseQuest = closeQuest;
 							}
 						}
 						break;
@@ -220,14 +216,14 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 				// loads.
 				default:
 					{
-						if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new TheHoldCommon.PvE.CPvEMapDescr(), b);
-						b.SkipField();
+						if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new TheHoldCommon.PvE.CPvEMapDescr(), reader);
+						reader.SkipField();
 						break;
 					}
 			}
 		// An empty message still yields a new instance, so the result is never null.
-		if (a == null) ProtoBuf.ProtoReader.NoteObject(a = new TheHoldCommon.PvE.CPvEMapDescr(), b);
-		return a;
+		if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new TheHoldCommon.PvE.CPvEMapDescr(), reader);
+		return instance;
 	}
 
 	protected override int GetKeyImpl(System.Type type)
