@@ -18,12 +18,11 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 			// object noted with the reader is the one returned, whichever field comes first.
 			if (pair == null)
 			{
-				TheHoldCommon.Support.CNameCountPair<float> cNameCountPair3 = new TheHoldCommon.Support.CNameCountPair<float>();
+				pair = new TheHoldCommon.Support.CNameCountPair<float>();
 				// NoteObject registers the new instance with the reader as soon as it exists,
 				// before any field is applied to it. Each of the four creation sites repeats this
 				// so that no path skips it.
-				ProtoBuf.ProtoReader.NoteObject(cNameCountPair3, reader);
-				pair = cNameCountPair3;
+				ProtoBuf.ProtoReader.NoteObject(pair, reader);
 			}
 			// Skipping uses the wire type from the header just read. This lets fields this method
 			// does not know pass through without failing the read.
@@ -33,9 +32,8 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (pair == null)
 				{
-					TheHoldCommon.Support.CNameCountPair<float> cNameCountPair4 = new TheHoldCommon.Support.CNameCountPair<float>();
-					ProtoBuf.ProtoReader.NoteObject(cNameCountPair4, reader);
-					pair = cNameCountPair4;
+					pair = new TheHoldCommon.Support.CNameCountPair<float>();
+					ProtoBuf.ProtoReader.NoteObject(pair, reader);
 				}
 				string text = reader.ReadString();
 				// A null from ReadString leaves Name as it was. Count, by contrast, is always
@@ -50,14 +48,12 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (pair == null)
 				{
-					TheHoldCommon.Support.CNameCountPair<float> cNameCountPair2 = new TheHoldCommon.Support.CNameCountPair<float>();
-					ProtoBuf.ProtoReader.NoteObject(cNameCountPair2, reader);
-					pair = cNameCountPair2;
+					pair = new TheHoldCommon.Support.CNameCountPair<float>();
+					ProtoBuf.ProtoReader.NoteObject(pair, reader);
 				}
 				// No range check is made. NaN, infinities, negative values and zero are stored
 				// exactly as read.
-				float single = reader.ReadSingle();
-				pair.Count = single;
+				pair.Count = reader.ReadSingle();
 				break;
 			}
 		}
@@ -65,9 +61,8 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// null is passed in, the result is never null.
 		if (pair == null)
 		{
-			TheHoldCommon.Support.CNameCountPair<float> cNameCountPair1 = new TheHoldCommon.Support.CNameCountPair<float>();
-			ProtoBuf.ProtoReader.NoteObject(cNameCountPair1, reader);
-			pair = cNameCountPair1;
+			pair = new TheHoldCommon.Support.CNameCountPair<float>();
+			ProtoBuf.ProtoReader.NoteObject(pair, reader);
 		}
 		return pair;
 	}
@@ -343,8 +338,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		// The pair is built only after the whole message is read. It holds the last value seen for
 		// each field, or the incoming value where none was seen.
-		pair = new System.Collections.Generic.KeyValuePair<string, string>(key, value);
-		return pair;
+		return new System.Collections.Generic.KeyValuePair<string, string>(key, value);
 	}
 	/// <summary>
 	/// Writes Languages as field 1 with varint encoding. Every listed member, fas included, is
