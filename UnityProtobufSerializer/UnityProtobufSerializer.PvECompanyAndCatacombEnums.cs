@@ -57,9 +57,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                 // in.
                 if (value == null)
                 {
-                    var created = new TheHoldCommon.PvE.CPvECompanyDescr();
-                    ProtoReader.NoteObject(created, source);
-                    value = created;
+                    value = new TheHoldCommon.PvE.CPvECompanyDescr();
+                    ProtoReader.NoteObject(value, source);
                 }
                 TheHoldCommon.PvE.CPvEMapDescr[] mapsDescrs = value.MapsDescrs;
                 var list = new global::System.Collections.Generic.List<global::TheHoldCommon.PvE.CPvEMapDescr>();
@@ -87,18 +86,16 @@ public sealed partial class UnityProtobufSerializer : TypeModel
             // fields returns an object rather than null.
             if (value == null)
             {
-                var created = new TheHoldCommon.PvE.CPvECompanyDescr();
-                ProtoReader.NoteObject(created, source);
-                value = created;
+                value = new TheHoldCommon.PvE.CPvECompanyDescr();
+                ProtoReader.NoteObject(value, source);
             }
             source.SkipField();
         }
         // A message with no fields at all reaches here with value still null.
         if (value == null)
         {
-            var created = new TheHoldCommon.PvE.CPvECompanyDescr();
-            ProtoReader.NoteObject(created, source);
-            value = created;
+            value = new TheHoldCommon.PvE.CPvECompanyDescr();
+            ProtoReader.NoteObject(value, source);
         }
         return value;
     }
