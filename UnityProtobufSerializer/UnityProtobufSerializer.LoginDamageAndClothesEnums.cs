@@ -42,69 +42,69 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// casting to int only round-trips while ENotLoginReason declares the same numbers in the same
 	/// order. Any other number, including a negative one, throws.
 	/// </summary>
-	private static TheHoldCommon.OperationData.ENotLoginReason Read(TheHoldCommon.OperationData.ENotLoginReason x, ProtoReader source)
+	private static TheHoldCommon.OperationData.ENotLoginReason Read(TheHoldCommon.OperationData.ENotLoginReason existing, ProtoReader source)
 	{
-		TheHoldCommon.OperationData.ENotLoginReason y;
+		TheHoldCommon.OperationData.ENotLoginReason result;
 		// Only the varint value is read here, and no field header. Each Write method in this class
 		// puts the header for field 1 in front of the value.
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.OperationData.ENotLoginReason.Ok;
+				result = TheHoldCommon.OperationData.ENotLoginReason.Ok;
 				break;
 			case 1:
-				y = TheHoldCommon.OperationData.ENotLoginReason.LoginEmpty;
+				result = TheHoldCommon.OperationData.ENotLoginReason.LoginEmpty;
 				break;
 			case 2:
-				y = TheHoldCommon.OperationData.ENotLoginReason.NotRegisterNameRepeat;
+				result = TheHoldCommon.OperationData.ENotLoginReason.NotRegisterNameRepeat;
 				break;
 			case 3:
-				y = TheHoldCommon.OperationData.ENotLoginReason.SnRepeat;
+				result = TheHoldCommon.OperationData.ENotLoginReason.SnRepeat;
 				break;
 			case 4:
-				y = TheHoldCommon.OperationData.ENotLoginReason.CharacterNotFound;
+				result = TheHoldCommon.OperationData.ENotLoginReason.CharacterNotFound;
 				break;
 			case 5:
-				y = TheHoldCommon.OperationData.ENotLoginReason.PasswordNotMatch;
+				result = TheHoldCommon.OperationData.ENotLoginReason.PasswordNotMatch;
 				break;
 			case 6:
-				y = TheHoldCommon.OperationData.ENotLoginReason.RoleNotFound;
+				result = TheHoldCommon.OperationData.ENotLoginReason.RoleNotFound;
 				break;
 			case 7:
-				y = TheHoldCommon.OperationData.ENotLoginReason.RoleNameRepeat;
+				result = TheHoldCommon.OperationData.ENotLoginReason.RoleNameRepeat;
 				break;
 			case 8:
-				y = TheHoldCommon.OperationData.ENotLoginReason.RoleNameLengthErr;
+				result = TheHoldCommon.OperationData.ENotLoginReason.RoleNameLengthErr;
 				break;
 			case 9:
-				y = TheHoldCommon.OperationData.ENotLoginReason.RoleNameIllegal;
+				result = TheHoldCommon.OperationData.ENotLoginReason.RoleNameIllegal;
 				break;
 			case 10:
-				y = TheHoldCommon.OperationData.ENotLoginReason.NotAllowUseThisPlayerName;
+				result = TheHoldCommon.OperationData.ENotLoginReason.NotAllowUseThisPlayerName;
 				break;
 			case 11:
-				y = TheHoldCommon.OperationData.ENotLoginReason.NeedMore10Gold;
+				result = TheHoldCommon.OperationData.ENotLoginReason.NeedMore10Gold;
 				break;
 			case 12:
-				y = TheHoldCommon.OperationData.ENotLoginReason.AssetProviderNotResponse;
+				result = TheHoldCommon.OperationData.ENotLoginReason.AssetProviderNotResponse;
 				break;
 			case 13:
-				y = TheHoldCommon.OperationData.ENotLoginReason.DatabaseNotResponse;
+				result = TheHoldCommon.OperationData.ENotLoginReason.DatabaseNotResponse;
 				break;
 			case 14:
-				y = TheHoldCommon.OperationData.ENotLoginReason.LostServerConnection;
+				result = TheHoldCommon.OperationData.ENotLoginReason.LostServerConnection;
 				break;
 			// A number outside 0 to 14, for example 15 from a peer with a longer enum, ends up
 			// here. It is rejected instead of being cast into an undeclared enum value.
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.OperationData.ENotLoginReason), value);
 				// protobuf-net's ThrowEnumException throws, so this value is never returned. The
-				// assignment only satisfies C#'s definite-assignment rule for y.
-				y = TheHoldCommon.OperationData.ENotLoginReason.Ok;
+				// assignment only satisfies C#'s definite-assignment rule for result.
+				result = TheHoldCommon.OperationData.ENotLoginReason.Ok;
 				break;
 		}
-		return y;
+		return result;
 	}
 	
 	/// <summary>
@@ -112,12 +112,12 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// decodes 0, 1 and 2 as LoginPassword, Generic and GameCenter. The enum must keep those values
 	/// or the two directions stop agreeing.
 	/// </summary>
-	private static void Write(TheHoldCommon.OperationData.CLoginKey.EKeyType x, ProtoWriter dest)
+	private static void Write(TheHoldCommon.OperationData.CLoginKey.EKeyType value, ProtoWriter dest)
 	{
 		// The header is written before the value is checked. When the default branch throws, dest
 		// already holds a field header with no value after it.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (x)
+		switch (value)
 		{
 			case TheHoldCommon.OperationData.CLoginKey.EKeyType.LoginPassword:
 				// The cast sends the enum's declared value, not the position of this case. If
@@ -133,7 +133,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 			// Any value not named above throws here instead of being written, for example an int
 			// cast such as (EKeyType)3.
 			default:
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 		}
 	}
@@ -142,29 +142,29 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// Decodes a login key type: 0 is LoginPassword, 1 is Generic, 2 is GameCenter. Every other
 	/// number throws.
 	/// </summary>
-	private static TheHoldCommon.OperationData.CLoginKey.EKeyType Read(TheHoldCommon.OperationData.CLoginKey.EKeyType x, ProtoReader source)
+	private static TheHoldCommon.OperationData.CLoginKey.EKeyType Read(TheHoldCommon.OperationData.CLoginKey.EKeyType existing, ProtoReader source)
 	{
-		TheHoldCommon.OperationData.CLoginKey.EKeyType y;
+		TheHoldCommon.OperationData.CLoginKey.EKeyType result;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.LoginPassword;
+				result = TheHoldCommon.OperationData.CLoginKey.EKeyType.LoginPassword;
 				break;
 			case 1:
-				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.Generic;
+				result = TheHoldCommon.OperationData.CLoginKey.EKeyType.Generic;
 				break;
 			case 2:
-				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.GameCenter;
+				result = TheHoldCommon.OperationData.CLoginKey.EKeyType.GameCenter;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.OperationData.CLoginKey.EKeyType), value);
-				// LoginPassword is only a placeholder that keeps y assigned. The call above throws
+				// LoginPassword is only a placeholder that keeps result assigned. The call above throws
 				// first.
-				y = TheHoldCommon.OperationData.CLoginKey.EKeyType.LoginPassword;
+				result = TheHoldCommon.OperationData.CLoginKey.EKeyType.LoginPassword;
 				break;
 		}
-		return y;
+		return result;
 	}
 	
 	/// <summary>
@@ -172,10 +172,10 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// and LocalCatacombEntity to be 0 to 4 in that order. Reordering the enum changes what the
 	/// other side decodes.
 	/// </summary>
-	private static void Write(TheHoldCommon.Damage.EDamageSubjectType x, ProtoWriter dest)
+	private static void Write(TheHoldCommon.Damage.EDamageSubjectType value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (x)
+		switch (value)
 		{
 			case TheHoldCommon.Damage.EDamageSubjectType.Hero:
 				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.Hero, dest);
@@ -193,7 +193,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageSubjectType.LocalCatacombEntity, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 		}
 	}
@@ -202,33 +202,33 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// Decodes the damage subject from 0 to 4. Any other number throws, so a newer peer's extra
 	/// member cannot be read here.
 	/// </summary>
-	private static TheHoldCommon.Damage.EDamageSubjectType Read(TheHoldCommon.Damage.EDamageSubjectType x, ProtoReader source)
+	private static TheHoldCommon.Damage.EDamageSubjectType Read(TheHoldCommon.Damage.EDamageSubjectType existing, ProtoReader source)
 	{
-		TheHoldCommon.Damage.EDamageSubjectType y;
+		TheHoldCommon.Damage.EDamageSubjectType result;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.Damage.EDamageSubjectType.Hero;
+				result = TheHoldCommon.Damage.EDamageSubjectType.Hero;
 				break;
 			case 1:
-				y = TheHoldCommon.Damage.EDamageSubjectType.Trap;
+				result = TheHoldCommon.Damage.EDamageSubjectType.Trap;
 				break;
 			case 2:
-				y = TheHoldCommon.Damage.EDamageSubjectType.Monster;
+				result = TheHoldCommon.Damage.EDamageSubjectType.Monster;
 				break;
 			case 3:
-				y = TheHoldCommon.Damage.EDamageSubjectType.Mine;
+				result = TheHoldCommon.Damage.EDamageSubjectType.Mine;
 				break;
 			case 4:
-				y = TheHoldCommon.Damage.EDamageSubjectType.LocalCatacombEntity;
+				result = TheHoldCommon.Damage.EDamageSubjectType.LocalCatacombEntity;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.Damage.EDamageSubjectType), value);
-				y = TheHoldCommon.Damage.EDamageSubjectType.Hero;
+				result = TheHoldCommon.Damage.EDamageSubjectType.Hero;
 				break;
 		}
-		return y;
+		return result;
 	}
 	
 	/// <summary>
@@ -236,10 +236,10 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// new member needs a case here and a matching case in Read. Without the case here, writing it
 	/// throws. Without the case in Read, its number is rejected on arrival.
 	/// </summary>
-	private static void Write(TheHoldCommon.PlayerStats.EHitName x, ProtoWriter dest)
+	private static void Write(TheHoldCommon.PlayerStats.EHitName value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (x)
+		switch (value)
 		{
 			case TheHoldCommon.PlayerStats.EHitName.Default:
 				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.Default, dest);
@@ -317,7 +317,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 				ProtoWriter.WriteInt32((int)TheHoldCommon.PlayerStats.EHitName.HpRecoverDecimal, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 		}
 	}
@@ -326,103 +326,103 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// Decodes a stat name from 0 to 24. The case numbers must follow the member order used by
 	/// Write's casts: Default is 0 and HpRecoverDecimal is 24. A number such as 25 throws.
 	/// </summary>
-	private static TheHoldCommon.PlayerStats.EHitName Read(TheHoldCommon.PlayerStats.EHitName x, ProtoReader source)
+	private static TheHoldCommon.PlayerStats.EHitName Read(TheHoldCommon.PlayerStats.EHitName existing, ProtoReader source)
 	{
-		TheHoldCommon.PlayerStats.EHitName y;
+		TheHoldCommon.PlayerStats.EHitName result;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.PlayerStats.EHitName.Default;
+				result = TheHoldCommon.PlayerStats.EHitName.Default;
 				break;
 			case 1:
-				y = TheHoldCommon.PlayerStats.EHitName.HpCurrent;
+				result = TheHoldCommon.PlayerStats.EHitName.HpCurrent;
 				break;
 			case 2:
-				y = TheHoldCommon.PlayerStats.EHitName.HpMax;
+				result = TheHoldCommon.PlayerStats.EHitName.HpMax;
 				break;
 			case 3:
-				y = TheHoldCommon.PlayerStats.EHitName.HpRecover;
+				result = TheHoldCommon.PlayerStats.EHitName.HpRecover;
 				break;
 			case 4:
-				y = TheHoldCommon.PlayerStats.EHitName.Hit;
+				result = TheHoldCommon.PlayerStats.EHitName.Hit;
 				break;
 			case 5:
-				y = TheHoldCommon.PlayerStats.EHitName.Speed;
+				result = TheHoldCommon.PlayerStats.EHitName.Speed;
 				break;
 			case 6:
-				y = TheHoldCommon.PlayerStats.EHitName.RateCritical;
+				result = TheHoldCommon.PlayerStats.EHitName.RateCritical;
 				break;
 			case 7:
-				y = TheHoldCommon.PlayerStats.EHitName.RateCriticalRatio;
+				result = TheHoldCommon.PlayerStats.EHitName.RateCriticalRatio;
 				break;
 			case 8:
-				y = TheHoldCommon.PlayerStats.EHitName.RateMiss;
+				result = TheHoldCommon.PlayerStats.EHitName.RateMiss;
 				break;
 			case 9:
-				y = TheHoldCommon.PlayerStats.EHitName.RateDoubleHit;
+				result = TheHoldCommon.PlayerStats.EHitName.RateDoubleHit;
 				break;
 			case 10:
-				y = TheHoldCommon.PlayerStats.EHitName.RateDoubleHitRatio;
+				result = TheHoldCommon.PlayerStats.EHitName.RateDoubleHitRatio;
 				break;
 			case 11:
-				y = TheHoldCommon.PlayerStats.EHitName.BurstCriticalRecover;
+				result = TheHoldCommon.PlayerStats.EHitName.BurstCriticalRecover;
 				break;
 			case 12:
-				y = TheHoldCommon.PlayerStats.EHitName.RateHpSteal;
+				result = TheHoldCommon.PlayerStats.EHitName.RateHpSteal;
 				break;
 			case 13:
-				y = TheHoldCommon.PlayerStats.EHitName.RateHpRecover;
+				result = TheHoldCommon.PlayerStats.EHitName.RateHpRecover;
 				break;
 			case 14:
-				y = TheHoldCommon.PlayerStats.EHitName.Duration;
+				result = TheHoldCommon.PlayerStats.EHitName.Duration;
 				break;
 			case 15:
-				y = TheHoldCommon.PlayerStats.EHitName.RateHitRecover;
+				result = TheHoldCommon.PlayerStats.EHitName.RateHitRecover;
 				break;
 			case 16:
-				y = TheHoldCommon.PlayerStats.EHitName.RateTreasure;
+				result = TheHoldCommon.PlayerStats.EHitName.RateTreasure;
 				break;
 			case 17:
-				y = TheHoldCommon.PlayerStats.EHitName.Pain;
+				result = TheHoldCommon.PlayerStats.EHitName.Pain;
 				break;
 			case 18:
-				y = TheHoldCommon.PlayerStats.EHitName.GoldByDistance;
+				result = TheHoldCommon.PlayerStats.EHitName.GoldByDistance;
 				break;
 			case 19:
-				y = TheHoldCommon.PlayerStats.EHitName.TurtleAttackPower;
+				result = TheHoldCommon.PlayerStats.EHitName.TurtleAttackPower;
 				break;
 			case 20:
-				y = TheHoldCommon.PlayerStats.EHitName.BloodSuckingByAttackPower;
+				result = TheHoldCommon.PlayerStats.EHitName.BloodSuckingByAttackPower;
 				break;
 			case 21:
-				y = TheHoldCommon.PlayerStats.EHitName.PainByAttackPower;
+				result = TheHoldCommon.PlayerStats.EHitName.PainByAttackPower;
 				break;
 			case 22:
-				y = TheHoldCommon.PlayerStats.EHitName.FeverDuration;
+				result = TheHoldCommon.PlayerStats.EHitName.FeverDuration;
 				break;
 			case 23:
-				y = TheHoldCommon.PlayerStats.EHitName.HpCurrentDecimal;
+				result = TheHoldCommon.PlayerStats.EHitName.HpCurrentDecimal;
 				break;
 			case 24:
-				y = TheHoldCommon.PlayerStats.EHitName.HpRecoverDecimal;
+				result = TheHoldCommon.PlayerStats.EHitName.HpRecoverDecimal;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.PlayerStats.EHitName), value);
-				y = TheHoldCommon.PlayerStats.EHitName.Default;
+				result = TheHoldCommon.PlayerStats.EHitName.Default;
 				break;
 		}
-		return y;
+		return result;
 	}
 	
 	/// <summary>
 	/// Encodes the mine state as field 1, varint. Read expects Idle, Recover and Active to be 0, 1
 	/// and 2.
 	/// </summary>
-	private static void Write(TheHoldCommon.Mine.MineState.EMineState x, ProtoWriter dest)
+	private static void Write(TheHoldCommon.Mine.MineState.EMineState value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (x)
+		switch (value)
 		{
 			case TheHoldCommon.Mine.MineState.EMineState.Idle:
 				ProtoWriter.WriteInt32((int)TheHoldCommon.Mine.MineState.EMineState.Idle, dest);
@@ -434,7 +434,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 				ProtoWriter.WriteInt32((int)TheHoldCommon.Mine.MineState.EMineState.Active, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 		}
 	}
@@ -442,37 +442,37 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// <summary>
 	/// Decodes a mine state from 0 to 2. Every other number throws.
 	/// </summary>
-	private static TheHoldCommon.Mine.MineState.EMineState Read(TheHoldCommon.Mine.MineState.EMineState x, ProtoReader source)
+	private static TheHoldCommon.Mine.MineState.EMineState Read(TheHoldCommon.Mine.MineState.EMineState existing, ProtoReader source)
 	{
-		TheHoldCommon.Mine.MineState.EMineState y;
+		TheHoldCommon.Mine.MineState.EMineState result;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.Mine.MineState.EMineState.Idle;
+				result = TheHoldCommon.Mine.MineState.EMineState.Idle;
 				break;
 			case 1:
-				y = TheHoldCommon.Mine.MineState.EMineState.Recover;
+				result = TheHoldCommon.Mine.MineState.EMineState.Recover;
 				break;
 			case 2:
-				y = TheHoldCommon.Mine.MineState.EMineState.Active;
+				result = TheHoldCommon.Mine.MineState.EMineState.Active;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.Mine.MineState.EMineState), value);
-				y = TheHoldCommon.Mine.MineState.EMineState.Idle;
+				result = TheHoldCommon.Mine.MineState.EMineState.Idle;
 				break;
 		}
-		return y;
+		return result;
 	}
 	
 	/// <summary>
 	/// Encodes the magic type as field 1, varint. Read expects None, Ice, Fire and
 	/// Poison to be 0 to 3.
 	/// </summary>
-	private static void Write(TheHoldCommon.Damage.EMagicType x, ProtoWriter dest)
+	private static void Write(TheHoldCommon.Damage.EMagicType value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (x)
+		switch (value)
 		{
 			case TheHoldCommon.Damage.EMagicType.None:
 				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EMagicType.None, dest);
@@ -487,7 +487,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EMagicType.Poison, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 		}
 	}
@@ -495,40 +495,40 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// <summary>
 	/// Decodes a magic type from 0 to 3. Every other number throws.
 	/// </summary>
-	private static TheHoldCommon.Damage.EMagicType Read(TheHoldCommon.Damage.EMagicType x, ProtoReader source)
+	private static TheHoldCommon.Damage.EMagicType Read(TheHoldCommon.Damage.EMagicType existing, ProtoReader source)
 	{
-		TheHoldCommon.Damage.EMagicType y;
+		TheHoldCommon.Damage.EMagicType result;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.Damage.EMagicType.None;
+				result = TheHoldCommon.Damage.EMagicType.None;
 				break;
 			case 1:
-				y = TheHoldCommon.Damage.EMagicType.Ice;
+				result = TheHoldCommon.Damage.EMagicType.Ice;
 				break;
 			case 2:
-				y = TheHoldCommon.Damage.EMagicType.Fire;
+				result = TheHoldCommon.Damage.EMagicType.Fire;
 				break;
 			case 3:
-				y = TheHoldCommon.Damage.EMagicType.Poison;
+				result = TheHoldCommon.Damage.EMagicType.Poison;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.Damage.EMagicType), value);
-				y = TheHoldCommon.Damage.EMagicType.None;
+				result = TheHoldCommon.Damage.EMagicType.None;
 				break;
 		}
-		return y;
+		return result;
 	}
 	
 	/// <summary>
 	/// Encodes a clothing slot as field 1, varint. There are eight members, which Read maps to 0 to
 	/// 7, from Chest through Last.
 	/// </summary>
-	private static void Write(TheHoldCommon.ClothesDatas.EClothesType x, ProtoWriter dest)
+	private static void Write(TheHoldCommon.ClothesDatas.EClothesType value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (x)
+		switch (value)
 		{
 			case TheHoldCommon.ClothesDatas.EClothesType.Chest:
 				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Chest, dest);
@@ -555,7 +555,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesType.Last, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 		}
 	}
@@ -564,52 +564,52 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// Decodes a clothing slot from 0 to 7. Every other number throws. The case order must match
 	/// the enum's declared values for a write and read to give back the same slot.
 	/// </summary>
-	private static TheHoldCommon.ClothesDatas.EClothesType Read(TheHoldCommon.ClothesDatas.EClothesType x, ProtoReader source)
+	private static TheHoldCommon.ClothesDatas.EClothesType Read(TheHoldCommon.ClothesDatas.EClothesType existing, ProtoReader source)
 	{
-		TheHoldCommon.ClothesDatas.EClothesType y;
+		TheHoldCommon.ClothesDatas.EClothesType result;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.ClothesDatas.EClothesType.Chest;
+				result = TheHoldCommon.ClothesDatas.EClothesType.Chest;
 				break;
 			case 1:
-				y = TheHoldCommon.ClothesDatas.EClothesType.Head;
+				result = TheHoldCommon.ClothesDatas.EClothesType.Head;
 				break;
 			case 2:
-				y = TheHoldCommon.ClothesDatas.EClothesType.Legs;
+				result = TheHoldCommon.ClothesDatas.EClothesType.Legs;
 				break;
 			case 3:
-				y = TheHoldCommon.ClothesDatas.EClothesType.Hands;
+				result = TheHoldCommon.ClothesDatas.EClothesType.Hands;
 				break;
 			case 4:
-				y = TheHoldCommon.ClothesDatas.EClothesType.Back;
+				result = TheHoldCommon.ClothesDatas.EClothesType.Back;
 				break;
 			case 5:
-				y = TheHoldCommon.ClothesDatas.EClothesType.Shield;
+				result = TheHoldCommon.ClothesDatas.EClothesType.Shield;
 				break;
 			case 6:
-				y = TheHoldCommon.ClothesDatas.EClothesType.Weapon;
+				result = TheHoldCommon.ClothesDatas.EClothesType.Weapon;
 				break;
 			case 7:
-				y = TheHoldCommon.ClothesDatas.EClothesType.Last;
+				result = TheHoldCommon.ClothesDatas.EClothesType.Last;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.ClothesDatas.EClothesType), value);
-				y = TheHoldCommon.ClothesDatas.EClothesType.Chest;
+				result = TheHoldCommon.ClothesDatas.EClothesType.Chest;
 				break;
 		}
-		return y;
+		return result;
 	}
 	
 	/// <summary>
 	/// Encodes the clothes interface group as field 1, varint. Read expects Clothes through Mace to
 	/// be 0 to 4 and Last to be 5.
 	/// </summary>
-	private static void Write(TheHoldCommon.ClothesDatas.EClothesInterfaceGroup x, ProtoWriter dest)
+	private static void Write(TheHoldCommon.ClothesDatas.EClothesInterfaceGroup value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (x)
+		switch (value)
 		{
 			case TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Clothes:
 				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Clothes, dest);
@@ -630,7 +630,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 				ProtoWriter.WriteInt32((int)TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Last, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 		}
 	}
@@ -638,46 +638,46 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// <summary>
 	/// Decodes the interface group from 0 to 5. Every other number throws.
 	/// </summary>
-	private static TheHoldCommon.ClothesDatas.EClothesInterfaceGroup Read(TheHoldCommon.ClothesDatas.EClothesInterfaceGroup x, ProtoReader source)
+	private static TheHoldCommon.ClothesDatas.EClothesInterfaceGroup Read(TheHoldCommon.ClothesDatas.EClothesInterfaceGroup existing, ProtoReader source)
 	{
-		TheHoldCommon.ClothesDatas.EClothesInterfaceGroup y;
+		TheHoldCommon.ClothesDatas.EClothesInterfaceGroup result;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Clothes;
+				result = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Clothes;
 				break;
 			case 1:
-				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Shield;
+				result = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Shield;
 				break;
 			case 2:
-				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Sword;
+				result = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Sword;
 				break;
 			case 3:
-				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Axe;
+				result = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Axe;
 				break;
 			case 4:
-				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Mace;
+				result = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Mace;
 				break;
 			case 5:
-				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Last;
+				result = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Last;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.ClothesDatas.EClothesInterfaceGroup), value);
-				y = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Clothes;
+				result = TheHoldCommon.ClothesDatas.EClothesInterfaceGroup.Clothes;
 				break;
 		}
-		return y;
+		return result;
 	}
 	
 	/// <summary>
 	/// Encodes the trap range shape as field 1, varint. Read expects Rectangle, Circle and Fan to
 	/// be 0, 1 and 2.
 	/// </summary>
-	private static void Write(TheHoldCommon.Traps.ETrapRangeType x, ProtoWriter dest)
+	private static void Write(TheHoldCommon.Traps.ETrapRangeType value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (x)
+		switch (value)
 		{
 			case TheHoldCommon.Traps.ETrapRangeType.Rectangle:
 				ProtoWriter.WriteInt32((int)TheHoldCommon.Traps.ETrapRangeType.Rectangle, dest);
@@ -689,7 +689,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 				ProtoWriter.WriteInt32((int)TheHoldCommon.Traps.ETrapRangeType.Fan, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 		}
 	}
@@ -697,27 +697,27 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// <summary>
 	/// Decodes the trap range shape from 0 to 2. Every other number throws.
 	/// </summary>
-	private static TheHoldCommon.Traps.ETrapRangeType Read(TheHoldCommon.Traps.ETrapRangeType x, ProtoReader source)
+	private static TheHoldCommon.Traps.ETrapRangeType Read(TheHoldCommon.Traps.ETrapRangeType existing, ProtoReader source)
 	{
-		TheHoldCommon.Traps.ETrapRangeType y;
+		TheHoldCommon.Traps.ETrapRangeType result;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.Traps.ETrapRangeType.Rectangle;
+				result = TheHoldCommon.Traps.ETrapRangeType.Rectangle;
 				break;
 			case 1:
-				y = TheHoldCommon.Traps.ETrapRangeType.Circle;
+				result = TheHoldCommon.Traps.ETrapRangeType.Circle;
 				break;
 			case 2:
-				y = TheHoldCommon.Traps.ETrapRangeType.Fan;
+				result = TheHoldCommon.Traps.ETrapRangeType.Fan;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.Traps.ETrapRangeType), value);
-				y = TheHoldCommon.Traps.ETrapRangeType.Rectangle;
+				result = TheHoldCommon.Traps.ETrapRangeType.Rectangle;
 				break;
 		}
-		return y;
+		return result;
 	}
 	
 	/// <summary>
@@ -725,10 +725,10 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// which Read maps from 2. Only the three exact members are accepted here, and any other value
 	/// throws.
 	/// </summary>
-	private static void Write(TheHoldCommon.Traps.ETrapTargetType x, ProtoWriter dest)
+	private static void Write(TheHoldCommon.Traps.ETrapTargetType value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (x)
+		switch (value)
 		{
 			case TheHoldCommon.Traps.ETrapTargetType.Teammate:
 				ProtoWriter.WriteInt32((int)TheHoldCommon.Traps.ETrapTargetType.Teammate, dest);
@@ -740,7 +740,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 				ProtoWriter.WriteInt32((int)TheHoldCommon.Traps.ETrapTargetType.Both, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 		}
 	}
@@ -748,37 +748,37 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// <summary>
 	/// Decodes the trap target from 0 to 2. Every other number throws.
 	/// </summary>
-	private static TheHoldCommon.Traps.ETrapTargetType Read(TheHoldCommon.Traps.ETrapTargetType x, ProtoReader source)
+	private static TheHoldCommon.Traps.ETrapTargetType Read(TheHoldCommon.Traps.ETrapTargetType existing, ProtoReader source)
 	{
-		TheHoldCommon.Traps.ETrapTargetType y;
+		TheHoldCommon.Traps.ETrapTargetType result;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.Traps.ETrapTargetType.Teammate;
+				result = TheHoldCommon.Traps.ETrapTargetType.Teammate;
 				break;
 			case 1:
-				y = TheHoldCommon.Traps.ETrapTargetType.Monster;
+				result = TheHoldCommon.Traps.ETrapTargetType.Monster;
 				break;
 			case 2:
-				y = TheHoldCommon.Traps.ETrapTargetType.Both;
+				result = TheHoldCommon.Traps.ETrapTargetType.Both;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.Traps.ETrapTargetType), value);
-				y = TheHoldCommon.Traps.ETrapTargetType.Teammate;
+				result = TheHoldCommon.Traps.ETrapTargetType.Teammate;
 				break;
 		}
-		return y;
+		return result;
 	}
 	
 	/// <summary>
 	/// Encodes the damage result as field 1, varint. Read expects ST_HP, HP and ST to be
 	/// 0, 1 and 2.
 	/// </summary>
-	private static void Write(TheHoldCommon.Damage.EDamageType x, ProtoWriter dest)
+	private static void Write(TheHoldCommon.Damage.EDamageType value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (x)
+		switch (value)
 		{
 			case TheHoldCommon.Damage.EDamageType.ST_HP:
 				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageType.ST_HP, dest);
@@ -790,7 +790,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 				ProtoWriter.WriteInt32((int)TheHoldCommon.Damage.EDamageType.ST, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 		}
 	}
@@ -798,27 +798,27 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// <summary>
 	/// Decodes the damage result from 0 to 2. Every other number throws.
 	/// </summary>
-	private static TheHoldCommon.Damage.EDamageType Read(TheHoldCommon.Damage.EDamageType x, ProtoReader source)
+	private static TheHoldCommon.Damage.EDamageType Read(TheHoldCommon.Damage.EDamageType existing, ProtoReader source)
 	{
-		TheHoldCommon.Damage.EDamageType y;
+		TheHoldCommon.Damage.EDamageType result;
 		int value = source.ReadInt32();
 		switch (value)
 		{
 			case 0:
-				y = TheHoldCommon.Damage.EDamageType.ST_HP;
+				result = TheHoldCommon.Damage.EDamageType.ST_HP;
 				break;
 			case 1:
-				y = TheHoldCommon.Damage.EDamageType.HP;
+				result = TheHoldCommon.Damage.EDamageType.HP;
 				break;
 			case 2:
-				y = TheHoldCommon.Damage.EDamageType.ST;
+				result = TheHoldCommon.Damage.EDamageType.ST;
 				break;
 			default:
 				source.ThrowEnumException(typeof(TheHoldCommon.Damage.EDamageType), value);
-				y = TheHoldCommon.Damage.EDamageType.ST_HP;
+				result = TheHoldCommon.Damage.EDamageType.ST_HP;
 				break;
 		}
-		return y;
+		return result;
 	}
 	
 	/// <summary>
@@ -826,10 +826,10 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	/// six members named below are written. Any other value throws after the header has already
 	/// gone into dest.
 	/// </summary>
-	private static void Write(TheHoldCommon.ShopData.EShopItemType x, ProtoWriter dest)
+	private static void Write(TheHoldCommon.ShopData.EShopItemType value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (x)
+		switch (value)
 		{
 			case TheHoldCommon.ShopData.EShopItemType.Not:
 				ProtoWriter.WriteInt32((int)TheHoldCommon.ShopData.EShopItemType.Not, dest);
@@ -850,7 +850,7 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 				ProtoWriter.WriteInt32((int)TheHoldCommon.ShopData.EShopItemType.Last, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(dest, x);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 		}
 	}
