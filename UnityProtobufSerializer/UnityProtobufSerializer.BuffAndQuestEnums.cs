@@ -16,13 +16,13 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// A value is always written, including 0. A value with no branch, such as an integer cast
 		// to the enum, throws instead of being sent under a guessed number.
-		if (value == TheHoldCommon.Buffs.EBuffTypes.None) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Buffs.EBuffTypes.Health) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.Buffs.EBuffTypes.Stamina) ProtoWriter.WriteInt32((int)2, writer);
-		else if (value == TheHoldCommon.Buffs.EBuffTypes.Strength) ProtoWriter.WriteInt32((int)3, writer);
-		else if (value == TheHoldCommon.Buffs.EBuffTypes.Constitution) ProtoWriter.WriteInt32((int)4, writer);
-		else if (value == TheHoldCommon.Buffs.EBuffTypes.Invulnerable) ProtoWriter.WriteInt32((int)5, writer);
-		else if (value == TheHoldCommon.Buffs.EBuffTypes.Tireless) ProtoWriter.WriteInt32((int)6, writer);
+		if (value == TheHoldCommon.Buffs.EBuffTypes.None) ProtoWriter.WriteInt32(0, writer);
+		else if (value == TheHoldCommon.Buffs.EBuffTypes.Health) ProtoWriter.WriteInt32(1, writer);
+		else if (value == TheHoldCommon.Buffs.EBuffTypes.Stamina) ProtoWriter.WriteInt32(2, writer);
+		else if (value == TheHoldCommon.Buffs.EBuffTypes.Strength) ProtoWriter.WriteInt32(3, writer);
+		else if (value == TheHoldCommon.Buffs.EBuffTypes.Constitution) ProtoWriter.WriteInt32(4, writer);
+		else if (value == TheHoldCommon.Buffs.EBuffTypes.Invulnerable) ProtoWriter.WriteInt32(5, writer);
+		else if (value == TheHoldCommon.Buffs.EBuffTypes.Tireless) ProtoWriter.WriteInt32(6, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	/// <summary>
@@ -55,11 +55,11 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	private static void Write(TheHoldCommon.Buffs.EAoTTypes value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == TheHoldCommon.Buffs.EAoTTypes.None) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Buffs.EAoTTypes.HealthChange) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.Buffs.EAoTTypes.StaminaChange) ProtoWriter.WriteInt32((int)2, writer);
-		else if (value == TheHoldCommon.Buffs.EAoTTypes.ClearBuffs) ProtoWriter.WriteInt32((int)3, writer);
-		else if (value == TheHoldCommon.Buffs.EAoTTypes.ClearAoTs) ProtoWriter.WriteInt32((int)4, writer);
+		if (value == TheHoldCommon.Buffs.EAoTTypes.None) ProtoWriter.WriteInt32(0, writer);
+		else if (value == TheHoldCommon.Buffs.EAoTTypes.HealthChange) ProtoWriter.WriteInt32(1, writer);
+		else if (value == TheHoldCommon.Buffs.EAoTTypes.StaminaChange) ProtoWriter.WriteInt32(2, writer);
+		else if (value == TheHoldCommon.Buffs.EAoTTypes.ClearBuffs) ProtoWriter.WriteInt32(3, writer);
+		else if (value == TheHoldCommon.Buffs.EAoTTypes.ClearAoTs) ProtoWriter.WriteInt32(4, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	private static TheHoldCommon.Buffs.EAoTTypes Read(TheHoldCommon.Buffs.EAoTTypes value, ProtoReader reader)
@@ -80,8 +80,8 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	private static void Write(TheHoldCommon.Buffs.ETemporaryType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == TheHoldCommon.Buffs.ETemporaryType.Buff) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Buffs.ETemporaryType.AoT) ProtoWriter.WriteInt32((int)1, writer);
+		if (value == TheHoldCommon.Buffs.ETemporaryType.Buff) ProtoWriter.WriteInt32(0, writer);
+		else if (value == TheHoldCommon.Buffs.ETemporaryType.AoT) ProtoWriter.WriteInt32(1, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	private static TheHoldCommon.Buffs.ETemporaryType Read(TheHoldCommon.Buffs.ETemporaryType value, ProtoReader reader)
@@ -99,9 +99,9 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	private static void Write(TheHoldCommon.Buffs.EPotionActionTypes value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == TheHoldCommon.Buffs.EPotionActionTypes.None) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Buffs.EPotionActionTypes.Health) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.Buffs.EPotionActionTypes.Stamina) ProtoWriter.WriteInt32((int)2, writer);
+		if (value == TheHoldCommon.Buffs.EPotionActionTypes.None) ProtoWriter.WriteInt32(0, writer);
+		else if (value == TheHoldCommon.Buffs.EPotionActionTypes.Health) ProtoWriter.WriteInt32(1, writer);
+		else if (value == TheHoldCommon.Buffs.EPotionActionTypes.Stamina) ProtoWriter.WriteInt32(2, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	private static TheHoldCommon.Buffs.EPotionActionTypes Read(TheHoldCommon.Buffs.EPotionActionTypes value, ProtoReader reader)
@@ -121,18 +121,18 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	private static void Write(TheHoldCommon.Achievments.EAchievType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == TheHoldCommon.Achievments.EAchievType.ChestUpgarde) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.RoomOpen) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.RateAchiev) ProtoWriter.WriteInt32((int)2, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.GoldSteal) ProtoWriter.WriteInt32((int)3, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.TrapSet) ProtoWriter.WriteInt32((int)4, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.MonsterMake) ProtoWriter.WriteInt32((int)5, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.MonsterKill) ProtoWriter.WriteInt32((int)6, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.TrapKill) ProtoWriter.WriteInt32((int)7, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.PvPStars) ProtoWriter.WriteInt32((int)8, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.BackStabCount) ProtoWriter.WriteInt32((int)9, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.ParryCount) ProtoWriter.WriteInt32((int)10, writer);
-		else if (value == TheHoldCommon.Achievments.EAchievType.CounterAttackCount) ProtoWriter.WriteInt32((int)11, writer);
+		if (value == TheHoldCommon.Achievments.EAchievType.ChestUpgarde) ProtoWriter.WriteInt32(0, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.RoomOpen) ProtoWriter.WriteInt32(1, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.RateAchiev) ProtoWriter.WriteInt32(2, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.GoldSteal) ProtoWriter.WriteInt32(3, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.TrapSet) ProtoWriter.WriteInt32(4, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.MonsterMake) ProtoWriter.WriteInt32(5, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.MonsterKill) ProtoWriter.WriteInt32(6, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.TrapKill) ProtoWriter.WriteInt32(7, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.PvPStars) ProtoWriter.WriteInt32(8, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.BackStabCount) ProtoWriter.WriteInt32(9, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.ParryCount) ProtoWriter.WriteInt32(10, writer);
+		else if (value == TheHoldCommon.Achievments.EAchievType.CounterAttackCount) ProtoWriter.WriteInt32(11, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	/// <summary>
@@ -168,32 +168,32 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 		// New conditions were not appended in name order. UndeadKilled sits at 16 between
 		// AbilityUsed and SignQuestActivated, so look up the number here and do not infer it from
 		// the member's position.
-		if (value == TheHoldCommon.Quests.EQuestConditionType.GetLvl) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.CollectFlower) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.CollectArtifact) ProtoWriter.WriteInt32((int)2, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.CollectQuestArtifact) ProtoWriter.WriteInt32((int)3, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.CollectRareResource) ProtoWriter.WriteInt32((int)4, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.HarvestResource) ProtoWriter.WriteInt32((int)5, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.PlayerKilled) ProtoWriter.WriteInt32((int)6, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.SlimeKilled) ProtoWriter.WriteInt32((int)7, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.GoblinSoldierKilled) ProtoWriter.WriteInt32((int)8, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.GoblinWarriorKilled) ProtoWriter.WriteInt32((int)9, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.GoblinHuntsmanKilled) ProtoWriter.WriteInt32((int)10, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.FinishDialogue) ProtoWriter.WriteInt32((int)11, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.FinishQuestDialogue) ProtoWriter.WriteInt32((int)12, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.RuinVisited) ProtoWriter.WriteInt32((int)13, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.SubzoneEntered) ProtoWriter.WriteInt32((int)14, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.AbilityUsed) ProtoWriter.WriteInt32((int)15, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.UndeadKilled) ProtoWriter.WriteInt32((int)16, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.SignQuestActivated) ProtoWriter.WriteInt32((int)17, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.PuzzleFinished) ProtoWriter.WriteInt32((int)18, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.StashOpened) ProtoWriter.WriteInt32((int)19, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.CounterReset) ProtoWriter.WriteInt32((int)20, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.HorseKilled) ProtoWriter.WriteInt32((int)21, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.SpawnerKilled) ProtoWriter.WriteInt32((int)22, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.PuzzleStep) ProtoWriter.WriteInt32((int)23, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.PuzzleReset) ProtoWriter.WriteInt32((int)24, writer);
-		else if (value == TheHoldCommon.Quests.EQuestConditionType.LootChestOpeningStages) ProtoWriter.WriteInt32((int)25, writer);
+		if (value == TheHoldCommon.Quests.EQuestConditionType.GetLvl) ProtoWriter.WriteInt32(0, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.CollectFlower) ProtoWriter.WriteInt32(1, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.CollectArtifact) ProtoWriter.WriteInt32(2, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.CollectQuestArtifact) ProtoWriter.WriteInt32(3, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.CollectRareResource) ProtoWriter.WriteInt32(4, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.HarvestResource) ProtoWriter.WriteInt32(5, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.PlayerKilled) ProtoWriter.WriteInt32(6, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.SlimeKilled) ProtoWriter.WriteInt32(7, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.GoblinSoldierKilled) ProtoWriter.WriteInt32(8, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.GoblinWarriorKilled) ProtoWriter.WriteInt32(9, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.GoblinHuntsmanKilled) ProtoWriter.WriteInt32(10, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.FinishDialogue) ProtoWriter.WriteInt32(11, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.FinishQuestDialogue) ProtoWriter.WriteInt32(12, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.RuinVisited) ProtoWriter.WriteInt32(13, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.SubzoneEntered) ProtoWriter.WriteInt32(14, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.AbilityUsed) ProtoWriter.WriteInt32(15, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.UndeadKilled) ProtoWriter.WriteInt32(16, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.SignQuestActivated) ProtoWriter.WriteInt32(17, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.PuzzleFinished) ProtoWriter.WriteInt32(18, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.StashOpened) ProtoWriter.WriteInt32(19, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.CounterReset) ProtoWriter.WriteInt32(20, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.HorseKilled) ProtoWriter.WriteInt32(21, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.SpawnerKilled) ProtoWriter.WriteInt32(22, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.PuzzleStep) ProtoWriter.WriteInt32(23, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.PuzzleReset) ProtoWriter.WriteInt32(24, writer);
+		else if (value == TheHoldCommon.Quests.EQuestConditionType.LootChestOpeningStages) ProtoWriter.WriteInt32(25, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	/// <summary>
@@ -240,11 +240,11 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	private static void Write(TheHoldCommon.Quests.EQuestResetType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == TheHoldCommon.Quests.EQuestResetType.NoReset) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Quests.EQuestResetType.OnLogon) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.Quests.EQuestResetType.OnPassage) ProtoWriter.WriteInt32((int)2, writer);
-		else if (value == TheHoldCommon.Quests.EQuestResetType.OnCancel) ProtoWriter.WriteInt32((int)3, writer);
-		else if (value == TheHoldCommon.Quests.EQuestResetType.OnCompletion) ProtoWriter.WriteInt32((int)4, writer);
+		if (value == TheHoldCommon.Quests.EQuestResetType.NoReset) ProtoWriter.WriteInt32(0, writer);
+		else if (value == TheHoldCommon.Quests.EQuestResetType.OnLogon) ProtoWriter.WriteInt32(1, writer);
+		else if (value == TheHoldCommon.Quests.EQuestResetType.OnPassage) ProtoWriter.WriteInt32(2, writer);
+		else if (value == TheHoldCommon.Quests.EQuestResetType.OnCancel) ProtoWriter.WriteInt32(3, writer);
+		else if (value == TheHoldCommon.Quests.EQuestResetType.OnCompletion) ProtoWriter.WriteInt32(4, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	private static TheHoldCommon.Quests.EQuestResetType Read(TheHoldCommon.Quests.EQuestResetType value, ProtoReader reader)
@@ -266,9 +266,9 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	private static void Write(TheHoldCommon.Quests.CQuestClientEventData.EEventType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == TheHoldCommon.Quests.CQuestClientEventData.EEventType.ConditionCheckStart) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Quests.CQuestClientEventData.EEventType.ConditionCheckFinish) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.Quests.CQuestClientEventData.EEventType.QuestResult) ProtoWriter.WriteInt32((int)2, writer);
+		if (value == TheHoldCommon.Quests.CQuestClientEventData.EEventType.ConditionCheckStart) ProtoWriter.WriteInt32(0, writer);
+		else if (value == TheHoldCommon.Quests.CQuestClientEventData.EEventType.ConditionCheckFinish) ProtoWriter.WriteInt32(1, writer);
+		else if (value == TheHoldCommon.Quests.CQuestClientEventData.EEventType.QuestResult) ProtoWriter.WriteInt32(2, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	private static TheHoldCommon.Quests.CQuestClientEventData.EEventType Read(TheHoldCommon.Quests.CQuestClientEventData.EEventType value, ProtoReader reader)
@@ -286,11 +286,11 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// NotSet is 4 and not 0. A wire 0 decodes as Front, so a sender meaning "no direction"
 		// must write NotSet explicitly.
-		if (value == TheHoldCommon.MagicSpells.EDamageDirection.Front) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.MagicSpells.EDamageDirection.Back) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.MagicSpells.EDamageDirection.Left) ProtoWriter.WriteInt32((int)2, writer);
-		else if (value == TheHoldCommon.MagicSpells.EDamageDirection.Right) ProtoWriter.WriteInt32((int)3, writer);
-		else if (value == TheHoldCommon.MagicSpells.EDamageDirection.NotSet) ProtoWriter.WriteInt32((int)4, writer);
+		if (value == TheHoldCommon.MagicSpells.EDamageDirection.Front) ProtoWriter.WriteInt32(0, writer);
+		else if (value == TheHoldCommon.MagicSpells.EDamageDirection.Back) ProtoWriter.WriteInt32(1, writer);
+		else if (value == TheHoldCommon.MagicSpells.EDamageDirection.Left) ProtoWriter.WriteInt32(2, writer);
+		else if (value == TheHoldCommon.MagicSpells.EDamageDirection.Right) ProtoWriter.WriteInt32(3, writer);
+		else if (value == TheHoldCommon.MagicSpells.EDamageDirection.NotSet) ProtoWriter.WriteInt32(4, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	/// <summary>
@@ -313,11 +313,11 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Fail is 4 and sits after the real target points. A zero payload decodes as Face.
-		if (value == TheHoldCommon.MagicSpells.ETargetPoint.Face) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.MagicSpells.ETargetPoint.Middle) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.MagicSpells.ETargetPoint.Legs) ProtoWriter.WriteInt32((int)2, writer);
-		else if (value == TheHoldCommon.MagicSpells.ETargetPoint.Creature) ProtoWriter.WriteInt32((int)3, writer);
-		else if (value == TheHoldCommon.MagicSpells.ETargetPoint.Fail) ProtoWriter.WriteInt32((int)4, writer);
+		if (value == TheHoldCommon.MagicSpells.ETargetPoint.Face) ProtoWriter.WriteInt32(0, writer);
+		else if (value == TheHoldCommon.MagicSpells.ETargetPoint.Middle) ProtoWriter.WriteInt32(1, writer);
+		else if (value == TheHoldCommon.MagicSpells.ETargetPoint.Legs) ProtoWriter.WriteInt32(2, writer);
+		else if (value == TheHoldCommon.MagicSpells.ETargetPoint.Creature) ProtoWriter.WriteInt32(3, writer);
+		else if (value == TheHoldCommon.MagicSpells.ETargetPoint.Fail) ProtoWriter.WriteInt32(4, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	/// <summary>
@@ -340,9 +340,9 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Normal is 0, Immune 1 and Weak 2. Any other value throws rather than being
 		// written.
-		if (value == TheHoldCommon.Damage.EMagicSensitivity.Normal) ProtoWriter.WriteInt32((int)0, writer);
-		else if (value == TheHoldCommon.Damage.EMagicSensitivity.Immune) ProtoWriter.WriteInt32((int)1, writer);
-		else if (value == TheHoldCommon.Damage.EMagicSensitivity.Weak) ProtoWriter.WriteInt32((int)2, writer);
+		if (value == TheHoldCommon.Damage.EMagicSensitivity.Normal) ProtoWriter.WriteInt32(0, writer);
+		else if (value == TheHoldCommon.Damage.EMagicSensitivity.Immune) ProtoWriter.WriteInt32(1, writer);
+		else if (value == TheHoldCommon.Damage.EMagicSensitivity.Weak) ProtoWriter.WriteInt32(2, writer);
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 }
