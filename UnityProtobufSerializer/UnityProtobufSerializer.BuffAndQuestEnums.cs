@@ -197,8 +197,8 @@ public sealed partial class UnityProtobufSerializer: TypeModel
 		else ProtoWriter.ThrowEnumException(writer, value);
 	}
 	/// <summary>
-	/// Keys 0 to 10 decode to the same names as the achievement table. From 11 on, the two tables
-	/// diverge.
+	/// Numbers 0 to 11 are also used by EAchievType, where they name other members. A wire
+	/// number from one enum must not be decoded with the other.
 	/// </summary>
 	private static TheHoldCommon.Quests.EQuestConditionType Read(TheHoldCommon.Quests.EQuestConditionType value, ProtoReader reader)
 	{

@@ -34,9 +34,6 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 			case 16: Write((TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr_Delay)value, dest); break;
 			case 17: Write((TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr_Damage)value, dest); break;
 			case 18: Write((TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr_CreateObject)value, dest); break;
-			// CFund, CFundNames, CFunds, FundDef and FundsTable take consecutive keys 28 to 32.
-			// Inserting a type between them would shift every later number and break the pairing
-			// of key and cast for all of them.
 			case 19: Write((TheHoldCommon.Support.IntPair)value, dest); break;
 			case 20: Write((TheHoldCommon.Support.CLoot)value, dest); break;
 			// Each closed generic type is a distinct type with its own key: CNamedPairs of int,
@@ -50,6 +47,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 			case 25: Write((TheHoldCommon.Support.CStringPair)value, dest); break;
 			case 26: Write((TheHoldCommon.Support.CStringPairs)value, dest); break;
 			case 27: Write((TheHoldCommon.Support.CPercentValue)value, dest); break;
+			// CFund, CFundNames, CFunds, FundDef and FundsTable take consecutive keys 28 to 32.
+			// Inserting a type between them would shift every later number and break the pairing
+			// of key and cast for all of them.
 			case 28: Write((TheHoldCommon.Support.CFund)value, dest); break;
 			case 29: Write((TheHoldCommon.Support.CFundNames)value, dest); break;
 			case 30: Write((TheHoldCommon.Support.CFunds)value, dest); break;
