@@ -14,17 +14,17 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 	/// group 0, count 1, local false, level 1) is left out, so the reader keeps whatever a freshly
 	/// built ConditionDescr holds for it.
 	/// </summary>
-	private static void Write(ConditionDescr a, ProtoWriter b)
+	private static void Write(ConditionDescr instance, ProtoWriter b)
 	{
 		// Only the exact type is accepted. A subclass throws here rather than being written
 		// without its extra members.
-		if (a.GetType() != typeof(ConditionDescr))
+		if (instance.GetType() != typeof(ConditionDescr))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ConditionDescr), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ConditionDescr), instance.GetType());
 		}
 		// GetLvl is the default and is never written. A message without field 1 therefore means
 		// GetLvl only if a new ConditionDescr starts out as GetLvl.
-		EQuestConditionType conditionType = a.ConditionType;
+		EQuestConditionType conditionType = instance.ConditionType;
 		if (conditionType != EQuestConditionType.GetLvl)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -118,19 +118,19 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 				break;
 			}
 		}
-		byte group = a.Group;
+		byte group = instance.Group;
 		if (group != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteByte(group, b);
 		}
-		string objectName = a.ObjectName;
+		string objectName = instance.ObjectName;
 		if (objectName != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
 			ProtoWriter.WriteString(objectName, b);
 		}
-		int count = a.Count;
+		int count = instance.Count;
 		// Count and level use 1 as their omitted default, not 0. A count of 0 is written out
 		// explicitly.
 		if (count != 1)
@@ -138,13 +138,13 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 			ProtoWriter.WriteInt32(count, b);
 		}
-		bool local = a.Local;
+		bool local = instance.Local;
 		if (local)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(local, b);
 		}
-		int level = a.Level;
+		int level = instance.Level;
 		if (level != 1)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
@@ -156,7 +156,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 	/// Fills an existing ConditionDescr, or creates one on the first field it meets. NoteObject
 	/// registers the new object with the reader for reference tracking before any member is set.
 	/// </summary>
-	private static ConditionDescr Read(ConditionDescr a, ProtoReader b)
+	private static ConditionDescr Read(ConditionDescr instance, ProtoReader b)
 	{
 		// Fields may come in any order. A repeated scalar field overwrites the earlier value.
 		while (b.ReadFieldHeader() > 0)
@@ -165,154 +165,152 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 			{
 			case 1:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new ConditionDescr(), b);
+					ProtoReader.NoteObject(instance = new ConditionDescr(), b);
 				}
-				int num = b.ReadInt32();
-				EQuestConditionType valueFromInt = default(EQuestConditionType);
+				int wireValue = b.ReadInt32();
+				EQuestConditionType conditionType = default(EQuestConditionType);
 				// Must mirror the writer's switch. A number outside 0–25 throws rather than
 				// producing an undefined enum value.
-				switch (num)
+				switch (wireValue)
 				{
 				case 0:
-					valueFromInt = EQuestConditionType.GetLvl;
+					conditionType = EQuestConditionType.GetLvl;
 					break;
 				case 1:
-					valueFromInt = EQuestConditionType.CollectFlower;
+					conditionType = EQuestConditionType.CollectFlower;
 					break;
 				case 2:
-					valueFromInt = EQuestConditionType.CollectArtifact;
+					conditionType = EQuestConditionType.CollectArtifact;
 					break;
 				case 3:
-					valueFromInt = EQuestConditionType.CollectQuestArtifact;
+					conditionType = EQuestConditionType.CollectQuestArtifact;
 					break;
 				case 4:
-					valueFromInt = EQuestConditionType.CollectRareResource;
+					conditionType = EQuestConditionType.CollectRareResource;
 					break;
 				case 5:
-					valueFromInt = EQuestConditionType.HarvestResource;
+					conditionType = EQuestConditionType.HarvestResource;
 					break;
 				case 6:
-					valueFromInt = EQuestConditionType.PlayerKilled;
+					conditionType = EQuestConditionType.PlayerKilled;
 					break;
 				case 7:
-					valueFromInt = EQuestConditionType.SlimeKilled;
+					conditionType = EQuestConditionType.SlimeKilled;
 					break;
 				case 8:
-					valueFromInt = EQuestConditionType.GoblinSoldierKilled;
+					conditionType = EQuestConditionType.GoblinSoldierKilled;
 					break;
 				case 9:
-					valueFromInt = EQuestConditionType.GoblinWarriorKilled;
+					conditionType = EQuestConditionType.GoblinWarriorKilled;
 					break;
 				case 10:
-					valueFromInt = EQuestConditionType.GoblinHuntsmanKilled;
+					conditionType = EQuestConditionType.GoblinHuntsmanKilled;
 					break;
 				case 11:
-					valueFromInt = EQuestConditionType.FinishDialogue;
+					conditionType = EQuestConditionType.FinishDialogue;
 					break;
 				case 12:
-					valueFromInt = EQuestConditionType.FinishQuestDialogue;
+					conditionType = EQuestConditionType.FinishQuestDialogue;
 					break;
 				case 13:
-					valueFromInt = EQuestConditionType.RuinVisited;
+					conditionType = EQuestConditionType.RuinVisited;
 					break;
 				case 14:
-					valueFromInt = EQuestConditionType.SubzoneEntered;
+					conditionType = EQuestConditionType.SubzoneEntered;
 					break;
 				case 15:
-					valueFromInt = EQuestConditionType.AbilityUsed;
+					conditionType = EQuestConditionType.AbilityUsed;
 					break;
 				case 16:
-					valueFromInt = EQuestConditionType.UndeadKilled;
+					conditionType = EQuestConditionType.UndeadKilled;
 					break;
 				case 17:
-					valueFromInt = EQuestConditionType.SignQuestActivated;
+					conditionType = EQuestConditionType.SignQuestActivated;
 					break;
 				case 18:
-					valueFromInt = EQuestConditionType.PuzzleFinished;
+					conditionType = EQuestConditionType.PuzzleFinished;
 					break;
 				case 19:
-					valueFromInt = EQuestConditionType.StashOpened;
+					conditionType = EQuestConditionType.StashOpened;
 					break;
 				case 20:
-					valueFromInt = EQuestConditionType.CounterReset;
+					conditionType = EQuestConditionType.CounterReset;
 					break;
 				case 21:
-					valueFromInt = EQuestConditionType.HorseKilled;
+					conditionType = EQuestConditionType.HorseKilled;
 					break;
 				case 22:
-					valueFromInt = EQuestConditionType.SpawnerKilled;
+					conditionType = EQuestConditionType.SpawnerKilled;
 					break;
 				case 23:
-					valueFromInt = EQuestConditionType.PuzzleStep;
+					conditionType = EQuestConditionType.PuzzleStep;
 					break;
 				case 24:
-					valueFromInt = EQuestConditionType.PuzzleReset;
+					conditionType = EQuestConditionType.PuzzleReset;
 					break;
 				case 25:
-					valueFromInt = EQuestConditionType.LootChestOpeningStages;
+					conditionType = EQuestConditionType.LootChestOpeningStages;
 					break;
 				default:
-					b.ThrowEnumException(typeof(EQuestConditionType), num);
+					b.ThrowEnumException(typeof(EQuestConditionType), wireValue);
 					break;
 				}
-				a.ConditionType = valueFromInt;
+				instance.ConditionType = conditionType;
 				break;
 			}
 			case 2:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new ConditionDescr(), b);
+					ProtoReader.NoteObject(instance = new ConditionDescr(), b);
 				}
-				byte group = b.ReadByte();
-				a.Group = group;
+				instance.Group = b.ReadByte();
 				break;
 			}
 			case 3:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new ConditionDescr(), b);
+					ProtoReader.NoteObject(instance = new ConditionDescr(), b);
 				}
 				string text = b.ReadString();
 				if (text != null)
 				{
-					a.ObjectName = text;
+					instance.ObjectName = text;
 				}
 				break;
 			}
 			case 4:
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new ConditionDescr(), b);
+					ProtoReader.NoteObject(instance = new ConditionDescr(), b);
 				}
-				a.Count = b.ReadInt32();
+				instance.Count = b.ReadInt32();
 				break;
 			case 5:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new ConditionDescr(), b);
+					ProtoReader.NoteObject(instance = new ConditionDescr(), b);
 				}
-				bool local = b.ReadBoolean();
-				a.Local = local;
+				instance.Local = b.ReadBoolean();
 				break;
 			}
 			case 6:
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new ConditionDescr(), b);
+					ProtoReader.NoteObject(instance = new ConditionDescr(), b);
 				}
-				a.Level = b.ReadInt32();
+				instance.Level = b.ReadInt32();
 				break;
 			// Unknown field numbers are skipped, so data written with extra fields still loads.
 			default:
 				{
-					if (a == null)
+					if (instance == null)
 					{
-						ProtoReader.NoteObject(a = new ConditionDescr(), b);
+						ProtoReader.NoteObject(instance = new ConditionDescr(), b);
 					}
 					b.SkipField();
 					break;
@@ -320,23 +318,23 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 			}
 		}
 		// An empty message (no fields) still yields a new, registered object, never null.
-		if (a == null)
+		if (instance == null)
 		{
-			ProtoReader.NoteObject(a = new ConditionDescr(), b);
+			ProtoReader.NoteObject(instance = new ConditionDescr(), b);
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Writes a CQuestDescr. Field numbers 5–7 are not used, so a reader skips them if they appear.
 	/// </summary>
-	private static void Write(CQuestDescr a, ProtoWriter b)
+	private static void Write(CQuestDescr instance, ProtoWriter b)
 	{
-		if (a.GetType() != typeof(CQuestDescr))
+		if (instance.GetType() != typeof(CQuestDescr))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(CQuestDescr), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(CQuestDescr), instance.GetType());
 		}
-		string name = a.Name;
+		string name = instance.Name;
 		if (name != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
@@ -344,7 +342,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 		}
 		// Each element is its own length-prefixed field 2. Null elements are dropped, so [x, null,
 		// y] reads back as [x, y] and later indices shift.
-		ConditionDescr[] acceptions = a.Acceptions;
+		ConditionDescr[] acceptions = instance.Acceptions;
 		if (acceptions != null)
 		{
 			foreach (ConditionDescr conditionDescr in acceptions)
@@ -358,23 +356,23 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 				}
 			}
 		}
-		ConditionDescr[] conditions = a.Conditions;
+		ConditionDescr[] conditions = instance.Conditions;
 		if (conditions != null)
 		{
-			foreach (ConditionDescr conditionDescr2 in conditions)
+			foreach (ConditionDescr conditionDescr in conditions)
 			{
-				if (conditionDescr2 != null)
+				if (conditionDescr != null)
 				{
 					ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-					SubItemToken token = ProtoWriter.StartSubItem(conditionDescr2, b);
-					Write(conditionDescr2, b);
+					SubItemToken token = ProtoWriter.StartSubItem(conditionDescr, b);
+					Write(conditionDescr, b);
 					ProtoWriter.EndSubItem(token, b);
 				}
 			}
 		}
 		// NoReset is the omitted default, so a missing field 4 relies on a new CQuestDescr starting
 		// at NoReset.
-		EQuestResetType resetType = a.ResetType;
+		EQuestResetType resetType = instance.ResetType;
 		if (resetType != EQuestResetType.NoReset)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
@@ -400,19 +398,19 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 				break;
 			}
 		}
-		bool mainColor = a.MainColor;
+		bool mainColor = instance.MainColor;
 		if (mainColor)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(mainColor, b);
 		}
-		bool randomAccess = a.RandomAccess;
+		bool randomAccess = instance.RandomAccess;
 		if (randomAccess)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(randomAccess, b);
 		}
-		string rewards = a.Rewards;
+		string rewards = instance.Rewards;
 		if (rewards != null)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.String, b);
@@ -424,7 +422,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 	/// Reads a CQuestDescr. Repeated fields are appended to any array already on the object rather
 	/// than replacing it.
 	/// </summary>
-	private static CQuestDescr Read(CQuestDescr a, ProtoReader b)
+	private static CQuestDescr Read(CQuestDescr instance, ProtoReader b)
 	{
 		while (b.ReadFieldHeader() > 0)
 		{
@@ -432,24 +430,24 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 			{
 			case 1:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new CQuestDescr(), b);
+					ProtoReader.NoteObject(instance = new CQuestDescr(), b);
 				}
 				string text = b.ReadString();
 				if (text != null)
 				{
-					a.Name = text;
+					instance.Name = text;
 				}
 				break;
 			}
 			case 2:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new CQuestDescr(), b);
+					ProtoReader.NoteObject(instance = new CQuestDescr(), b);
 				}
-				ConditionDescr[] acceptions = a.Acceptions;
+				ConditionDescr[] acceptions = instance.Acceptions;
 				// Collects the whole run of consecutive field-2 entries in one pass.
 				// TryReadFieldHeader only consumes the next header when it carries the same
 				// number.
@@ -457,14 +455,12 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 				int fieldNumber = b.FieldNumber;
 				do
 				{
-					List<ConditionDescr> list = source;
 					SubItemToken token = ProtoReader.StartSubItem(b);
 					ConditionDescr item = Read((ConditionDescr)null, b);
 					ProtoReader.EndSubItem(token, b);
-					list.Add(item);
+					source.Add(item);
 				}
 				while (b.TryReadFieldHeader(fieldNumber));
-				ConditionDescr[] final;
 				// fieldNumber is reused from here on as the count of elements already present.
 				int num = ((acceptions != null) ? acceptions.Length : 0);
 				fieldNumber = num;
@@ -477,149 +473,143 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 					Array.Copy(acceptions, 0, array, 0, fieldNumber);
 				}
 				source.CopyTo(array, fieldNumber);
-				final = array;
-				if (final != null)
+				if (array != null)
 				{
-					a.Acceptions = final;
+					instance.Acceptions = array;
 				}
 				break;
 			}
 			case 3:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new CQuestDescr(), b);
+					ProtoReader.NoteObject(instance = new CQuestDescr(), b);
 				}
-				ConditionDescr[] acceptions = a.Conditions;
+				ConditionDescr[] conditions = instance.Conditions;
 				List<ConditionDescr> source = new List<ConditionDescr>();
 				int fieldNumber = b.FieldNumber;
 				do
 				{
-					List<ConditionDescr> list = source;
 					SubItemToken token = ProtoReader.StartSubItem(b);
 					ConditionDescr item = Read((ConditionDescr)null, b);
 					ProtoReader.EndSubItem(token, b);
-					list.Add(item);
+					source.Add(item);
 				}
 				while (b.TryReadFieldHeader(fieldNumber));
-				ConditionDescr[] final;
-				int num = ((acceptions != null) ? acceptions.Length : 0);
+				int num = ((conditions != null) ? conditions.Length : 0);
 				fieldNumber = num;
 				ConditionDescr[] array = new ConditionDescr[fieldNumber + source.Count];
 				if (num != 0)
 				{
-					Array.Copy(acceptions, 0, array, 0, fieldNumber);
+					Array.Copy(conditions, 0, array, 0, fieldNumber);
 				}
 				source.CopyTo(array, fieldNumber);
-				final = array;
-				if (final != null)
+				if (array != null)
 				{
-					a.Conditions = final;
+					instance.Conditions = array;
 				}
 				break;
 			}
 			case 4:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new CQuestDescr(), b);
+					ProtoReader.NoteObject(instance = new CQuestDescr(), b);
 				}
-				int num = b.ReadInt32();
-				EQuestResetType valueFromInt = default(EQuestResetType);
-				switch (num)
+				int wireValue = b.ReadInt32();
+				EQuestResetType resetType = default(EQuestResetType);
+				switch (wireValue)
 				{
 				case 0:
-					valueFromInt = EQuestResetType.NoReset;
+					resetType = EQuestResetType.NoReset;
 					break;
 				case 1:
-					valueFromInt = EQuestResetType.OnLogon;
+					resetType = EQuestResetType.OnLogon;
 					break;
 				case 2:
-					valueFromInt = EQuestResetType.OnPassage;
+					resetType = EQuestResetType.OnPassage;
 					break;
 				case 3:
-					valueFromInt = EQuestResetType.OnCancel;
+					resetType = EQuestResetType.OnCancel;
 					break;
 				case 4:
-					valueFromInt = EQuestResetType.OnCompletion;
+					resetType = EQuestResetType.OnCompletion;
 					break;
 				default:
-					b.ThrowEnumException(typeof(EQuestResetType), num);
+					b.ThrowEnumException(typeof(EQuestResetType), wireValue);
 					break;
 				}
-				a.ResetType = valueFromInt;
+				instance.ResetType = resetType;
 				break;
 			}
 			case 8:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new CQuestDescr(), b);
+					ProtoReader.NoteObject(instance = new CQuestDescr(), b);
 				}
-				bool mainColor = b.ReadBoolean();
-				a.MainColor = mainColor;
+				instance.MainColor = b.ReadBoolean();
 				break;
 			}
 			case 9:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new CQuestDescr(), b);
+					ProtoReader.NoteObject(instance = new CQuestDescr(), b);
 				}
-				bool randomAccess = b.ReadBoolean();
-				a.RandomAccess = randomAccess;
+				instance.RandomAccess = b.ReadBoolean();
 				break;
 			}
 			case 10:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new CQuestDescr(), b);
+					ProtoReader.NoteObject(instance = new CQuestDescr(), b);
 				}
-				string text2 = b.ReadString();
-				if (text2 != null)
+				string rewards = b.ReadString();
+				if (rewards != null)
 				{
-					a.Rewards = text2;
+					instance.Rewards = rewards;
 				}
 				break;
 			}
 			default:
 				{
-					if (a == null)
+					if (instance == null)
 					{
-						ProtoReader.NoteObject(a = new CQuestDescr(), b);
+						ProtoReader.NoteObject(instance = new CQuestDescr(), b);
 					}
 					b.SkipField();
 					break;
 				}
 			}
 		}
-		if (a == null)
+		if (instance == null)
 		{
-			ProtoReader.NoteObject(a = new CQuestDescr(), b);
+			ProtoReader.NoteObject(instance = new CQuestDescr(), b);
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Writes the quest list as repeated field 1. Null quests are dropped, as for conditions.
 	/// </summary>
-	private static void Write(CQuestDescrs a, ProtoWriter b)
+	private static void Write(CQuestDescrs instance, ProtoWriter b)
 	{
-		if (a.GetType() != typeof(CQuestDescrs))
+		if (instance.GetType() != typeof(CQuestDescrs))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(CQuestDescrs), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(CQuestDescrs), instance.GetType());
 		}
-		CQuestDescr[] quests = a.Quests;
+		CQuestDescr[] quests = instance.Quests;
 		if (quests != null)
 		{
-			foreach (CQuestDescr cQuestDescr in quests)
+			foreach (CQuestDescr quest in quests)
 			{
-				if (cQuestDescr != null)
+				if (quest != null)
 				{
 					ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-					SubItemToken token = ProtoWriter.StartSubItem(cQuestDescr, b);
-					Write(cQuestDescr, b);
+					SubItemToken token = ProtoWriter.StartSubItem(quest, b);
+					Write(quest, b);
 					ProtoWriter.EndSubItem(token, b);
 				}
 			}
@@ -629,7 +619,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 	/// <summary>
 	/// Entries are appended to any Quests array already present, in stream order.
 	/// </summary>
-	private static CQuestDescrs Read(CQuestDescrs a, ProtoReader b)
+	private static CQuestDescrs Read(CQuestDescrs instance, ProtoReader b)
 	{
 		while (b.ReadFieldHeader() > 0)
 		{
@@ -637,23 +627,21 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 			{
 			case 1:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new CQuestDescrs(), b);
+					ProtoReader.NoteObject(instance = new CQuestDescrs(), b);
 				}
-				CQuestDescr[] quests = a.Quests;
+				CQuestDescr[] quests = instance.Quests;
 				List<CQuestDescr> source = new List<CQuestDescr>();
 				int fieldNumber = b.FieldNumber;
 				do
 				{
-					List<CQuestDescr> list = source;
 					SubItemToken token = ProtoReader.StartSubItem(b);
 					CQuestDescr item = Read((CQuestDescr)null, b);
 					ProtoReader.EndSubItem(token, b);
-					list.Add(item);
+					source.Add(item);
 				}
 				while (b.TryReadFieldHeader(fieldNumber));
-				CQuestDescr[] final;
 				int num = ((quests != null) ? quests.Length : 0);
 				fieldNumber = num;
 				CQuestDescr[] array = new CQuestDescr[fieldNumber + source.Count];
@@ -662,54 +650,53 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 					Array.Copy(quests, 0, array, 0, fieldNumber);
 				}
 				source.CopyTo(array, fieldNumber);
-				final = array;
-				if (final != null)
+				if (array != null)
 				{
-					a.Quests = final;
+					instance.Quests = array;
 				}
 				break;
 			}
 			default:
 				{
-					if (a == null)
+					if (instance == null)
 					{
-						ProtoReader.NoteObject(a = new CQuestDescrs(), b);
+						ProtoReader.NoteObject(instance = new CQuestDescrs(), b);
 					}
 					b.SkipField();
 					break;
 				}
 			}
 		}
-		if (a == null)
+		if (instance == null)
 		{
-			ProtoReader.NoteObject(a = new CQuestDescrs(), b);
+			ProtoReader.NoteObject(instance = new CQuestDescrs(), b);
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Writes a condition's progress. Counter 0 and Complete false are omitted, so a new object
 	/// must default to those for the values to round-trip.
 	/// </summary>
-	private static void Write(CConditionState a, ProtoWriter b)
+	private static void Write(CConditionState instance, ProtoWriter b)
 	{
-		if (a.GetType() != typeof(CConditionState))
+		if (instance.GetType() != typeof(CConditionState))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(CConditionState), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(CConditionState), instance.GetType());
 		}
-		string id = a.Id;
+		string id = instance.Id;
 		if (id != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 			ProtoWriter.WriteString(id, b);
 		}
-		int counter = a.Counter;
+		int counter = instance.Counter;
 		if (counter != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt32(counter, b);
 		}
-		bool complete = a.Complete;
+		bool complete = instance.Complete;
 		if (complete)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
@@ -720,7 +707,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 	/// <summary>
 	/// Reads a condition's progress. Missing fields keep the values of the new or passed-in object.
 	/// </summary>
-	private static CConditionState Read(CConditionState a, ProtoReader b)
+	private static CConditionState Read(CConditionState instance, ProtoReader b)
 	{
 		while (b.ReadFieldHeader() > 0)
 		{
@@ -728,65 +715,63 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 			{
 			case 1:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new CConditionState(), b);
+					ProtoReader.NoteObject(instance = new CConditionState(), b);
 				}
 				string text = b.ReadString();
 				if (text != null)
 				{
-					a.Id = text;
+					instance.Id = text;
 				}
 				break;
 			}
 			case 2:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new CConditionState(), b);
+					ProtoReader.NoteObject(instance = new CConditionState(), b);
 				}
-				int counter = b.ReadInt32();
-				a.Counter = counter;
+				instance.Counter = b.ReadInt32();
 				break;
 			}
 			case 3:
 			{
-				if (a == null)
+				if (instance == null)
 				{
-					ProtoReader.NoteObject(a = new CConditionState(), b);
+					ProtoReader.NoteObject(instance = new CConditionState(), b);
 				}
-				bool complete = b.ReadBoolean();
-				a.Complete = complete;
+				instance.Complete = b.ReadBoolean();
 				break;
 			}
 			default:
 				{
-					if (a == null)
+					if (instance == null)
 					{
-						ProtoReader.NoteObject(a = new CConditionState(), b);
+						ProtoReader.NoteObject(instance = new CConditionState(), b);
 					}
 					b.SkipField();
 					break;
 				}
 			}
 		}
-		if (a == null)
+		if (instance == null)
 		{
-			ProtoReader.NoteObject(a = new CConditionState(), b);
+			ProtoReader.NoteObject(instance = new CConditionState(), b);
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
 	/// Writes a quest's saved progress. Only the exact CQuestState type is accepted.
 	/// </summary>
-	private static void Write(CQuestState a, ProtoWriter b)
+	private static void Write(CQuestState instance, ProtoWriter b)
 	{
-		if (a.GetType() != typeof(CQuestState))
+		if (instance.GetType() != typeof(CQuestState))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(CQuestState), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(CQuestState), instance.GetType());
 		}
-		string name = a.Name;
+		string name = instance.Name;
 		if (name != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
@@ -794,26 +779,26 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 		}
 		// OpenTime has no omitted default and is written on every call, even for
 		// DateTime.MinValue. It goes out as a length-delimited sub-message, hence WireType.String.
-		DateTime openTime = a.OpenTime;
+		DateTime openTime = instance.OpenTime;
 		ProtoWriter.WriteFieldHeader(2, WireType.String, b);
 		BclHelpers.WriteDateTime(openTime, b);
 		// Null condition states are skipped, so positions in the read-back array can differ from
 		// the saved one.
-		CConditionState[] conditionStates = a.ConditionStates;
+		CConditionState[] conditionStates = instance.ConditionStates;
 		if (conditionStates != null)
 		{
-			foreach (CConditionState cConditionState in conditionStates)
+			foreach (CConditionState conditionState in conditionStates)
 			{
-				if (cConditionState != null)
+				if (conditionState != null)
 				{
 					ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-					SubItemToken token = ProtoWriter.StartSubItem(cConditionState, b);
-					Write(cConditionState, b);
+					SubItemToken token = ProtoWriter.StartSubItem(conditionState, b);
+					Write(conditionState, b);
 					ProtoWriter.EndSubItem(token, b);
 				}
 			}
 		}
-		bool complete = a.Complete;
+		bool complete = instance.Complete;
 		if (complete)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
