@@ -69,19 +69,19 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 																	// Read creates the instance.
 																	if(obj != null && !(obj is CMessageLeaderboardsRewarded))
 								{
-																		CMessageLeaderboardsRewarded tmp110_new = new CMessageLeaderboardsRewarded();
-																		ProtoReader.NoteObject(tmp110_new, reader);
-																		obj = (CMessage)ProtoReader.Merge(reader, obj, tmp110_new);
+																		CMessageLeaderboardsRewarded created = new CMessageLeaderboardsRewarded();
+																		ProtoReader.NoteObject(created, reader);
+																		obj = (CMessage)ProtoReader.Merge(reader, obj, created);
 																	}
-																	CMessageLeaderboardsRewarded tmp110 = (CMessageLeaderboardsRewarded)obj;
+																	CMessageLeaderboardsRewarded subMessage = (CMessageLeaderboardsRewarded)obj;
 																	// The subtype's fields are length-delimited;
 																	// StartSubItem and EndSubItem confine its Read to
 																	// exactly those bytes, so its loop ends at the item
 																	// boundary and not at the end of the stream.
-																	ProtoBuf.SubItemToken tmp110_token = ProtoReader.StartSubItem(reader);
-																	CMessageLeaderboardsRewarded tmp110_result = Read(tmp110, reader);
-																	ProtoReader.EndSubItem(tmp110_token, reader);
-																	obj = tmp110_result;
+																	ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+																	CMessageLeaderboardsRewarded result = Read(subMessage, reader);
+																	ProtoReader.EndSubItem(token, reader);
+																	obj = result;
 																	continue;
 																}
 															}
@@ -89,15 +89,15 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 															{
 																if(obj != null && !(obj is CMessageLeaderboardsMovedUp))
 								{
-																	CMessageLeaderboardsMovedUp tmp109_new = new CMessageLeaderboardsMovedUp();
-																	ProtoReader.NoteObject(tmp109_new, reader);
-																	obj = (CMessage)ProtoReader.Merge(reader, obj, tmp109_new);
+																	CMessageLeaderboardsMovedUp created = new CMessageLeaderboardsMovedUp();
+																	ProtoReader.NoteObject(created, reader);
+																	obj = (CMessage)ProtoReader.Merge(reader, obj, created);
 																}
-																CMessageLeaderboardsMovedUp tmp109 = (CMessageLeaderboardsMovedUp)obj;
-																ProtoBuf.SubItemToken tmp109_token = ProtoReader.StartSubItem(reader);
-																CMessageLeaderboardsMovedUp tmp109_result = Read(tmp109, reader);
-																ProtoReader.EndSubItem(tmp109_token, reader);
-																obj = tmp109_result;
+																CMessageLeaderboardsMovedUp subMessage = (CMessageLeaderboardsMovedUp)obj;
+																ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+																CMessageLeaderboardsMovedUp result = Read(subMessage, reader);
+																ProtoReader.EndSubItem(token, reader);
+																obj = result;
 																continue;
 															}
 														}
@@ -105,15 +105,15 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 														{
 															if(obj != null && !(obj is CMessageLeaderboardsMovedDown))
 								{
-																CMessageLeaderboardsMovedDown tmp108_new = new CMessageLeaderboardsMovedDown();
-																ProtoReader.NoteObject(tmp108_new, reader);
-																obj = (CMessage)ProtoReader.Merge(reader, obj, tmp108_new);
+																CMessageLeaderboardsMovedDown created = new CMessageLeaderboardsMovedDown();
+																ProtoReader.NoteObject(created, reader);
+																obj = (CMessage)ProtoReader.Merge(reader, obj, created);
 															}
-															CMessageLeaderboardsMovedDown tmp108 = (CMessageLeaderboardsMovedDown)obj;
-															ProtoBuf.SubItemToken tmp108_token = ProtoReader.StartSubItem(reader);
-															CMessageLeaderboardsMovedDown tmp108_result = Read(tmp108, reader);
-															ProtoReader.EndSubItem(tmp108_token, reader);
-															obj = tmp108_result;
+															CMessageLeaderboardsMovedDown subMessage = (CMessageLeaderboardsMovedDown)obj;
+															ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+															CMessageLeaderboardsMovedDown result = Read(subMessage, reader);
+															ProtoReader.EndSubItem(token, reader);
+															obj = result;
 															continue;
 														}
 													}
@@ -121,15 +121,15 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 													{
 														if(obj != null && !(obj is CMessageLeaderboardsInactivity))
 								{
-															CMessageLeaderboardsInactivity tmp107_new = new CMessageLeaderboardsInactivity();
-															ProtoReader.NoteObject(tmp107_new, reader);
-															obj = (CMessage)ProtoReader.Merge(reader, obj, tmp107_new);
+															CMessageLeaderboardsInactivity created = new CMessageLeaderboardsInactivity();
+															ProtoReader.NoteObject(created, reader);
+															obj = (CMessage)ProtoReader.Merge(reader, obj, created);
 														}
-														CMessageLeaderboardsInactivity tmp107 = (CMessageLeaderboardsInactivity)obj;
-														ProtoBuf.SubItemToken tmp107_token = ProtoReader.StartSubItem(reader);
-														CMessageLeaderboardsInactivity tmp107_result = Read(tmp107, reader);
-														ProtoReader.EndSubItem(tmp107_token, reader);
-														obj = tmp107_result;
+														CMessageLeaderboardsInactivity subMessage = (CMessageLeaderboardsInactivity)obj;
+														ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+														CMessageLeaderboardsInactivity result = Read(subMessage, reader);
+														ProtoReader.EndSubItem(token, reader);
+														obj = result;
 														continue;
 													}
 												}
@@ -137,15 +137,15 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 												{
 													if(obj != null && !(obj is CMessagePlayerLevelUp))
 								{
-														CMessagePlayerLevelUp tmp106_new = new CMessagePlayerLevelUp();
-														ProtoReader.NoteObject(tmp106_new, reader);
-														obj = (CMessage)ProtoReader.Merge(reader, obj, tmp106_new);
+														CMessagePlayerLevelUp created = new CMessagePlayerLevelUp();
+														ProtoReader.NoteObject(created, reader);
+														obj = (CMessage)ProtoReader.Merge(reader, obj, created);
 													}
-													CMessagePlayerLevelUp tmp106 = (CMessagePlayerLevelUp)obj;
-													ProtoBuf.SubItemToken tmp106_token = ProtoReader.StartSubItem(reader);
-													CMessagePlayerLevelUp tmp106_result = Read(tmp106, reader);
-													ProtoReader.EndSubItem(tmp106_token, reader);
-													obj = tmp106_result;
+													CMessagePlayerLevelUp subMessage = (CMessagePlayerLevelUp)obj;
+													ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+													CMessagePlayerLevelUp result = Read(subMessage, reader);
+													ProtoReader.EndSubItem(token, reader);
+													obj = result;
 													continue;
 												}
 											}
@@ -153,15 +153,15 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 											{
 												if(obj != null && !(obj is CMessageAlchemyResult))
 								{
-													CMessageAlchemyResult tmp105_new = new CMessageAlchemyResult();
-													ProtoReader.NoteObject(tmp105_new, reader);
-													obj = (CMessage)ProtoReader.Merge(reader, obj, tmp105_new);
+													CMessageAlchemyResult created = new CMessageAlchemyResult();
+													ProtoReader.NoteObject(created, reader);
+													obj = (CMessage)ProtoReader.Merge(reader, obj, created);
 												}
-												CMessageAlchemyResult tmp105 = (CMessageAlchemyResult)obj;
-												ProtoBuf.SubItemToken tmp105_token = ProtoReader.StartSubItem(reader);
-												CMessageAlchemyResult tmp105_result = Read(tmp105, reader);
-												ProtoReader.EndSubItem(tmp105_token, reader);
-												obj = tmp105_result;
+												CMessageAlchemyResult subMessage = (CMessageAlchemyResult)obj;
+												ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+												CMessageAlchemyResult result = Read(subMessage, reader);
+												ProtoReader.EndSubItem(token, reader);
+												obj = result;
 												continue;
 											}
 										}
@@ -169,15 +169,15 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 										{
 											if(obj != null && !(obj is CMessageCatacombObjectSetted))
 								{
-												CMessageCatacombObjectSetted tmp104_new = new CMessageCatacombObjectSetted();
-												ProtoReader.NoteObject(tmp104_new, reader);
-												obj = (CMessage)ProtoReader.Merge(reader, obj, tmp104_new);
+												CMessageCatacombObjectSetted created = new CMessageCatacombObjectSetted();
+												ProtoReader.NoteObject(created, reader);
+												obj = (CMessage)ProtoReader.Merge(reader, obj, created);
 											}
-											CMessageCatacombObjectSetted tmp104 = (CMessageCatacombObjectSetted)obj;
-											ProtoBuf.SubItemToken tmp104_token = ProtoReader.StartSubItem(reader);
-											CMessageCatacombObjectSetted tmp104_result = Read(tmp104, reader);
-											ProtoReader.EndSubItem(tmp104_token, reader);
-											obj = tmp104_result;
+											CMessageCatacombObjectSetted subMessage = (CMessageCatacombObjectSetted)obj;
+											ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+											CMessageCatacombObjectSetted result = Read(subMessage, reader);
+											ProtoReader.EndSubItem(token, reader);
+											obj = result;
 											continue;
 										}
 									}
@@ -185,15 +185,15 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 									{
 										if(obj != null && !(obj is CMessagePlayerMessage))
 								{
-											CMessagePlayerMessage tmp103_new = new CMessagePlayerMessage();
-											ProtoReader.NoteObject(tmp103_new, reader);
-											obj = (CMessage)ProtoReader.Merge(reader, obj, tmp103_new);
+											CMessagePlayerMessage created = new CMessagePlayerMessage();
+											ProtoReader.NoteObject(created, reader);
+											obj = (CMessage)ProtoReader.Merge(reader, obj, created);
 										}
-										CMessagePlayerMessage tmp103 = (CMessagePlayerMessage)obj;
-										ProtoBuf.SubItemToken tmp103_token = ProtoReader.StartSubItem(reader);
-										CMessagePlayerMessage tmp103_result = Read(tmp103, reader);
-										ProtoReader.EndSubItem(tmp103_token, reader);
-										obj = tmp103_result;
+										CMessagePlayerMessage subMessage = (CMessagePlayerMessage)obj;
+										ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+										CMessagePlayerMessage result = Read(subMessage, reader);
+										ProtoReader.EndSubItem(token, reader);
+										obj = result;
 										continue;
 									}
 								}
@@ -201,15 +201,15 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 								{
 									if(obj != null && !(obj is CMessageSystemMessage))
 								{
-										CMessageSystemMessage tmp102_new = new CMessageSystemMessage();
-										ProtoReader.NoteObject(tmp102_new, reader);
-										obj = (CMessage)ProtoReader.Merge(reader, obj, tmp102_new);
+										CMessageSystemMessage created = new CMessageSystemMessage();
+										ProtoReader.NoteObject(created, reader);
+										obj = (CMessage)ProtoReader.Merge(reader, obj, created);
 									}
-									CMessageSystemMessage tmp102 = (CMessageSystemMessage)obj;
-									ProtoBuf.SubItemToken tmp102_token = ProtoReader.StartSubItem(reader);
-									CMessageSystemMessage tmp102_result = Read(tmp102, reader);
-									ProtoReader.EndSubItem(tmp102_token, reader);
-									obj = tmp102_result;
+									CMessageSystemMessage subMessage = (CMessageSystemMessage)obj;
+									ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+									CMessageSystemMessage result = Read(subMessage, reader);
+									ProtoReader.EndSubItem(token, reader);
+									obj = result;
 									continue;
 								}
 							}
@@ -217,15 +217,15 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 							{
 								if(obj != null && !(obj is CMessageDefenceResult))
 								{
-									CMessageDefenceResult tmp101_new = new CMessageDefenceResult();
-									ProtoReader.NoteObject(tmp101_new, reader);
-									obj = (CMessage)ProtoReader.Merge(reader, obj, tmp101_new);
+									CMessageDefenceResult created = new CMessageDefenceResult();
+									ProtoReader.NoteObject(created, reader);
+									obj = (CMessage)ProtoReader.Merge(reader, obj, created);
 								}
-								CMessageDefenceResult tmp101 = (CMessageDefenceResult)obj;
-								ProtoBuf.SubItemToken tmp101_token = ProtoReader.StartSubItem(reader);
-								CMessageDefenceResult tmp101_result = Read(tmp101, reader);
-								ProtoReader.EndSubItem(tmp101_token, reader);
-								obj = tmp101_result;
+								CMessageDefenceResult subMessage = (CMessageDefenceResult)obj;
+								ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+								CMessageDefenceResult result = Read(subMessage, reader);
+								ProtoReader.EndSubItem(token, reader);
+								obj = result;
 								continue;
 							}
 						}
@@ -233,15 +233,15 @@ public sealed partial class UnityProtobufSerializer : TypeModel
 						{
 							if(obj != null && !(obj is CMessageCatacombProcessComplete))
 								{
-								CMessageCatacombProcessComplete tmp100_new = new CMessageCatacombProcessComplete();
-								ProtoReader.NoteObject(tmp100_new, reader);
-								obj = (CMessage)ProtoReader.Merge(reader, obj, tmp100_new);
+								CMessageCatacombProcessComplete created = new CMessageCatacombProcessComplete();
+								ProtoReader.NoteObject(created, reader);
+								obj = (CMessage)ProtoReader.Merge(reader, obj, created);
 							}
-							CMessageCatacombProcessComplete tmp100 = (CMessageCatacombProcessComplete)obj;
-							ProtoBuf.SubItemToken tmp100_token = ProtoReader.StartSubItem(reader);
-							CMessageCatacombProcessComplete tmp100_result = Read(tmp100, reader);
-							ProtoReader.EndSubItem(tmp100_token, reader);
-							obj = tmp100_result;
+							CMessageCatacombProcessComplete subMessage = (CMessageCatacombProcessComplete)obj;
+							ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+							CMessageCatacombProcessComplete result = Read(subMessage, reader);
+							ProtoReader.EndSubItem(token, reader);
+							obj = result;
 							continue;
 						}
 					}
@@ -346,8 +346,7 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 					}
 					// Level travels as a varint but is stored as a byte, so the writer only ever
 					// emits 1-255.
-					byte tmp2 = reader.ReadByte();
-					obj.Level = tmp2;
+					obj.Level = reader.ReadByte();
 					continue;
 				}
 			}
@@ -359,15 +358,14 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 				}
 				// The existing pointer is passed in, so a repeated field 1 merges into the same
 				// object rather than replacing it.
-				CCatacombObjectPointer tmp1 = obj.CatacombObject;
-				ProtoBuf.SubItemToken tmp1_token = ProtoReader.StartSubItem(reader);
-				CCatacombObjectPointer tmp1_result = Read(tmp1, reader);
-				ProtoReader.EndSubItem(tmp1_token, reader);
-				CCatacombObjectPointer __newref1 = tmp1_result;
+				CCatacombObjectPointer catacombObject = obj.CatacombObject;
+				ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+				CCatacombObjectPointer result = Read(catacombObject, reader);
+				ProtoReader.EndSubItem(token, reader);
 				// A null result leaves the current pointer untouched.
-				if(__newref1 != null)
+				if(result != null)
 				{
-					obj.CatacombObject = __newref1;
+					obj.CatacombObject = result;
 				}
 				continue;
 			}
@@ -445,8 +443,7 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 							{
 								obj = new CMessageDefenceResult(); ProtoReader.NoteObject(obj, reader);
 							}
-							bool tmp4 = reader.ReadBoolean();
-							obj.AttackerWin = tmp4;
+							obj.AttackerWin = reader.ReadBoolean();
 							continue;
 						}
 					}
@@ -456,12 +453,12 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 						{
 							obj = new CMessageDefenceResult(); ProtoReader.NoteObject(obj, reader);
 						}
-						string tmp3 = reader.ReadString();
+						string attackerName = reader.ReadString();
 						// The null check keeps any value already present on a caller-supplied
 						// instance. An empty string does overwrite it.
-						if(tmp3 != null)
+						if(attackerName != null)
 						{
-							obj.AttackerName = tmp3;
+							obj.AttackerName = attackerName;
 						}
 						continue;
 					}
@@ -472,8 +469,7 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 					{
 						obj = new CMessageDefenceResult(); ProtoReader.NoteObject(obj, reader);
 					}
-					long tmp2 = reader.ReadInt64();
-					obj.AttackerId = tmp2;
+					obj.AttackerId = reader.ReadInt64();
 					continue;
 				}
 			}
@@ -483,8 +479,7 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 				{
 					obj = new CMessageDefenceResult(); ProtoReader.NoteObject(obj, reader);
 				}
-				long tmp1 = reader.ReadInt64();
-				obj.BattleLogId = tmp1;
+				obj.BattleLogId = reader.ReadInt64();
 				continue;
 			}
 		}
@@ -529,10 +524,10 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 				{
 					obj = new CMessageSystemMessage(); ProtoReader.NoteObject(obj, reader);
 				}
-				string tmp1 = reader.ReadString();
-				if(tmp1 != null)
+				string text = reader.ReadString();
+				if(text != null)
 				{
-					obj.Text = tmp1;
+					obj.Text = text;
 				}
 				continue;
 			}
@@ -597,8 +592,7 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 						{
 							obj = new CMessagePlayerMessage(); ProtoReader.NoteObject(obj, reader);
 						}
-						long tmp3 = reader.ReadInt64();
-						obj.AuthorId = tmp3;
+						obj.AuthorId = reader.ReadInt64();
 						continue;
 					}
 				}
@@ -609,10 +603,10 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 						obj = new CMessagePlayerMessage(); ProtoReader.NoteObject(obj, reader);
 					}
 					// An empty author name is read as an empty string, not null.
-					string tmp2 = reader.ReadString();
-					if(tmp2 != null)
+					string authorName = reader.ReadString();
+					if(authorName != null)
 					{
-						obj.AuthorName = tmp2;
+						obj.AuthorName = authorName;
 					}
 					continue;
 				}
@@ -623,10 +617,10 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 				{
 					obj = new CMessagePlayerMessage(); ProtoReader.NoteObject(obj, reader);
 				}
-				string tmp1 = reader.ReadString();
-				if(tmp1 != null)
+				string text = reader.ReadString();
+				if(text != null)
 				{
-					obj.Text = tmp1;
+					obj.Text = text;
 				}
 				continue;
 			}
@@ -674,14 +668,13 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 				{
 					obj = new CMessageCatacombObjectSetted(); ProtoReader.NoteObject(obj, reader);
 				}
-				CCatacombObjectPointer tmp1 = obj.CatacombObject;
-				ProtoBuf.SubItemToken tmp1_token = ProtoReader.StartSubItem(reader);
-				CCatacombObjectPointer tmp1_result = Read(tmp1, reader);
-				ProtoReader.EndSubItem(tmp1_token, reader);
-				CCatacombObjectPointer __newref1 = tmp1_result;
-				if(__newref1 != null)
+				CCatacombObjectPointer catacombObject = obj.CatacombObject;
+				ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+				CCatacombObjectPointer result = Read(catacombObject, reader);
+				ProtoReader.EndSubItem(token, reader);
+				if(result != null)
 				{
-					obj.CatacombObject = __newref1;
+					obj.CatacombObject = result;
 				}
 				continue;
 			}
@@ -726,10 +719,10 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 				{
 					obj = new CMessageAlchemyResult(); ProtoReader.NoteObject(obj, reader);
 				}
-				string tmp1 = reader.ReadString();
-				if(tmp1 != null)
+				string result = reader.ReadString();
+				if(result != null)
 				{
-					obj.Result = tmp1;
+					obj.Result = result;
 				}
 				continue;
 			}
@@ -777,8 +770,7 @@ ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(CatacombObject, writer);
 					obj = new CMessagePlayerLevelUp(); ProtoReader.NoteObject(obj, reader);
 				}
 				// ReadInt32 accepts the sign-extended 10-byte form written for negative levels.
-				int tmp1 = reader.ReadInt32();
-				obj.NewLevel = tmp1;
+				obj.NewLevel = reader.ReadInt32();
 				continue;
 			}
 		}
