@@ -26,19 +26,16 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           // built.
           if (instance == null)
           {
-            ChangePosData changePosData = new ChangePosData();
-            ProtoReader.NoteObject((object) changePosData, reader);
-            instance = changePosData;
+            instance = new ChangePosData();
+            ProtoReader.NoteObject(instance, reader);
           }
-          long num1 = reader.ReadInt64();
-          instance.Id = num1;
+          instance.Id = reader.ReadInt64();
           continue;
         case 4:
           if (instance == null)
           {
-            ChangePosData changePosData = new ChangePosData();
-            ProtoReader.NoteObject((object) changePosData, reader);
-            instance = changePosData;
+            instance = new ChangePosData();
+            ProtoReader.NoteObject(instance, reader);
           }
           // The current RoomCell is handed to the nested read and the result is stored back, so a
           // value already on the instance is the starting point for that read.
@@ -53,12 +50,11 @@ public sealed partial class UnityProtobufSerializer : TypeModel
         default:
           if (instance == null)
           {
-            ChangePosData changePosData = new ChangePosData();
-            ProtoReader.NoteObject((object) changePosData, reader);
-            instance = changePosData;
+            instance = new ChangePosData();
+            ProtoReader.NoteObject(instance, reader);
           }
           // Unknown field numbers are skipped, so a message carrying extra fields still reads.
-          // ShopItem field 4 and CPotionDescr fields 2 and 3 would also land in this branch.
+          // Numbers 2 and 3, which ChangePosData does not use, would also land in this branch.
           reader.SkipField();
           continue;
       }
@@ -66,9 +62,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel
     // An empty message still yields a new, registered instance, so the result is never null.
     if (instance == null)
     {
-      ChangePosData changePosData = new ChangePosData();
-      ProtoReader.NoteObject((object) changePosData, reader);
-      instance = changePosData;
+      instance = new ChangePosData();
+      ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -119,7 +114,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           ProtoWriter.WriteInt32(5, writer);
           break;
         default:
-          ProtoWriter.ThrowEnumException(writer, (object) shopType);
+          ProtoWriter.ThrowEnumException(writer, shopType);
           break;
       }
     }
@@ -167,9 +162,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           case 1:
             if (instance == null)
             {
-              ShopItem shopItem = new ShopItem();
-              ProtoReader.NoteObject((object) shopItem, reader);
-              instance = shopItem;
+              instance = new ShopItem();
+              ProtoReader.NoteObject(instance, reader);
             }
             str = reader.ReadString();
             // A null string leaves the previous Name in place.
@@ -182,37 +176,30 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           case 2:
             if (instance == null)
             {
-              ShopItem shopItem = new ShopItem();
-              ProtoReader.NoteObject((object) shopItem, reader);
-              instance = shopItem;
+              instance = new ShopItem();
+              ProtoReader.NoteObject(instance, reader);
             }
             int shopTypeValue = reader.ReadInt32();
             // Values outside 0 to 5 throw rather than being stored as an undefined enum value.
             switch (shopTypeValue)
             {
               case 0:
-                EShopItemType eshopItemType1 = EShopItemType.Not;
-                instance.ShopType = eshopItemType1;
+                instance.ShopType = EShopItemType.Not;
                 continue;
               case 1:
-                EShopItemType eshopItemType2 = EShopItemType.Avatars;
-                instance.ShopType = eshopItemType2;
+                instance.ShopType = EShopItemType.Avatars;
                 continue;
               case 2:
-                EShopItemType eshopItemType3 = EShopItemType.Player_collect_props;
-                instance.ShopType = eshopItemType3;
+                instance.ShopType = EShopItemType.Player_collect_props;
                 continue;
               case 3:
-                EShopItemType eshopItemType4 = EShopItemType.Intermediate_materials;
-                instance.ShopType = eshopItemType4;
+                instance.ShopType = EShopItemType.Intermediate_materials;
                 continue;
               case 4:
-                EShopItemType eshopItemType5 = EShopItemType.Throw_away_item;
-                instance.ShopType = eshopItemType5;
+                instance.ShopType = EShopItemType.Throw_away_item;
                 continue;
               case 5:
-                EShopItemType eshopItemType6 = EShopItemType.Last;
-                instance.ShopType = eshopItemType6;
+                instance.ShopType = EShopItemType.Last;
                 continue;
               default:
                 reader.ThrowEnumException(typeof (EShopItemType), shopTypeValue);
@@ -221,19 +208,16 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           case 3:
             if (instance == null)
             {
-              ShopItem shopItem = new ShopItem();
-              ProtoReader.NoteObject((object) shopItem, reader);
-              instance = shopItem;
+              instance = new ShopItem();
+              ProtoReader.NoteObject(instance, reader);
             }
-            int num1 = reader.ReadInt32();
-            instance.Count = num1;
+            instance.Count = reader.ReadInt32();
             continue;
           case 5:
             if (instance == null)
             {
-              ShopItem shopItem = new ShopItem();
-              ProtoReader.NoteObject((object) shopItem, reader);
-              instance = shopItem;
+              instance = new ShopItem();
+              ProtoReader.NoteObject(instance, reader);
             }
             str = reader.ReadString();
             if (str != null)
@@ -245,29 +229,24 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           case 6:
             if (instance == null)
             {
-              ShopItem shopItem = new ShopItem();
-              ProtoReader.NoteObject((object) shopItem, reader);
-              instance = shopItem;
+              instance = new ShopItem();
+              ProtoReader.NoteObject(instance, reader);
             }
-            int num2 = reader.ReadInt32();
-            instance.FundCount = num2;
+            instance.FundCount = reader.ReadInt32();
             continue;
           case 7:
             if (instance == null)
             {
-              ShopItem shopItem = new ShopItem();
-              ProtoReader.NoteObject((object) shopItem, reader);
-              instance = shopItem;
+              instance = new ShopItem();
+              ProtoReader.NoteObject(instance, reader);
             }
-            int num3 = reader.ReadInt32();
-            instance.Level = num3;
+            instance.Level = reader.ReadInt32();
             continue;
           default:
             if (instance == null)
             {
-              ShopItem shopItem = new ShopItem();
-              ProtoReader.NoteObject((object) shopItem, reader);
-              instance = shopItem;
+              instance = new ShopItem();
+              ProtoReader.NoteObject(instance, reader);
             }
             reader.SkipField();
             continue;
@@ -275,9 +254,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       }
       if (instance == null)
       {
-        ShopItem shopItem = new ShopItem();
-        ProtoReader.NoteObject((object) shopItem, reader);
-        instance = shopItem;
+        instance = new ShopItem();
+        ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -301,9 +279,9 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         // The nested item is bracketed so its length prefix can be written ahead of its bytes.
-        SubItemToken key = ProtoWriter.StartSubItem((object) obj, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(obj, writer);
         Write(obj, writer);
-        ProtoWriter.EndSubItem(key, writer);
+        ProtoWriter.EndSubItem(token, writer);
       }
     }
   }
@@ -324,9 +302,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           case 1:
             if (instance == null)
             {
-              ShopDescr shopDescr = new ShopDescr();
-              ProtoReader.NoteObject((object) shopDescr, reader);
-              instance = shopDescr;
+              instance = new ShopDescr();
+              ProtoReader.NoteObject(instance, reader);
             }
             ShopItem[] items = instance.Items;
             int length;
@@ -342,30 +319,27 @@ public sealed partial class UnityProtobufSerializer : TypeModel
               shopItemList.Add(item);
             }
             while (reader.TryReadFieldHeader(fieldNumber));
-            ShopItem[] destination = items;
             if (items == null)
               length = 0;
             else
-              length = destination.Length;
+              length = items.Length;
             // From here fieldNumber holds the count of existing items, which is where the new ones
             // start. For example, 2 existing and 3 read give an array of 5 with the read items at
             // indexes 2 to 4.
             fieldNumber = length;
-            ShopItem[] dst = new ShopItem[length + shopItemList.Count];
+            ShopItem[] newItems = new ShopItem[length + shopItemList.Count];
             if (fieldNumber != 0)
-              destination.CopyTo((Array) dst, 0);
-            shopItemList.CopyTo(dst, fieldNumber);
-            ShopItem[] shopItemArray = dst;
-            if (dst == null)
+              items.CopyTo(newItems, 0);
+            shopItemList.CopyTo(newItems, fieldNumber);
+            if (newItems == null)
               continue;
-            instance.Items = shopItemArray;
+            instance.Items = newItems;
             continue;
           default:
             if (instance == null)
             {
-              ShopDescr shopDescr = new ShopDescr();
-              ProtoReader.NoteObject((object) shopDescr, reader);
-              instance = shopDescr;
+              instance = new ShopDescr();
+              ProtoReader.NoteObject(instance, reader);
             }
             reader.SkipField();
             continue;
@@ -373,9 +347,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       }
       if (instance == null)
       {
-        ShopDescr shopDescr = new ShopDescr();
-        ProtoReader.NoteObject((object) shopDescr, reader);
-        instance = shopDescr;
+        instance = new ShopDescr();
+        ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -422,7 +395,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           ProtoWriter.WriteInt32(5, writer);
           break;
         default:
-          ProtoWriter.ThrowEnumException(writer, (object) shopType);
+          ProtoWriter.ThrowEnumException(writer, shopType);
           break;
       }
     }
@@ -447,9 +420,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           case 1:
             if (instance == null)
             {
-              ShopOrder shopOrder = new ShopOrder();
-              ProtoReader.NoteObject((object) shopOrder, reader);
-              instance = shopOrder;
+              instance = new ShopOrder();
+              ProtoReader.NoteObject(instance, reader);
             }
             str = reader.ReadString();
             if (str != null)
@@ -461,37 +433,30 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           case 2:
             if (instance == null)
             {
-              ShopOrder shopOrder = new ShopOrder();
-              ProtoReader.NoteObject((object) shopOrder, reader);
-              instance = shopOrder;
+              instance = new ShopOrder();
+              ProtoReader.NoteObject(instance, reader);
             }
             int shopTypeValue = reader.ReadInt32();
             // Values outside 0 to 5 throw, as in the ShopItem reader.
             switch (shopTypeValue)
             {
               case 0:
-                EShopItemType eshopItemType1 = EShopItemType.Not;
-                instance.ShopType = eshopItemType1;
+                instance.ShopType = EShopItemType.Not;
                 continue;
               case 1:
-                EShopItemType eshopItemType2 = EShopItemType.Avatars;
-                instance.ShopType = eshopItemType2;
+                instance.ShopType = EShopItemType.Avatars;
                 continue;
               case 2:
-                EShopItemType eshopItemType3 = EShopItemType.Player_collect_props;
-                instance.ShopType = eshopItemType3;
+                instance.ShopType = EShopItemType.Player_collect_props;
                 continue;
               case 3:
-                EShopItemType eshopItemType4 = EShopItemType.Intermediate_materials;
-                instance.ShopType = eshopItemType4;
+                instance.ShopType = EShopItemType.Intermediate_materials;
                 continue;
               case 4:
-                EShopItemType eshopItemType5 = EShopItemType.Throw_away_item;
-                instance.ShopType = eshopItemType5;
+                instance.ShopType = EShopItemType.Throw_away_item;
                 continue;
               case 5:
-                EShopItemType eshopItemType6 = EShopItemType.Last;
-                instance.ShopType = eshopItemType6;
+                instance.ShopType = EShopItemType.Last;
                 continue;
               default:
                 reader.ThrowEnumException(typeof (EShopItemType), shopTypeValue);
@@ -500,19 +465,16 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           case 3:
             if (instance == null)
             {
-              ShopOrder shopOrder = new ShopOrder();
-              ProtoReader.NoteObject((object) shopOrder, reader);
-              instance = shopOrder;
+              instance = new ShopOrder();
+              ProtoReader.NoteObject(instance, reader);
             }
-            int num = reader.ReadInt32();
-            instance.Count = num;
+            instance.Count = reader.ReadInt32();
             continue;
           default:
             if (instance == null)
             {
-              ShopOrder shopOrder = new ShopOrder();
-              ProtoReader.NoteObject((object) shopOrder, reader);
-              instance = shopOrder;
+              instance = new ShopOrder();
+              ProtoReader.NoteObject(instance, reader);
             }
             reader.SkipField();
             continue;
@@ -520,9 +482,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       }
       if (instance == null)
       {
-        ShopOrder shopOrder = new ShopOrder();
-        ProtoReader.NoteObject((object) shopOrder, reader);
-        instance = shopOrder;
+        instance = new ShopOrder();
+        ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -563,9 +524,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           case 1:
             if (instance == null)
             {
-              EquipRequest equipRequest = new EquipRequest();
-              ProtoReader.NoteObject((object) equipRequest, reader);
-              instance = equipRequest;
+              instance = new EquipRequest();
+              ProtoReader.NoteObject(instance, reader);
             }
             string str = reader.ReadString();
             if (str != null)
@@ -577,19 +537,16 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           case 2:
             if (instance == null)
             {
-              EquipRequest equipRequest = new EquipRequest();
-              ProtoReader.NoteObject((object) equipRequest, reader);
-              instance = equipRequest;
+              instance = new EquipRequest();
+              ProtoReader.NoteObject(instance, reader);
             }
-            bool flag = reader.ReadBoolean();
-            instance.FromInventory = flag;
+            instance.FromInventory = reader.ReadBoolean();
             continue;
           default:
             if (instance == null)
             {
-              EquipRequest equipRequest = new EquipRequest();
-              ProtoReader.NoteObject((object) equipRequest, reader);
-              instance = equipRequest;
+              instance = new EquipRequest();
+              ProtoReader.NoteObject(instance, reader);
             }
             reader.SkipField();
             continue;
@@ -597,9 +554,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       }
       if (instance == null)
       {
-        EquipRequest equipRequest = new EquipRequest();
-        ProtoReader.NoteObject((object) equipRequest, reader);
-        instance = equipRequest;
+        instance = new EquipRequest();
+        ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -656,74 +612,67 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           case 1:
             if (instance == null)
             {
-              EquipmentState equipmentState = new EquipmentState();
-              ProtoReader.NoteObject((object) equipmentState, reader);
-              instance = equipmentState;
+              instance = new EquipmentState();
+              ProtoReader.NoteObject(instance, reader);
             }
             string[] equipment = instance.Equipment;
-            List<string> stringList1 = new List<string>();
+            List<string> equipmentList = new List<string>();
             int fieldNumber1 = reader.FieldNumber;
             do
             {
-              stringList1.Add(reader.ReadString());
+              equipmentList.Add(reader.ReadString());
             }
             while (reader.TryReadFieldHeader(fieldNumber1));
-            string[] destination1 = equipment;
             int length1;
             if (equipment == null)
               length1 = 0;
             else
-              length1 = destination1.Length;
+              length1 = equipment.Length;
             // The existing length becomes the copy offset. For example, 1 old entry plus 2 read
             // strings yields 3, with the old entry first.
             fieldNumber1 = length1;
-            string[] dst1 = new string[length1 + stringList1.Count];
+            string[] newEquipment = new string[length1 + equipmentList.Count];
             if (fieldNumber1 != 0)
-              destination1.CopyTo((Array) dst1, 0);
-            stringList1.CopyTo(dst1, fieldNumber1);
-            string[] strArray1 = dst1;
-            if (dst1 == null)
+              equipment.CopyTo(newEquipment, 0);
+            equipmentList.CopyTo(newEquipment, fieldNumber1);
+            if (newEquipment == null)
               continue;
-            instance.Equipment = strArray1;
+            instance.Equipment = newEquipment;
             continue;
           case 2:
             if (instance == null)
             {
-              EquipmentState equipmentState = new EquipmentState();
-              ProtoReader.NoteObject((object) equipmentState, reader);
-              instance = equipmentState;
+              instance = new EquipmentState();
+              ProtoReader.NoteObject(instance, reader);
             }
             string[] equipInventory = instance.EquipInventory;
-            List<string> stringList2 = new List<string>();
+            List<string> equipInventoryList = new List<string>();
             int fieldNumber2 = reader.FieldNumber;
             do
             {
-              stringList2.Add(reader.ReadString());
+              equipInventoryList.Add(reader.ReadString());
             }
             while (reader.TryReadFieldHeader(fieldNumber2));
-            string[] destination2 = equipInventory;
             int length2;
             if (equipInventory == null)
               length2 = 0;
             else
-              length2 = destination2.Length;
+              length2 = equipInventory.Length;
             // The same offset rule applies to EquipInventory as to Equipment above.
             fieldNumber2 = length2;
-            string[] dst2 = new string[length2 + stringList2.Count];
+            string[] newEquipInventory = new string[length2 + equipInventoryList.Count];
             if (fieldNumber2 != 0)
-              destination2.CopyTo((Array) dst2, 0);
-            stringList2.CopyTo(dst2, fieldNumber2);
-            string[] strArray2 = dst2;
-            if (dst2 == null)
+              equipInventory.CopyTo(newEquipInventory, 0);
+            equipInventoryList.CopyTo(newEquipInventory, fieldNumber2);
+            if (newEquipInventory == null)
               continue;
-            instance.EquipInventory = strArray2;
+            instance.EquipInventory = newEquipInventory;
             continue;
           default:
             if (instance == null)
             {
-              EquipmentState equipmentState = new EquipmentState();
-              ProtoReader.NoteObject((object) equipmentState, reader);
-              instance = equipmentState;
+              instance = new EquipmentState();
+              ProtoReader.NoteObject(instance, reader);
             }
             reader.SkipField();
             continue;
@@ -731,9 +680,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       }
       if (instance == null)
       {
-        EquipmentState equipmentState = new EquipmentState();
-        ProtoReader.NoteObject((object) equipmentState, reader);
-        instance = equipmentState;
+        instance = new EquipmentState();
+        ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -761,7 +709,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
     }
     byte minLevel = instance.MinLevel;
     // MinLevel is a byte, so its range is 0 to 255, and it is written as a varint.
-    if (minLevel != (byte) 0)
+    if (minLevel != 0)
     {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteByte(minLevel, writer);
@@ -781,9 +729,9 @@ public sealed partial class UnityProtobufSerializer : TypeModel
         if (obj != null)
         {
           ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-          SubItemToken key = ProtoWriter.StartSubItem((object) obj, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(obj, writer);
           Write(obj, writer);
-          ProtoWriter.EndSubItem(key, writer);
+          ProtoWriter.EndSubItem(token, writer);
         }
       }
     }
@@ -900,7 +848,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
         ProtoWriter.WriteInt32(25, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(writer, (object) iconType);
+        ProtoWriter.ThrowEnumException(writer, iconType);
         break;
     }
   }
