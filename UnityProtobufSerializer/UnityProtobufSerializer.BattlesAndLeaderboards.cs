@@ -26,9 +26,9 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvP.CLeagueDescr();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x0 = ((global::System.String)(source.ReadString()));
+                    var name = source.ReadString();
                     // A null string leaves the existing Name untouched rather than clearing it.
-                    if(x0 != null) value.Name = x0;
+                    if(name != null) value.Name = name;
                     break;
                 
                 case 2: // UpRate
@@ -37,8 +37,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvP.CLeagueDescr();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x1 = ((global::System.Int32)(global::System.Int32)(source.ReadInt32()));
-                    value.UpRate = x1;
+                    value.UpRate = source.ReadInt32();
                     break;
                 
                 case 3: // CrystalRewards
@@ -47,35 +46,32 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvP.CLeagueDescr();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x2 = value.CrystalRewards;
+                    var crystalRewards = value.CrystalRewards;
                     // Collects this run of entries in a temporary list first, then appends them to
                     // the existing array in one resize.
-                    var y2 = ((global::System.Collections.Generic.List<TheHoldCommon.Support.IntPair>)(new global::System.Collections.Generic.List<TheHoldCommon.Support.IntPair>()));
+                    var readRewards = new global::System.Collections.Generic.List<TheHoldCommon.Support.IntPair>();
                     // Adjacent entries with the same field number are read in one pass by the
                     // do/while. An entry of this field that arrives later, after other fields,
                     // goes through this case again and is appended again.
-                    int lastFieldNumber2 = source.FieldNumber;
+                    int lastFieldNumber = source.FieldNumber;
                     do {
-                        global::System.Collections.Generic.List<TheHoldCommon.Support.IntPair> z2 = y2;
                         // Each element is read starting from its default, so nothing carries over
                         // from the previous element.
-                        global::TheHoldCommon.Support.IntPair d2 = default(global::TheHoldCommon.Support.IntPair);
-                        ProtoBuf.SubItemToken t2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var x2a2 = Read(d2, source);
-                        ProtoBuf.ProtoReader.EndSubItem(t2, source);
-                        z2.Add(x2a2);
+                        global::TheHoldCommon.Support.IntPair defaultPair = default(global::TheHoldCommon.Support.IntPair);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        var reward = Read(defaultPair, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        readRewards.Add(reward);
                         
-                    } while (source.TryReadFieldHeader(lastFieldNumber2));
-                    global::TheHoldCommon.Support.IntPair[] z2a1 = x2;
-                    int z2a = (z2a1 == null ? 0 : ((global::System.Array)z2a1).Length);
+                    } while (source.TryReadFieldHeader(lastFieldNumber));
+                    int oldLength = (crystalRewards == null ? 0 : crystalRewards.Length);
                     // Appends instead of replacing. An existing array of 2 plus 3 entries read
                     // gives length 5, with the new ones at indices 2 to 4. With no existing array,
-                    // the resize creates one of length y2.Count, so merging into a filled
+                    // the resize creates one of length readRewards.Count, so merging into a filled
                     // CLeagueDescr grows CrystalRewards rather than resetting it.
-                    global::System.Array.Resize(ref x2, z2a + y2.Count);
-                    y2.CopyTo(x2, z2a);
-                    var x3 = x2;
-                    if(x3 != null) value.CrystalRewards = x3;
+                    global::System.Array.Resize(ref crystalRewards, oldLength + readRewards.Count);
+                    readRewards.CopyTo(crystalRewards, oldLength);
+                    if(crystalRewards != null) value.CrystalRewards = crystalRewards;
                     break;
                 
                 case 4: // Size
@@ -84,8 +80,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvP.CLeagueDescr();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x3a = ((global::System.Int32)(global::System.Int32)(source.ReadInt32()));
-                    value.Size = x3a;
+                    value.Size = source.ReadInt32();
                     break;
                 
                 case 5: // UpCount
@@ -94,8 +89,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvP.CLeagueDescr();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x4 = ((global::System.Int32)(global::System.Int32)(source.ReadInt32()));
-                    value.UpCount = x4;
+                    value.UpCount = source.ReadInt32();
                     break;
                 
                 
@@ -125,50 +119,50 @@ public sealed partial class UnityProtobufSerializer : TypeModel
     /// Writes a CLeaderboardDescr. Only the exact type is accepted; a subclass throws through
     /// ThrowUnexpectedSubtype rather than being written as its base type.
     /// </summary>
-    private static void Write(TheHoldCommon.PvP.CLeaderboardDescr value, ProtoBuf.ProtoWriter source)
+    private static void Write(TheHoldCommon.PvP.CLeaderboardDescr value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)value).GetType()) != typeof(global::TheHoldCommon.PvP.CLeaderboardDescr)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvP.CLeaderboardDescr), ((object)value).GetType());
+        if ((object)(value.GetType()) != typeof(global::TheHoldCommon.PvP.CLeaderboardDescr)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvP.CLeaderboardDescr), value.GetType());
         
-        var x0 = value.Leagues;
-        if(x0 != null)
+        var leagues = value.Leagues;
+        if(leagues != null)
         {
             // Each league is its own length-prefixed sub-message under field 1. Null entries are
             // dropped, so [a, null, b] reads back as [a, b]. A null or empty Leagues array writes
             // nothing at all.
-            foreach (var item2 in x0)
+            foreach (var league in leagues)
             {
-                if(item2 == null) continue;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-                // Passing item2 lets the writer detect recursion through the same object while its
+                if(league == null) continue;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+                // Passing league lets the writer detect recursion through the same object while its
                 // sub-message is open.
-                ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(item2, source);
-                Write(item2, source);
-                ProtoBuf.ProtoWriter.EndSubItem(token2, source);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(league, dest);
+                Write(league, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
 
-        var x1 = value.MaxOfflineDays;
+        var maxOfflineDays = value.MaxOfflineDays;
         // A MaxOfflineDays of 30 is treated as the default and left off the wire. The reader does
         // not touch MaxOfflineDays when field 2 is absent, so both sides agree only if a new
         // CLeaderboardDescr starts at 30; change this number together with that starting value.
-        if(x1 != 30)
+        if(maxOfflineDays != 30)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(x1, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(maxOfflineDays, dest);
         }
 
-        var x2 = value.CalculateDate;
+        var calculateDate = value.CalculateDate;
         // CalculateDate has no default check and is always written, as a length-delimited
         // sub-message produced by BclHelpers.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, source);
-        ProtoBuf.BclHelpers.WriteDateTime(x2, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+        ProtoBuf.BclHelpers.WriteDateTime(calculateDate, dest);
 
-        var x3 = value.PeriodHours;
+        var periodHours = value.PeriodHours;
         // Same rule as MaxOfflineDays, with 24 as the value that is left unwritten.
-        if(x3 != 24)
+        if(periodHours != 24)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(x3, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(periodHours, dest);
         }
     }
     
@@ -189,27 +183,23 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvP.CLeaderboardDescr();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x0 = value.Leagues;
-                    var y0 = ((global::System.Collections.Generic.List<TheHoldCommon.PvP.CLeagueDescr>)(new global::System.Collections.Generic.List<TheHoldCommon.PvP.CLeagueDescr>()));
-                    int lastFieldNumber0 = source.FieldNumber;
+                    var leagues = value.Leagues;
+                    var readLeagues = new global::System.Collections.Generic.List<TheHoldCommon.PvP.CLeagueDescr>();
+                    int lastFieldNumber = source.FieldNumber;
                     do {
-                        global::System.Collections.Generic.List<TheHoldCommon.PvP.CLeagueDescr> z0 = y0;
-                        global::System.Collections.Generic.List<TheHoldCommon.PvP.CLeagueDescr> z0a = z0;
-                        ProtoBuf.SubItemToken z0a1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        // d0 starts as null, so each league is built fresh by the CLeagueDescr
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        // defaultLeague starts as null, so each league is built fresh by the CLeagueDescr
                         // reader and never shares state with an earlier one.
-                        TheHoldCommon.PvP.CLeagueDescr d0 = default(TheHoldCommon.PvP.CLeagueDescr);
-                        var x0a1 = Read(d0, source);
-                        ProtoBuf.ProtoReader.EndSubItem(z0a1, source);
-                        z0a.Add(x0a1);
+                        TheHoldCommon.PvP.CLeagueDescr defaultLeague = default(TheHoldCommon.PvP.CLeagueDescr);
+                        var league = Read(defaultLeague, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        readLeagues.Add(league);
                         
-                    } while (source.TryReadFieldHeader(lastFieldNumber0));
-                    TheHoldCommon.PvP.CLeagueDescr[] x0a = x0;
-                    int x0b = (x0a == null ? 0 : ((global::System.Array)x0a).Length);
-                    global::System.Array.Resize(ref x0, x0b + y0.Count);
-                    y0.CopyTo(x0, x0b);
-                    var x1 = x0;
-                    if(x1 != null) value.Leagues = x1;
+                    } while (source.TryReadFieldHeader(lastFieldNumber));
+                    int oldLength = (leagues == null ? 0 : leagues.Length);
+                    global::System.Array.Resize(ref leagues, oldLength + readLeagues.Count);
+                    readLeagues.CopyTo(leagues, oldLength);
+                    if(leagues != null) value.Leagues = leagues;
                     break;
                 
                 case 2: // MaxOfflineDays
@@ -218,8 +208,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvP.CLeaderboardDescr();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x2 = ((global::System.Int32)(global::System.Int32)(source.ReadInt32()));
-                    value.MaxOfflineDays = x2;
+                    value.MaxOfflineDays = source.ReadInt32();
                     break;
                 
                 case 3: // CalculateDate
@@ -228,8 +217,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvP.CLeaderboardDescr();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x3 = ((global::System.DateTime)(ProtoBuf.BclHelpers.ReadDateTime(source)));
-                    value.CalculateDate = x3;
+                    value.CalculateDate = ProtoBuf.BclHelpers.ReadDateTime(source);
                     break;
                 
                 case 4: // PeriodHours
@@ -238,8 +226,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvP.CLeaderboardDescr();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x3a = ((global::System.Int32)(global::System.Int32)(source.ReadInt32()));
-                    value.PeriodHours = x3a;
+                    value.PeriodHours = source.ReadInt32();
                     break;
                 
                 
@@ -265,24 +252,24 @@ public sealed partial class UnityProtobufSerializer : TypeModel
     /// Writes a CPvEBattleStar. A zero MapIndex and a zero Stars are omitted, and a reader that
     /// sees neither returns a newly created object.
     /// </summary>
-    private static void Write(TheHoldCommon.PvP.CPvEBattleStar value, ProtoBuf.ProtoWriter source)
+    private static void Write(TheHoldCommon.PvP.CPvEBattleStar value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)value).GetType()) != typeof(global::TheHoldCommon.PvP.CPvEBattleStar)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvP.CPvEBattleStar), ((object)value).GetType());
+        if ((object)(value.GetType()) != typeof(global::TheHoldCommon.PvP.CPvEBattleStar)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvP.CPvEBattleStar), value.GetType());
         
-        var x0 = value.MapIndex;
-        if(x0 != default(int))
+        var mapIndex = value.MapIndex;
+        if(mapIndex != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // A negative MapIndex is likewise written as a ten-byte varint.
-            ProtoBuf.ProtoWriter.WriteInt32(x0, source);
+            ProtoBuf.ProtoWriter.WriteInt32(mapIndex, dest);
         }
 
-        var x1 = value.Stars;
-        if(x1 != default(byte))
+        var stars = value.Stars;
+        if(stars != default(byte))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // Stars is a byte but travels as a varint like any other integer field.
-            ProtoBuf.ProtoWriter.WriteByte(x1, source);
+            ProtoBuf.ProtoWriter.WriteByte(stars, dest);
         }
     }
     
@@ -299,8 +286,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvP.CPvEBattleStar();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x0 = ((global::System.Int32)(global::System.Int32)(source.ReadInt32()));
-                    value.MapIndex = x0;
+                    value.MapIndex = source.ReadInt32();
                     break;
                 
                 case 2: // Stars
@@ -309,8 +295,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvP.CPvEBattleStar();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x1 = ((global::System.Byte)(global::System.Byte)(source.ReadByte()));
-                    value.Stars = x1;
+                    value.Stars = source.ReadByte();
                     break;
                 
                 
@@ -336,24 +321,24 @@ public sealed partial class UnityProtobufSerializer : TypeModel
     /// Writes a CBattleVideo. A null VideoData is omitted, while an empty array is still written as
     /// a zero-length field.
     /// </summary>
-    private static void Write(TheHoldCommon.PvP.CBattleVideo value, ProtoBuf.ProtoWriter source)
+    private static void Write(TheHoldCommon.PvP.CBattleVideo value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)value).GetType()) != typeof(global::TheHoldCommon.PvP.CBattleVideo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvP.CBattleVideo), ((object)value).GetType());
+        if ((object)(value.GetType()) != typeof(global::TheHoldCommon.PvP.CBattleVideo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvP.CBattleVideo), value.GetType());
         
-        var x0 = value.BattleId;
-        if(x0 != default(long))
+        var battleId = value.BattleId;
+        if(battleId != default(long))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Negative ids are allowed, but a negative value costs ten bytes as a varint; a
             // positive one below 128 costs one.
-            ProtoBuf.ProtoWriter.WriteInt64(x0, source);
+            ProtoBuf.ProtoWriter.WriteInt64(battleId, dest);
         }
 
-        var x1 = value.VideoData;
-        if(x1 != null)
+        var videoData = value.VideoData;
+        if(videoData != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-            ProtoBuf.ProtoWriter.WriteBytes(x1, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(videoData, dest);
         }
     }
     
@@ -370,8 +355,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvP.CBattleVideo();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x0 = ((global::System.Int64)(global::System.Int64)(source.ReadInt64()));
-                    value.BattleId = x0;
+                    value.BattleId = source.ReadInt64();
                     break;
                 
                 case 2: // VideoData
@@ -383,8 +367,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                     // AppendBytes adds to the bytes already in VideoData. Merging into an existing
                     // CBattleVideo, or meeting field 2 twice, concatenates the data rather than
                     // replacing it.
-                    var x1 = ((global::System.Byte[])(ProtoBuf.ProtoReader.AppendBytes(value.VideoData, source)));
-                    if(x1 != null) value.VideoData = x1;
+                    var videoData = ProtoBuf.ProtoReader.AppendBytes(value.VideoData, source);
+                    if(videoData != null) value.VideoData = videoData;
                     break;
                 
                 
@@ -410,38 +394,38 @@ public sealed partial class UnityProtobufSerializer : TypeModel
     /// Writes a CRequestBattleLogAnswer. Null entries in Logs are dropped, as for Leagues, so the
     /// array read back can be shorter than the one written.
     /// </summary>
-    private static void Write(TheHoldCommon.PvP.CRequestBattleLogAnswer value, ProtoBuf.ProtoWriter source)
+    private static void Write(TheHoldCommon.PvP.CRequestBattleLogAnswer value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)value).GetType()) != typeof(global::TheHoldCommon.PvP.CRequestBattleLogAnswer)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvP.CRequestBattleLogAnswer), ((object)value).GetType());
+        if ((object)(value.GetType()) != typeof(global::TheHoldCommon.PvP.CRequestBattleLogAnswer)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvP.CRequestBattleLogAnswer), value.GetType());
         
-        var x0 = value.Logs;
-        if(x0 != null)
+        var logs = value.Logs;
+        if(logs != null)
         {
-            foreach (var item2 in x0)
+            foreach (var log in logs)
             {
-                if(item2 == null) continue;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-                ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(item2, source);
-                Write(item2, source);
-                ProtoBuf.ProtoWriter.EndSubItem(token2, source);
+                if(log == null) continue;
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(log, dest);
+                Write(log, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
 
-        var x1 = value.Period;
+        var period = value.Period;
         // A Period of 0 is the default and is not written. Any value outside 0 and 1 throws
         // through ThrowEnumException instead of being sent, so a new enum member needs a case here
         // and in the reader.
-        if(x1 != default(global::TheHoldCommon.PvP.ERequestBattleLogPeriod))
+        if(period != default(global::TheHoldCommon.PvP.ERequestBattleLogPeriod))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, source);
-            switch ((int)x1)
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            switch ((int)period)
             {
                 case 0:
                 case 1:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)x1, source);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)period, dest);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(source, x1);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, period);
                     break;
             }
         }
@@ -464,25 +448,21 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvP.CRequestBattleLogAnswer();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x0 = value.Logs;
-                    var y0 = ((global::System.Collections.Generic.List<TheHoldCommon.PvP.CBattleLog>)(new global::System.Collections.Generic.List<TheHoldCommon.PvP.CBattleLog>()));
-                    int lastFieldNumber0 = source.FieldNumber;
+                    var logs = value.Logs;
+                    var readLogs = new global::System.Collections.Generic.List<TheHoldCommon.PvP.CBattleLog>();
+                    int lastFieldNumber = source.FieldNumber;
                     do {
-                        global::System.Collections.Generic.List<TheHoldCommon.PvP.CBattleLog> z0 = y0;
-                        global::System.Collections.Generic.List<TheHoldCommon.PvP.CBattleLog> z0a = z0;
-                        ProtoBuf.SubItemToken z0a1 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        TheHoldCommon.PvP.CBattleLog d0 = default(TheHoldCommon.PvP.CBattleLog);
-                        var x0a1 = Read(d0, source);
-                        ProtoBuf.ProtoReader.EndSubItem(z0a1, source);
-                        z0a.Add(x0a1);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        TheHoldCommon.PvP.CBattleLog defaultLog = default(TheHoldCommon.PvP.CBattleLog);
+                        var log = Read(defaultLog, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        readLogs.Add(log);
                         
-                    } while (source.TryReadFieldHeader(lastFieldNumber0));
-                    TheHoldCommon.PvP.CBattleLog[] x0a = x0;
-                    int x0b = (x0a == null ? 0 : ((global::System.Array)x0a).Length);
-                    global::System.Array.Resize(ref x0, x0b + y0.Count);
-                    y0.CopyTo(x0, x0b);
-                    var x1 = x0;
-                    if(x1 != null) value.Logs = x1;
+                    } while (source.TryReadFieldHeader(lastFieldNumber));
+                    int oldLength = (logs == null ? 0 : logs.Length);
+                    global::System.Array.Resize(ref logs, oldLength + readLogs.Count);
+                    readLogs.CopyTo(logs, oldLength);
+                    if(logs != null) value.Logs = logs;
                     break;
                 
                 case 2: // Period
@@ -491,12 +471,11 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvP.CRequestBattleLogAnswer();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    int x2a = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // Numbers other than 0 and 1 are rejected rather than cast, so a sender with a
                     // wider ERequestBattleLogPeriod fails the whole read.
-                    if (x2a != 0 && x2a != 1) source.ThrowEnumException(typeof(global::TheHoldCommon.PvP.ERequestBattleLogPeriod), x2a);
-                    var x2 = (global::TheHoldCommon.PvP.ERequestBattleLogPeriod)x2a;
-                    value.Period = x2;
+                    if (wireValue != 0 && wireValue != 1) source.ThrowEnumException(typeof(global::TheHoldCommon.PvP.ERequestBattleLogPeriod), wireValue);
+                    value.Period = (global::TheHoldCommon.PvP.ERequestBattleLogPeriod)wireValue;
                     break;
                 
                 
@@ -522,29 +501,29 @@ public sealed partial class UnityProtobufSerializer : TypeModel
     /// Writes a CFullPvEMapIndex. A zero Index is omitted, and MapType follows the same enum rule
     /// as Period: 0 is omitted, and only 0 and 1 pass.
     /// </summary>
-    private static void Write(TheHoldCommon.PvE.CFullPvEMapIndex value, ProtoBuf.ProtoWriter source)
+    private static void Write(TheHoldCommon.PvE.CFullPvEMapIndex value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)value).GetType()) != typeof(global::TheHoldCommon.PvE.CFullPvEMapIndex)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvE.CFullPvEMapIndex), ((object)value).GetType());
+        if ((object)(value.GetType()) != typeof(global::TheHoldCommon.PvE.CFullPvEMapIndex)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvE.CFullPvEMapIndex), value.GetType());
         
-        var x0 = value.Index;
-        if(x0 != default(int))
+        var index = value.Index;
+        if(index != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(x0, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(index, dest);
         }
 
-        var x1 = value.MapType;
-        if(x1 != default(global::TheHoldCommon.PvE.EPvEMapType))
+        var mapType = value.MapType;
+        if(mapType != default(global::TheHoldCommon.PvE.EPvEMapType))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, source);
-            switch ((int)x1)
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            switch ((int)mapType)
             {
                 case 0:
                 case 1:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)x1, source);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)mapType, dest);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(source, x1);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, mapType);
                     break;
             }
         }
@@ -563,8 +542,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvE.CFullPvEMapIndex();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x0 = ((global::System.Int32)(global::System.Int32)(source.ReadInt32()));
-                    value.Index = x0;
+                    value.Index = source.ReadInt32();
                     break;
                 
                 case 2: // MapType
@@ -573,12 +551,11 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.PvE.CFullPvEMapIndex();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    int x1a = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // Same check as for Period: only 0 and 1 are accepted for EPvEMapType,
                     // anything else ends the read with an exception.
-                    if (x1a != 0 && x1a != 1) source.ThrowEnumException(typeof(global::TheHoldCommon.PvE.EPvEMapType), x1a);
-                    var x1 = (global::TheHoldCommon.PvE.EPvEMapType)x1a;
-                    value.MapType = x1;
+                    if (wireValue != 0 && wireValue != 1) source.ThrowEnumException(typeof(global::TheHoldCommon.PvE.EPvEMapType), wireValue);
+                    value.MapType = (global::TheHoldCommon.PvE.EPvEMapType)wireValue;
                     break;
                 
                 
@@ -605,29 +582,29 @@ public sealed partial class UnityProtobufSerializer : TypeModel
     /// omitted; -0.0f compares equal to 0, so its sign is not sent, while NaN is not equal to 0 and
     /// is written.
     /// </summary>
-    private static void Write(TheHoldCommon.Support.UnityPosition value, ProtoBuf.ProtoWriter source)
+    private static void Write(TheHoldCommon.Support.UnityPosition value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)value).GetType()) != typeof(global::TheHoldCommon.Support.UnityPosition)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Support.UnityPosition), ((object)value).GetType());
+        if ((object)(value.GetType()) != typeof(global::TheHoldCommon.Support.UnityPosition)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Support.UnityPosition), value.GetType());
         
-        var x0 = value.X;
-        if(x0 != default(float))
+        var x = value.X;
+        if(x != default(float))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, source);
-            ProtoBuf.ProtoWriter.WriteSingle(x0, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(x, dest);
         }
 
-        var x1 = value.Y;
-        if(x1 != default(float))
+        var y = value.Y;
+        if(y != default(float))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, source);
-            ProtoBuf.ProtoWriter.WriteSingle(x1, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(y, dest);
         }
 
-        var x2 = value.Z;
-        if(x2 != default(float))
+        var z = value.Z;
+        if(z != default(float))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, source);
-            ProtoBuf.ProtoWriter.WriteSingle(x2, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(z, dest);
         }
     }
     
@@ -648,8 +625,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.Support.UnityPosition();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x0 = ((global::System.Single)(global::System.Single)(source.ReadSingle()));
-                    value.X = x0;
+                    value.X = source.ReadSingle();
                     break;
                 
                 case 2: // Y
@@ -658,8 +634,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.Support.UnityPosition();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x1 = ((global::System.Single)(global::System.Single)(source.ReadSingle()));
-                    value.Y = x1;
+                    value.Y = source.ReadSingle();
                     break;
                 
                 case 3: // Z
@@ -668,8 +643,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.Support.UnityPosition();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x1a = ((global::System.Single)(global::System.Single)(source.ReadSingle()));
-                    value.Z = x1a;
+                    value.Z = source.ReadSingle();
                     break;
                 
                 
@@ -695,36 +669,36 @@ public sealed partial class UnityProtobufSerializer : TypeModel
     /// Writes a UnityOrientation the same way as UnityPosition, with W as field 4. Any of the four
     /// components equal to 0 is omitted.
     /// </summary>
-    private static void Write(TheHoldCommon.Support.UnityOrientation value, ProtoBuf.ProtoWriter source)
+    private static void Write(TheHoldCommon.Support.UnityOrientation value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)value).GetType()) != typeof(global::TheHoldCommon.Support.UnityOrientation)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Support.UnityOrientation), ((object)value).GetType());
+        if ((object)(value.GetType()) != typeof(global::TheHoldCommon.Support.UnityOrientation)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Support.UnityOrientation), value.GetType());
         
-        var x0 = value.X;
-        if(x0 != default(float))
+        var x = value.X;
+        if(x != default(float))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, source);
-            ProtoBuf.ProtoWriter.WriteSingle(x0, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(x, dest);
         }
 
-        var x1 = value.Y;
-        if(x1 != default(float))
+        var y = value.Y;
+        if(y != default(float))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, source);
-            ProtoBuf.ProtoWriter.WriteSingle(x1, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(y, dest);
         }
 
-        var x2 = value.Z;
-        if(x2 != default(float))
+        var z = value.Z;
+        if(z != default(float))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, source);
-            ProtoBuf.ProtoWriter.WriteSingle(x2, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(z, dest);
         }
 
-        var x3 = value.W;
-        if(x3 != default(float))
+        var w = value.W;
+        if(w != default(float))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, source);
-            ProtoBuf.ProtoWriter.WriteSingle(x3, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(w, dest);
         }
     }
     
@@ -745,8 +719,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.Support.UnityOrientation();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x0 = ((global::System.Single)(global::System.Single)(source.ReadSingle()));
-                    value.X = x0;
+                    value.X = source.ReadSingle();
                     break;
                 
                 case 2: // Y
@@ -755,8 +728,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.Support.UnityOrientation();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x1 = ((global::System.Single)(global::System.Single)(source.ReadSingle()));
-                    value.Y = x1;
+                    value.Y = source.ReadSingle();
                     break;
                 
                 case 3: // Z
@@ -765,8 +737,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.Support.UnityOrientation();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x1a = ((global::System.Single)(global::System.Single)(source.ReadSingle()));
-                    value.Z = x1a;
+                    value.Z = source.ReadSingle();
                     break;
                 
                 case 4: // W
@@ -775,8 +746,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
                         value = new global::TheHoldCommon.Support.UnityOrientation();
                         ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var x1b = ((global::System.Single)(global::System.Single)(source.ReadSingle()));
-                    value.W = x1b;
+                    value.W = source.ReadSingle();
                     break;
                 
                 
@@ -802,25 +772,25 @@ public sealed partial class UnityProtobufSerializer : TypeModel
     /// Writes a ChangePosData: Id as field 1 and RoomCell as field 4. Field numbers 2 and 3 are not
     /// written here.
     /// </summary>
-    private static void Write(TheHoldCommon.OperationData.ChangePosData value, ProtoBuf.ProtoWriter source)
+    private static void Write(TheHoldCommon.OperationData.ChangePosData value, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(((object)value).GetType()) != typeof(global::TheHoldCommon.OperationData.ChangePosData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.OperationData.ChangePosData), ((object)value).GetType());
+        if ((object)(value.GetType()) != typeof(global::TheHoldCommon.OperationData.ChangePosData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.OperationData.ChangePosData), value.GetType());
         
-        var x0 = value.Id;
-        if(x0 != default(long))
+        var id = value.Id;
+        if(id != default(long))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt64(x0, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(id, dest);
         }
 
-        var x1 = value.RoomCell;
+        var roomCell = value.RoomCell;
         // RoomCell is written every time, even when it holds default values, as a length-delimited
         // sub-message under field 4.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
         // Passing null to StartSubItem writes the sub-message with no recursion check on the
         // RoomCell object.
-        ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(null, source);
-        Write(x1, source);
-        ProtoBuf.ProtoWriter.EndSubItem(token1, source);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+        Write(roomCell, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
 }
