@@ -22,17 +22,17 @@ namespace TheHoldCommon.PlayerStats
 
 		public int GetValue(IEnergyParamOwner inParamOwner)
 		{
-			TimeSpan timeSpan = inParamOwner.GetNowTime() - this.Lastspenddate;
+			TimeSpan elapsed = inParamOwner.GetNowTime() - this.Lastspenddate;
 			// Once enough time has passed to refill the whole gap, return the cap. For example,
 			// max 10, Value 7 and restore time 60 s give a full bar after more than 180 s.
-			if (timeSpan.TotalSeconds > (double)((float)(inParamOwner.GetMaxEnergy() - this.Value) * inParamOwner.GetEnergyRestoreTime()))
+			if (elapsed.TotalSeconds > (inParamOwner.GetMaxEnergy() - this.Value) * inParamOwner.GetEnergyRestoreTime())
 			{
 				return inParamOwner.GetMaxEnergy();
 			}
 			// Whole units only, because the cast truncates. In the example above, 150 s gives 7 +
 			// 2 = 9.
-			double num = timeSpan.TotalSeconds / (double)inParamOwner.GetEnergyRestoreTime();
-			return this.Value + (int)num;
+			double restoredUnits = elapsed.TotalSeconds / inParamOwner.GetEnergyRestoreTime();
+			return this.Value + (int)restoredUnits;
 		}
 
 		public void Spend(int inValue, IEnergyParamOwner inParamOwner)
@@ -74,7 +74,7 @@ namespace TheHoldCommon.PlayerStats
 			{
 				// For a percent purchase, Value is a fraction of max plus one. For example, 0.5 of
 				// 10 gives 6, and the cap below still applies.
-				this.Value = (int)((float)inParamOwner.GetMaxEnergy() * inBuyingRequestData.Value) + 1;
+				this.Value = (int)(inParamOwner.GetMaxEnergy() * inBuyingRequestData.Value) + 1;
 			}
 			if (this.Value > inParamOwner.GetMaxEnergy())
 			{
@@ -90,22 +90,22 @@ namespace TheHoldCommon.PlayerStats
 				inKoef = 1f;
 			}
 			// For example, inKoef 0.5 with max 10 targets 6 energy.
-			int inEnergy = (int)((float)inParamOwner.GetMaxEnergy() * inKoef) + 1;
-			return this.GetSecondToEnergyValue(inParamOwner, inEnergy);
+			int targetEnergy = (int)(inParamOwner.GetMaxEnergy() * inKoef) + 1;
+			return this.GetSecondToEnergyValue(inParamOwner, targetEnergy);
 		}
 
 		public int GetSecondToEnergyValue(IEnergyParamOwner inParamOwner, int inEnergy)
 		{
-			int num = Math.Min(inEnergy, inParamOwner.GetMaxEnergy());
-			int num2 = num - this.Value;
-			if (num2 < 0)
+			int targetEnergy = Math.Min(inEnergy, inParamOwner.GetMaxEnergy());
+			int missingEnergy = targetEnergy - this.Value;
+			if (missingEnergy < 0)
 			{
 				// Returns -1 when the target is already below the stored Value.
 				return -1;
 			}
 			// The +1 rounds the wait up past the refill tick. The result can be zero or negative
 			// if the time has already passed.
-			return (int)((float)num2 * inParamOwner.GetEnergyRestoreTime() - (float)(inParamOwner.GetNowTime() - this.Lastspenddate).TotalSeconds + 1f);
+			return (int)(missingEnergy * inParamOwner.GetEnergyRestoreTime() - (float)(inParamOwner.GetNowTime() - this.Lastspenddate).TotalSeconds + 1f);
 		}
 	}
 }

@@ -38,12 +38,12 @@ namespace TheHoldCommon.PlayerStats
 			}
 			// Recovery is linear after the cooldown. For example, cooldown 1 s and recovery 2 per
 			// s at 4 s give 6 recovered.
-			float num = (timeSinceLastSpend - inParamOwner.GetStaminaRecoveryCooldown()) * inParamOwner.GetStaminaRecovery();
-			if (num > (float)this.Tiredness)
+			float recovered = (timeSinceLastSpend - inParamOwner.GetStaminaRecoveryCooldown()) * inParamOwner.GetStaminaRecovery();
+			if (recovered > this.Tiredness)
 			{
 				return 0;
 			}
-			return (int)((float)this.Tiredness - num);
+			return (int)(this.Tiredness - recovered);
 		}
 
 		public int Spend(int inVal, IStaminaParamOwner inParamOwner)
