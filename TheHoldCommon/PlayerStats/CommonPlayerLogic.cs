@@ -907,9 +907,9 @@ namespace TheHoldCommon.PlayerStats
         public bool SetSpellDamage(long inDmgOpId, IDamageActor inSource, CSpellPair inSpellPair, bool inWasShielded,
             ref string sErrCode, out DamageState outDamageState)
         {
-            var d_cur =
+            var damagePhase =
                 _owner.GetMagicSpellDescrs().GetDamagePhase(inSpellPair.Spell, inSpellPair.Phase, ref sErrCode);
-            if (d_cur == null)
+            if (damagePhase == null)
             {
                 outDamageState = GetCurrentDamageState();
                 return false;
@@ -917,8 +917,8 @@ namespace TheHoldCommon.PlayerStats
 
             // Spell damage uses the caster's level, then follows the same constitution, shield and
             // floor path as a melee hit.
-            int dv = d_cur.GetDamageValue(inSource.GetLevel());
-            return SetDamage(inDmgOpId, inSource, dv, inWasShielded, ref sErrCode, out outDamageState);
+            int damageValue = damagePhase.GetDamageValue(inSource.GetLevel());
+            return SetDamage(inDmgOpId, inSource, damageValue, inWasShielded, ref sErrCode, out outDamageState);
         }
 
         #endregion
@@ -1030,18 +1030,18 @@ namespace TheHoldCommon.PlayerStats
         {
             // Ticks are matched by id, and only AoT effects can tick. Any other type, or an
             // unknown id, is logged and skipped.
-            var buffTemp = _temporaries.Find(t => t.Id == inId);
-            if (buffTemp == null)
+            var temporary = _temporaries.Find(t => t.Id == inId);
+            if (temporary == null)
             {
                 AddLog(string.Format("Temporary id:{0} was not found!", inId));
                 return;
             }
 
-            var aotTemp = buffTemp as CAoT;
+            var aotTemp = temporary as CAoT;
             if (aotTemp == null)
             {
                 AddLog(string.Format("Temporary id:{0} is type {1} while CAoT expected!", inId,
-                                     buffTemp.GetTemporaryType()));
+                                     temporary.GetTemporaryType()));
                 return;
             }
 
@@ -1071,10 +1071,10 @@ namespace TheHoldCommon.PlayerStats
                         // The clearing AoT keeps itself out of its own removal.
                         if (t == aotTemp) return false;
 
-                        var buff = t as CAoT;
-                        if (buff == null) return false;
+                        var aot = t as CAoT;
+                        if (aot == null) return false;
 
-                        return (aotTemp.Extra == 0 || aotTemp.Extra == (int)buff.AoTType);
+                        return (aotTemp.Extra == 0 || aotTemp.Extra == (int)aot.AoTType);
                     }, ETemporariesUpdateReason.AoT);
                     break;
                 default:
@@ -1100,12 +1100,12 @@ namespace TheHoldCommon.PlayerStats
             int res = 0;
             _temporaries.ForEach(t =>
             {
-                var tb = t as CBuff;
-                if (tb == null) return;
+                var buff = t as CBuff;
+                if (buff == null) return;
 
-                if (!tb.IsExpired(GetNowTime()))
+                if (!buff.IsExpired(GetNowTime()))
                 {
-                    res += tb.GetBuffedValue(inType, inValue);
+                    res += buff.GetBuffedValue(inType, inValue);
                 }
             });
 
