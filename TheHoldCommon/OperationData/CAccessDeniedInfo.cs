@@ -49,17 +49,17 @@ namespace TheHoldCommon.OperationData
 			{
 				return false;
 			}
-			string[] array = inVal.Split(new char[] { '@' }, StringSplitOptions.RemoveEmptyEntries);
-			if (array.Length == 0)
+			string[] parts = inVal.Split(new char[] { '@' }, StringSplitOptions.RemoveEmptyEntries);
+			if (parts.Length == 0)
 			{
 				return false;
 			}
 			// Throws FormatException when the date part does not match the format.
-			this.BeforeTime = DateTime.ParseExact(array[0], "yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture);
+			this.BeforeTime = DateTime.ParseExact(parts[0], "yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture);
 			// Reason is kept as it was when the input has no '@' part.
-			if (array.Length > 1)
+			if (parts.Length > 1)
 			{
-				this.Reason = array[1];
+				this.Reason = parts[1];
 			}
 			return true;
 		}

@@ -109,12 +109,12 @@ namespace TheHoldCommon.OperationData
 			{
 				return "none";
 			}
-			string text = string.Empty;
+			string keysText = string.Empty;
 			for (int i = 0; i < this.Keys.Length; i++)
 			{
-				text = text + this.Keys[i] + ", ";
+				keysText = keysText + this.Keys[i] + ", ";
 			}
-			return string.Format("{0} (CreatePlayer {1})", text, this.CreatePlayerAccess);
+			return string.Format("{0} (CreatePlayer {1})", keysText, this.CreatePlayerAccess);
 		}
 
 		/// <summary>

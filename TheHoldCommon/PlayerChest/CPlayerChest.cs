@@ -72,12 +72,12 @@ namespace TheHoldCommon.PlayerChest
                 sEc = "uplevel_too_much:" + Level;
                 return false;
             }
-            string sEc2 = string.Empty;
+            string valueErrCode = string.Empty;
             // Throws if Value is null; the inner code gets the level appended, for example
             // "cost_negative level(3)".
-            if (!Value.CheckValid(ref sEc2))
+            if (!Value.CheckValid(ref valueErrCode))
             {
-                sEc = sEc2 + string.Format(" level({0})", Level);
+                sEc = valueErrCode + string.Format(" level({0})", Level);
                 return false;
             }
 
@@ -116,11 +116,11 @@ namespace TheHoldCommon.PlayerChest
             // An empty non-null array throws here, since index -1 is read.
             if (inLevel > Upgrades[Upgrades.Length - 1].Level)
                 return Upgrades[Upgrades.Length - 1].Value;
-            PlayerChestUpgradeDescr t = Array.Find(Upgrades, u => { return (u.Level == inLevel); });
+            PlayerChestUpgradeDescr levelDescr = Array.Find(Upgrades, u => { return (u.Level == inLevel); });
             // Levels inside the range with no exact entry, such as a gap in the table, give null
             // rather than the nearest level.
-            if (t == null) return null;
-            return t.Value;
+            if (levelDescr == null) return null;
+            return levelDescr.Value;
         }
 
 
@@ -141,10 +141,10 @@ namespace TheHoldCommon.PlayerChest
 
             // The first pass only finds the failing entry with a throwaway code; the second call
             // fills sErrCode with that entry's real code.
-            PlayerChestUpgradeDescr pcud = Array.Find(Upgrades, u => { string str = string.Empty; return (!u.CheckValid(ref str)); });
-            if (pcud != null)
+            PlayerChestUpgradeDescr invalidUpgrade = Array.Find(Upgrades, u => { string str = string.Empty; return (!u.CheckValid(ref str)); });
+            if (invalidUpgrade != null)
             {
-                return pcud.CheckValid(ref sErrCode);
+                return invalidUpgrade.CheckValid(ref sErrCode);
             }
 
             return true;

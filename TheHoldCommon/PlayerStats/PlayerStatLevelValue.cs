@@ -31,11 +31,11 @@ namespace TheHoldCommon.PlayerStats
 				sEc = "uplevel_negative:" + this.Level;
 				return false;
 			}
-			string text = string.Empty;
+			string valueErrCode = string.Empty;
 			// Throws if Value is null. The level number is appended to the inner error code.
-			if (!this.Value.CheckValid(ref text))
+			if (!this.Value.CheckValid(ref valueErrCode))
 			{
-				sEc = text + string.Format(" level({0})", this.Level);
+				sEc = valueErrCode + string.Format(" level({0})", this.Level);
 				return false;
 			}
 			return true;

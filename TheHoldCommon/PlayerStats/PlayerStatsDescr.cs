@@ -30,20 +30,20 @@ namespace TheHoldCommon.PlayerStats
 
 		public override string ToString()
 		{
-			string text = "none";
+			string upgradesText = "none";
 			if (this.Upgrades != null && this.Upgrades.Length > 0)
 			{
-				text = string.Empty;
+				upgradesText = string.Empty;
                 foreach (PlayerStatLevelValue playerStatLevelValue in this.Upgrades)
 				{
-					text = text + playerStatLevelValue + "; ";
+					upgradesText = upgradesText + playerStatLevelValue + "; ";
 				}
 			}
-			string text2 = this.HitsToString();
+			string hitsText = this.HitsToString();
 			return string.Format("Upgrades: {0} Hits: {1} StaminaRecovery {2}; StaminaRecoveryCooldown {3}", new object[]
 			{
-				text,
-				text2,
+				upgradesText,
+				hitsText,
 				this.StaminaRecovery,
 				this.StaminaRecoveryCooldown
 			});
@@ -51,16 +51,16 @@ namespace TheHoldCommon.PlayerStats
 
 		public string HitsToString()
 		{
-			string text = "none";
+			string hitsText = "none";
 			if (this.Hits != null && this.Hits.Length > 0)
 			{
-				text = string.Empty;
+				hitsText = string.Empty;
                 foreach (HitParams hitParams in this.Hits)
 				{
-					text = text + hitParams + "; ";
+					hitsText = hitsText + hitParams + "; ";
 				}
 			}
-			return text;
+			return hitsText;
 		}
 
 		public PlayerStatValue GetUpgradeValue(int inLevel)
@@ -148,8 +148,8 @@ namespace TheHoldCommon.PlayerStats
 			// code reaches sErrCode.
 			PlayerStatLevelValue playerStatLevelValue = Array.Find<PlayerStatLevelValue>(this.Upgrades, delegate(PlayerStatLevelValue u)
 			{
-				string text = string.Empty;
-				return !u.CheckValid(ref text);
+				string ignoredErrCode = string.Empty;
+				return !u.CheckValid(ref ignoredErrCode);
 			});
 			return playerStatLevelValue == null || playerStatLevelValue.CheckValid(ref sErrCode);
 		}

@@ -100,8 +100,8 @@ namespace TheHoldCommon.PvE
             }
 
             string strErrCode = string.Empty;
-            CPvEMapDescr peac = Array.Find(MapsDescrs, u => { if (!u.CheckValid(ref strErrCode)) { strErrCode += " map: " + u.MapName; return true; } return false; });
-            if (peac != null)
+            CPvEMapDescr invalidMap = Array.Find(MapsDescrs, u => { if (!u.CheckValid(ref strErrCode)) { strErrCode += " map: " + u.MapName; return true; } return false; });
+            if (invalidMap != null)
             {
                 sErrCode = strErrCode;
                 return false;

@@ -401,8 +401,8 @@ namespace TheHoldCommon.PvP
             }
 
             string strErrCode = string.Empty;
-            CLeagueDescr peac = Array.Find(Leagues, u => { if (!u.CheckValid(ref strErrCode)) { strErrCode += " map: " + u.Name; return true; } return false; });
-            if (peac != null)
+            CLeagueDescr invalidLeague = Array.Find(Leagues, u => { if (!u.CheckValid(ref strErrCode)) { strErrCode += " map: " + u.Name; return true; } return false; });
+            if (invalidLeague != null)
             {
                 sErrCode = strErrCode;
                 return false;
@@ -414,11 +414,11 @@ namespace TheHoldCommon.PvP
             for (int i = 0; i < Leagues.Length - 1; i++)
             {
                 int next = i + 1;
-                CLeagueDescr c1 = Leagues[i];
-                CLeagueDescr c2 = Leagues[next];
-                if (c1.UpCount >= c2.Size)
+                CLeagueDescr league = Leagues[i];
+                CLeagueDescr nextLeague = Leagues[next];
+                if (league.UpCount >= nextLeague.Size)
                 {
-                    sErrCode = "league_upcount_must_be_less_next_league_size:" + c1.Name;
+                    sErrCode = "league_upcount_must_be_less_next_league_size:" + league.Name;
                     return false;
                 }
             }

@@ -57,8 +57,8 @@ namespace TheHoldCommon.Quests
             string strErrCode = string.Empty;
             // Array.Find stops at the first quest that fails, so the error code names only that
             // quest, with its name appended after the quest's own code.
-            CQuestDescr qds = Array.Find(Quests, u => {if (!u.CheckValid(ref strErrCode)) {strErrCode += " Quest: "+ u.Name;return true;} return false;});
-            if (qds != null)
+            CQuestDescr invalidQuest = Array.Find(Quests, u => {if (!u.CheckValid(ref strErrCode)) {strErrCode += " Quest: "+ u.Name;return true;} return false;});
+            if (invalidQuest != null)
             {
                 sErrCode = strErrCode;
                 return false;

@@ -15,10 +15,10 @@ namespace TheHoldCommon.Support
                 sErrCode = "empty_name";
                 return false;
             }
-            for (Int32 a = 0; a < name.Length; a++)
+            for (Int32 i = 0; i < name.Length; i++)
             {
                 // Char.IsLetterOrDigit accepts Unicode letters, so names are not limited to ASCII.
-                if (!Char.IsLetterOrDigit(name[a]))
+                if (!Char.IsLetterOrDigit(name[i]))
                 {
                     sErrCode = "must_be_letters_or_digit";
                     return false;
