@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine (UnityEngine), a host program that is not rebuilt here.
-// It declares only the types that 001 and 002 name, with no behaviour, so the project's code compiles and runs outside Unity.
+// It declares only the types that ObvobexHierarchyIcon and ScriptableAsset name, with no behaviour, so the project's code compiles and runs outside Unity.
 using System;
 
 namespace UnityEngine

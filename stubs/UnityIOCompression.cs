@@ -1,5 +1,5 @@
 // Stand-in for Unity.IO.Compression, an outside GZip library that no registry serves.
-// It has the members 003's GZip helper calls and hands the work on to System.IO.Compression.GZipStream.
+// It has the members TheHoldCommon.Support.GZip calls and hands the work on to System.IO.Compression.GZipStream.
 using System.IO;
 
 namespace Unity.IO.Compression
