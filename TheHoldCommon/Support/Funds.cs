@@ -347,7 +347,7 @@ namespace TheHoldCommon.Support {
             }
             // Each of these four types must appear exactly once; other types may repeat freely
             // since they are not counted.
-            var ct = new Dictionary<EFundTypes, int> {
+            var typeCounts = new Dictionary<EFundTypes, int> {
                 {EFundTypes.GameFund, 0},
                 {EFundTypes.RealFund, 0},
                 {EFundTypes.Experience, 0},
@@ -357,11 +357,11 @@ namespace TheHoldCommon.Support {
                 // Stops at the first invalid row, before type counts are checked.
                 if (!d.CheckValid(ref ioErrorCode))
                     return false;
-                if (ct.ContainsKey(d.FundType))
-                    ct[d.FundType] = ct[d.FundType] + 1;
+                if (typeCounts.ContainsKey(d.FundType))
+                    typeCounts[d.FundType] = typeCounts[d.FundType] + 1;
             }
             bool result = true;
-            foreach (var pair in ct) {
+            foreach (var pair in typeCounts) {
                 if (pair.Value != 1) {
                     result = false;
                     ioErrorCode += string.Format("type_count_mustbe_1:{0};", pair.Key);
