@@ -10,6 +10,7 @@ public static class GZip
     /// <returns>сжатые данные</returns>
     public static byte[] Compress(byte[] raw)
     {
+        // Null input gives null output rather than an empty archive.
         if (raw == null)
             return null;
         using (var memory = new MemoryStream())
@@ -20,7 +21,6 @@ public static class GZip
             {
                 gzip.Write(raw, 0, raw.Length);
             }
-            // Null input gives null output rather than an empty archive.
             return memory.ToArray();
         }
     }
