@@ -19,7 +19,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       {
         case 1:
         {
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new CStringPairs();
             // Registering the object right after creating it, before any child is read, keeps
@@ -54,7 +54,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           break;
         }
         default:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new CStringPairs();
             ProtoReader.NoteObject(instance, reader);
@@ -64,7 +64,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       }
     // A message with no fields still yields an object, so callers get an empty instance rather
     // than null.
-    if((object)instance == null)
+    if(instance == null)
     {
       instance = new CStringPairs();
       ProtoReader.NoteObject(instance, reader);
@@ -106,7 +106,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       switch(num)
       {
         case 1:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new CPercentValue();
             ProtoReader.NoteObject(instance, reader);
@@ -114,7 +114,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           instance.Value = reader.ReadInt32();
           break;
         case 2:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new CPercentValue();
             ProtoReader.NoteObject(instance, reader);
@@ -122,7 +122,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           instance.Percent = reader.ReadBoolean();
           break;
         default:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new CPercentValue();
             ProtoReader.NoteObject(instance, reader);
@@ -130,7 +130,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           reader.SkipField();
           break;
       }
-    if((object)instance == null)
+    if(instance == null)
     {
       instance = new CPercentValue();
       ProtoReader.NoteObject(instance, reader);
@@ -166,7 +166,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       switch(num)
       {
         case 1:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new CFund();
             ProtoReader.NoteObject(instance, reader);
@@ -174,7 +174,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           instance.Id = reader.ReadUInt16();
           break;
         case 2:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new CFund();
             ProtoReader.NoteObject(instance, reader);
@@ -182,7 +182,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           instance.Count = reader.ReadInt32();
           break;
         default:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new CFund();
             ProtoReader.NoteObject(instance, reader);
@@ -190,7 +190,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           reader.SkipField();
           break;
       }
-    if((object)instance == null)
+    if(instance == null)
     {
       instance = new CFund();
       ProtoReader.NoteObject(instance, reader);
@@ -224,14 +224,14 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       {
         case 1:
         {
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new CFundNames();
             ProtoReader.NoteObject(instance, reader);
           }
           // Names already present are kept, and the read names are appended after them.
           List<string> names = instance.Names;
-          List<string> names_localref = names;
+          List<string> oldNames = names;
           if(names == null) names = new List<string>();
           int field = reader.FieldNumber;
           do
@@ -241,14 +241,14 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           while(reader.TryReadFieldHeader(field));
           // Assigns back only when a new list was created here. Otherwise the names were added in
           // place to the list the instance already holds.
-          if((object)names_localref != (object)names)
+          if(oldNames != names)
           {
             instance.Names = names;
           }
           break;
         }
         default:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new CFundNames();
             ProtoReader.NoteObject(instance, reader);
@@ -256,7 +256,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           reader.SkipField();
           break;
       }
-    if((object)instance == null)
+    if(instance == null)
     {
       instance = new CFundNames();
       ProtoReader.NoteObject(instance, reader);
@@ -290,13 +290,13 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       {
         case 1:
         {
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new CFunds();
             ProtoReader.NoteObject(instance, reader);
           }
           List<CFund> funds = instance.Funds;
-          List<CFund> funds_localref = funds;
+          List<CFund> oldFunds = funds;
           if(funds == null) funds = new List<CFund>();
           int field = reader.FieldNumber;
           do
@@ -309,14 +309,14 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           while(reader.TryReadFieldHeader(field));
           // Same rule as for names: existing funds stay, and new ones are appended to the list the
           // instance already holds.
-          if((object)funds_localref != (object)funds)
+          if(oldFunds != funds)
           {
             instance.Funds = funds;
           }
           break;
         }
         default:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new CFunds();
             ProtoReader.NoteObject(instance, reader);
@@ -324,7 +324,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           reader.SkipField();
           break;
       }
-    if((object)instance == null)
+    if(instance == null)
     {
       instance = new CFunds();
       ProtoReader.NoteObject(instance, reader);
@@ -407,7 +407,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       {
         case 1:
         {
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new FundDef();
             ProtoReader.NoteObject(instance, reader);
@@ -457,7 +457,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
         }
         case 2:
         {
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new FundDef();
             ProtoReader.NoteObject(instance, reader);
@@ -471,7 +471,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           break;
         }
         default:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new FundDef();
             ProtoReader.NoteObject(instance, reader);
@@ -479,7 +479,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           reader.SkipField();
           break;
       }
-    if((object)instance == null)
+    if(instance == null)
     {
       instance = new FundDef();
       ProtoReader.NoteObject(instance, reader);
@@ -497,7 +497,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       {
         // Null entries are skipped, so the array read back is shorter and later items shift down:
         // [a, null, b] comes back as [a, b].
-        if((object)item == null) continue;
+        if(item == null) continue;
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         SubItemToken writer_token = ProtoWriter.StartSubItem(item, writer);
         Write(item, writer);
@@ -514,7 +514,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       {
         case 1:
         {
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new FundsTable();
             ProtoReader.NoteObject(instance, reader);
@@ -542,7 +542,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           break;
         }
         default:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new FundsTable();
             ProtoReader.NoteObject(instance, reader);
@@ -550,7 +550,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           reader.SkipField();
           break;
       }
-    if((object)instance == null)
+    if(instance == null)
     {
       instance = new FundsTable();
       ProtoReader.NoteObject(instance, reader);
@@ -599,7 +599,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       switch(num)
       {
         case 1:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new GoogleSpreadsheet();
             ProtoReader.NoteObject(instance, reader);
@@ -614,7 +614,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           break;
         case 2:
         {
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new GoogleSpreadsheet();
             ProtoReader.NoteObject(instance, reader);
@@ -622,7 +622,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           // Rows already present stay, and read rows are appended, so a second run of field 2 adds
           // to the same list.
           List<GoogleSpreadsheet.Row> rows = instance.Rows;
-          List<GoogleSpreadsheet.Row> rows_localref = rows;
+          List<GoogleSpreadsheet.Row> oldRows = rows;
           if(rows == null) rows = new List<GoogleSpreadsheet.Row>();
           int field = reader.FieldNumber;
           do
@@ -633,14 +633,14 @@ public sealed partial class UnityProtobufSerializer : TypeModel
             rows.Add(row);
           }
           while(reader.TryReadFieldHeader(field));
-          if((object)rows_localref != (object)rows)
+          if(oldRows != rows)
           {
             instance.Rows = rows;
           }
           break;
         }
         case 3:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new GoogleSpreadsheet();
             ProtoReader.NoteObject(instance, reader);
@@ -652,7 +652,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           }
           break;
         default:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new GoogleSpreadsheet();
             ProtoReader.NoteObject(instance, reader);
@@ -661,7 +661,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           break;
       }
     }
-    if((object)instance == null)
+    if(instance == null)
     {
       instance = new GoogleSpreadsheet();
       ProtoReader.NoteObject(instance, reader);
@@ -704,7 +704,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
       {
         case 1:
         {
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new GoogleSpreadsheet.Row();
             ProtoReader.NoteObject(instance, reader);
@@ -718,13 +718,13 @@ public sealed partial class UnityProtobufSerializer : TypeModel
         }
         case 2:
         {
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new GoogleSpreadsheet.Row();
             ProtoReader.NoteObject(instance, reader);
           }
           List<KeyValuePair<string, string>> cells = instance.Cells;
-          List<KeyValuePair<string, string>> cells_localref = cells;
+          List<KeyValuePair<string, string>> oldCells = cells;
           if(cells == null) cells = new List<KeyValuePair<string, string>>();
           int field = reader.FieldNumber;
           do
@@ -738,14 +738,14 @@ public sealed partial class UnityProtobufSerializer : TypeModel
             cells.Add(readCell);
           }
           while(reader.TryReadFieldHeader(field));
-          if((object)cells_localref != (object)cells)
+          if(oldCells != cells)
           {
             instance.Cells = cells;
           }
           break;
         }
         default:
-          if((object)instance == null)
+          if(instance == null)
           {
             instance = new GoogleSpreadsheet.Row();
             ProtoReader.NoteObject(instance, reader);
@@ -753,7 +753,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel
           reader.SkipField();
           break;
       }
-    if((object)instance == null)
+    if(instance == null)
     {
       instance = new GoogleSpreadsheet.Row();
       ProtoReader.NoteObject(instance, reader);
