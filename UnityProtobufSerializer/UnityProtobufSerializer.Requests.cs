@@ -12,22 +12,22 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData), obj.GetType());
         }
-        string __unpacked = obj.Sheetid;
+        string sheetId = obj.Sheetid;
         // A null string is omitted, and the reader then leaves the property untouched. Null and
         // "never set" cannot be told apart, while an empty string is still written and comes back
         // as empty.
-        if (__unpacked != null)
+        if (sheetId != null)
         {
             // Field numbers and wire types must match the reading side exactly. Changing number 1
             // or 2 breaks decoding with existing peers.
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoWriter.WriteString(__unpacked, writer);
+            ProtoWriter.WriteString(sheetId, writer);
         }
-        string __unpacked2 = obj.Pagename;
-        if (__unpacked2 != null)
+        string pageName = obj.Pagename;
+        if (pageName != null)
         {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoWriter.WriteString(__unpacked2, writer);
+            ProtoWriter.WriteString(pageName, writer);
         }
     }
     /// <summary>
@@ -47,16 +47,15 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData __unpacked = new global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData();
+                        obj = new global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData();
                         // The new instance is registered with the reader before any field is
                         // assigned. Keep this call ahead of the property setters.
-                        ProtoReader.NoteObject(__unpacked, reader);
-                        obj = __unpacked;
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string __value = reader.ReadString();
-                    if (__value != null)
+                    string value = reader.ReadString();
+                    if (value != null)
                     {
-                        obj.Sheetid = __value;
+                        obj.Sheetid = value;
                     }
                     continue;
                 }
@@ -64,14 +63,13 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData __unpacked = new global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData();
-                        ProtoReader.NoteObject(__unpacked, reader);
-                        obj = __unpacked;
+                        obj = new global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string __value = reader.ReadString();
-                    if (__value != null)
+                    string value = reader.ReadString();
+                    if (value != null)
                     {
-                        obj.Pagename = __value;
+                        obj.Pagename = value;
                     }
                     continue;
                 }
@@ -79,9 +77,8 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData __unpacked = new global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData();
-                        ProtoReader.NoteObject(__unpacked, reader);
-                        obj = __unpacked;
+                        obj = new global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     // Unknown field numbers are skipped rather than rejected, so a peer sending
                     // extra fields still decodes. The instance is still created, so a message made
@@ -95,9 +92,8 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
         // An empty message still returns a fresh instance, never null.
         if (obj == null)
         {
-            global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData __unpacked = new global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData();
-            ProtoReader.NoteObject(__unpacked, reader);
-            obj = __unpacked;
+            obj = new global::TheHoldCommon.GoogleSpreadsheets.GoogleSpreadsheetReqData();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -108,20 +104,20 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.OperationData.CheatAddFunds), obj.GetType());
         }
-        string __unpacked = obj.Name;
-        if (__unpacked != null)
+        string name = obj.Name;
+        if (name != null)
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoWriter.WriteString(__unpacked, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        int __unpacked2 = obj.Count;
+        int count = obj.Count;
         // Zero is not written, so an absent field and Count 0 decode the same. A negative Count is
         // still sent, and as an int32 varint it costs 10 bytes on the wire; for example, -1 takes
         // 10 bytes against 1 byte for 1.
-        if (__unpacked2 != 0)
+        if (count != 0)
         {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32(__unpacked2, writer);
+            ProtoWriter.WriteInt32(count, writer);
         }
     }
     /// <summary>
@@ -138,14 +134,13 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        global::TheHoldCommon.OperationData.CheatAddFunds __unpacked = new global::TheHoldCommon.OperationData.CheatAddFunds();
-                        ProtoReader.NoteObject(__unpacked, reader);
-                        obj = __unpacked;
+                        obj = new global::TheHoldCommon.OperationData.CheatAddFunds();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string __value = reader.ReadString();
-                    if (__value != null)
+                    string value = reader.ReadString();
+                    if (value != null)
                     {
-                        obj.Name = __value;
+                        obj.Name = value;
                     }
                     continue;
                 }
@@ -153,23 +148,21 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        global::TheHoldCommon.OperationData.CheatAddFunds __unpacked = new global::TheHoldCommon.OperationData.CheatAddFunds();
-                        ProtoReader.NoteObject(__unpacked, reader);
-                        obj = __unpacked;
+                        obj = new global::TheHoldCommon.OperationData.CheatAddFunds();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     // Count is assigned even when zero is read explicitly, unlike the string
                     // fields, which ignore a null result.
-                    int __value = reader.ReadInt32();
-                    obj.Count = __value;
+                    int value = reader.ReadInt32();
+                    obj.Count = value;
                     continue;
                 }
                 default:
                 {
                     if (obj == null)
                     {
-                        global::TheHoldCommon.OperationData.CheatAddFunds __unpacked = new global::TheHoldCommon.OperationData.CheatAddFunds();
-                        ProtoReader.NoteObject(__unpacked, reader);
-                        obj = __unpacked;
+                        obj = new global::TheHoldCommon.OperationData.CheatAddFunds();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.SkipField();
                 }
@@ -179,9 +172,8 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            global::TheHoldCommon.OperationData.CheatAddFunds __unpacked = new global::TheHoldCommon.OperationData.CheatAddFunds();
-            ProtoReader.NoteObject(__unpacked, reader);
-            obj = __unpacked;
+            obj = new global::TheHoldCommon.OperationData.CheatAddFunds();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -194,52 +186,52 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.OperationData.ReqLoginData), obj.GetType());
         }
-        string __unpacked = obj.UnityDeviceID;
-        if (__unpacked != null)
+        string unityDeviceId = obj.UnityDeviceID;
+        if (unityDeviceId != null)
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoWriter.WriteString(__unpacked, writer);
+            ProtoWriter.WriteString(unityDeviceId, writer);
         }
-        string __unpacked2 = obj.PlatformUserID;
-        if (__unpacked2 != null)
+        string platformUserId = obj.PlatformUserID;
+        if (platformUserId != null)
         {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoWriter.WriteString(__unpacked2, writer);
+            ProtoWriter.WriteString(platformUserId, writer);
         }
-        global::TheHoldCommon.Support.Languages __unpacked3 = obj.Language;
+        global::TheHoldCommon.Support.Languages language = obj.Language;
         // The zero member is never sent. The reader then leaves Language as the target object
         // already had it, so zero survives a round trip only if that is also the constructed
         // default.
-        if (__unpacked3 != 0)
+        if (language != global::TheHoldCommon.Support.Languages.None)
         {
             ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            int __number3 = (int)__unpacked3;
+            int languageNumber = (int)language;
             // Only values 0 through 42 are written, and the reader applies the same bounds.
             // Widening the Languages enum means changing both checks, or new members throw here
             // and on the other side; a negative value also throws.
-            if (__number3 >= 0 && __number3 <= 42)
+            if (languageNumber >= 0 && languageNumber <= 42)
             {
-                ProtoWriter.WriteInt32(__number3, writer);
+                ProtoWriter.WriteInt32(languageNumber, writer);
             }
             else
             {
-                ProtoWriter.ThrowEnumException(writer, __unpacked3);
+                ProtoWriter.ThrowEnumException(writer, language);
             }
         }
-        global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType __unpacked4 = obj.PlatformType;
-        if (__unpacked4 != 0)
+        global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType platformType = obj.PlatformType;
+        if (platformType != global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType.Unknown)
         {
             ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            int __number4 = (int)__unpacked4;
+            int platformTypeNumber = (int)platformType;
             // PlatformType accepts only 0 through 2 on both write and read. A value of 3 throws
             // rather than being sent as an unknown number.
-            if (__number4 >= 0 && __number4 <= 2)
+            if (platformTypeNumber >= 0 && platformTypeNumber <= 2)
             {
-                ProtoWriter.WriteInt32(__number4, writer);
+                ProtoWriter.WriteInt32(platformTypeNumber, writer);
             }
             else
             {
-                ProtoWriter.ThrowEnumException(writer, __unpacked4);
+                ProtoWriter.ThrowEnumException(writer, platformType);
             }
         }
     }
@@ -247,8 +239,8 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // These locals start at the zero member. They are only replaced by a value that passed the
         // range check.
-        global::TheHoldCommon.Support.Languages __unpacked3 = default(global::TheHoldCommon.Support.Languages);
-        global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType __unpacked4 = default(global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType);
+        global::TheHoldCommon.Support.Languages language = default(global::TheHoldCommon.Support.Languages);
+        global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType platformType = default(global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType);
         while (reader.ReadFieldHeader() > 0)
         {
             switch (reader.FieldNumber)
@@ -257,14 +249,13 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        global::TheHoldCommon.OperationData.ReqLoginData __unpacked = new global::TheHoldCommon.OperationData.ReqLoginData();
-                        ProtoReader.NoteObject(__unpacked, reader);
-                        obj = __unpacked;
+                        obj = new global::TheHoldCommon.OperationData.ReqLoginData();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string __value = reader.ReadString();
-                    if (__value != null)
+                    string value = reader.ReadString();
+                    if (value != null)
                     {
-                        obj.UnityDeviceID = __value;
+                        obj.UnityDeviceID = value;
                     }
                     continue;
                 }
@@ -272,14 +263,13 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        global::TheHoldCommon.OperationData.ReqLoginData __unpacked = new global::TheHoldCommon.OperationData.ReqLoginData();
-                        ProtoReader.NoteObject(__unpacked, reader);
-                        obj = __unpacked;
+                        obj = new global::TheHoldCommon.OperationData.ReqLoginData();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string __value = reader.ReadString();
-                    if (__value != null)
+                    string value = reader.ReadString();
+                    if (value != null)
                     {
-                        obj.PlatformUserID = __value;
+                        obj.PlatformUserID = value;
                     }
                     continue;
                 }
@@ -287,56 +277,51 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        global::TheHoldCommon.OperationData.ReqLoginData __unpacked = new global::TheHoldCommon.OperationData.ReqLoginData();
-                        ProtoReader.NoteObject(__unpacked, reader);
-                        obj = __unpacked;
+                        obj = new global::TheHoldCommon.OperationData.ReqLoginData();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int __unpacked5 = reader.ReadInt32();
+                    int languageNumber = reader.ReadInt32();
                     // Out-of-range values such as 43 or -1 throw here. The assignment below is
                     // then never reached, so a bad enum aborts the whole message instead of being
                     // dropped.
-                    if (__unpacked5 >= 0 && __unpacked5 <= 42)
+                    if (languageNumber >= 0 && languageNumber <= 42)
                     {
-                        __unpacked3 = (global::TheHoldCommon.Support.Languages)__unpacked5;
+                        language = (global::TheHoldCommon.Support.Languages)languageNumber;
                     }
                     else
                     {
-                        reader.ThrowEnumException(typeof(global::TheHoldCommon.Support.Languages), __unpacked5);
+                        reader.ThrowEnumException(typeof(global::TheHoldCommon.Support.Languages), languageNumber);
                     }
 
-                    global::TheHoldCommon.Support.Languages __unpacked6 = __unpacked3;
-                    obj.Language = __unpacked6;
+                    obj.Language = language;
                     continue;
                 }
                 case 4:
                 {
                     if (obj == null)
                     {
-                        global::TheHoldCommon.OperationData.ReqLoginData __unpacked = new global::TheHoldCommon.OperationData.ReqLoginData();
-                        ProtoReader.NoteObject(__unpacked, reader);
-                        obj = __unpacked;
+                        obj = new global::TheHoldCommon.OperationData.ReqLoginData();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int __unpacked7 = reader.ReadInt32();
-                    if (__unpacked7 >= 0 && __unpacked7 <= 2)
+                    int platformTypeNumber = reader.ReadInt32();
+                    if (platformTypeNumber >= 0 && platformTypeNumber <= 2)
                     {
-                        __unpacked4 = (global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType)__unpacked7;
+                        platformType = (global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType)platformTypeNumber;
                     }
                     else
                     {
-                        reader.ThrowEnumException(typeof(global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType), __unpacked7);
+                        reader.ThrowEnumException(typeof(global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType), platformTypeNumber);
                     }
 
-                    global::TheHoldCommon.OperationData.ReqLoginData.EPlatformType __unpacked8 = __unpacked4;
-                    obj.PlatformType = __unpacked8;
+                    obj.PlatformType = platformType;
                     continue;
                 }
                 default:
                 {
                     if (obj == null)
                     {
-                        global::TheHoldCommon.OperationData.ReqLoginData __unpacked = new global::TheHoldCommon.OperationData.ReqLoginData();
-                        ProtoReader.NoteObject(__unpacked, reader);
-                        obj = __unpacked;
+                        obj = new global::TheHoldCommon.OperationData.ReqLoginData();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.SkipField();
                 }
@@ -346,9 +331,8 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            global::TheHoldCommon.OperationData.ReqLoginData __unpacked = new global::TheHoldCommon.OperationData.ReqLoginData();
-            ProtoReader.NoteObject(__unpacked, reader);
-            obj = __unpacked;
+            obj = new global::TheHoldCommon.OperationData.ReqLoginData();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -359,17 +343,17 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.OperationData.CAccessDeniedInfo), obj.GetType());
         }
-        System.DateTime __unpacked9 = obj.BeforeTime;
+        System.DateTime beforeTime = obj.BeforeTime;
         // BeforeTime has no default check, so it is always sent, even for DateTime.MinValue. The
         // BCL helper writes it as a length-delimited sub-record, which is why the header must say
         // WireType.String.
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-        ProtoBuf.BclHelpers.WriteDateTime(__unpacked9, writer);
-        string __unpacked10 = obj.Reason;
-        if (__unpacked10 != null)
+        ProtoBuf.BclHelpers.WriteDateTime(beforeTime, writer);
+        string reason = obj.Reason;
+        if (reason != null)
         {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoWriter.WriteString(__unpacked10, writer);
+            ProtoWriter.WriteString(reason, writer);
         }
     }
     /// <summary>
@@ -386,28 +370,26 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        global::TheHoldCommon.OperationData.CAccessDeniedInfo __unpacked = new global::TheHoldCommon.OperationData.CAccessDeniedInfo();
-                        ProtoReader.NoteObject(__unpacked, reader);
-                        obj = __unpacked;
+                        obj = new global::TheHoldCommon.OperationData.CAccessDeniedInfo();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     // A time read here replaces BeforeTime outright. If field 1 is missing, the
                     // object keeps its prior or default time.
-                    System.DateTime __value = ProtoBuf.BclHelpers.ReadDateTime(reader);
-                    obj.BeforeTime = __value;
+                    System.DateTime value = ProtoBuf.BclHelpers.ReadDateTime(reader);
+                    obj.BeforeTime = value;
                     continue;
                 }
                 case 2:
                 {
                     if (obj == null)
                     {
-                        global::TheHoldCommon.OperationData.CAccessDeniedInfo __unpacked = new global::TheHoldCommon.OperationData.CAccessDeniedInfo();
-                        ProtoReader.NoteObject(__unpacked, reader);
-                        obj = __unpacked;
+                        obj = new global::TheHoldCommon.OperationData.CAccessDeniedInfo();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string __value = reader.ReadString();
-                    if (__value != null)
+                    string value = reader.ReadString();
+                    if (value != null)
                     {
-                        obj.Reason = __value;
+                        obj.Reason = value;
                     }
                     continue;
                 }
@@ -415,9 +397,8 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null)
                     {
-                        global::TheHoldCommon.OperationData.CAccessDeniedInfo __unpacked = new global::TheHoldCommon.OperationData.CAccessDeniedInfo();
-                        ProtoReader.NoteObject(__unpacked, reader);
-                        obj = __unpacked;
+                        obj = new global::TheHoldCommon.OperationData.CAccessDeniedInfo();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.SkipField();
                 }
@@ -427,9 +408,8 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 
         if (obj == null)
         {
-            global::TheHoldCommon.OperationData.CAccessDeniedInfo __unpacked = new global::TheHoldCommon.OperationData.CAccessDeniedInfo();
-            ProtoReader.NoteObject(__unpacked, reader);
-            obj = __unpacked;
+            obj = new global::TheHoldCommon.OperationData.CAccessDeniedInfo();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
