@@ -16,15 +16,15 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
           // through NoteObject, which protobuf-net uses for reference tracking. Every case repeats
           // this because any field may arrive first.
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.CPreparedStaticData()), reader);
-          int num2 = reader.ReadInt32();
-          instance.TickCount = num2;
+            ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.CPreparedStaticData(), reader);
+          int tickCount = reader.ReadInt32();
+          instance.TickCount = tickCount;
           continue;
         }
         case 2:
         {
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.CPreparedStaticData()), reader);
+            ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.CPreparedStaticData(), reader);
           // BclHelpers reads protobuf-net's own DateTime sub-message layout, so the writing side
           // must use the matching BclHelpers.WriteDateTime.
           DateTime dateTime = BclHelpers.ReadDateTime(reader);
@@ -34,7 +34,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
         case 3:
         {
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.CPreparedStaticData()), reader);
+            ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.CPreparedStaticData(), reader);
           DateTime dateTime = BclHelpers.ReadDateTime(reader);
           instance.CalcLeagueDateTime = dateTime;
           continue;
@@ -42,19 +42,19 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
         case 4:
         {
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.CPreparedStaticData()), reader);
+            ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.CPreparedStaticData(), reader);
           // AppendBytes concatenates onto the bytes already on the instance, so a second field 4
           // in the stream extends the data instead of replacing it. A null result leaves the
           // existing value untouched.
-          byte[] numArray = ProtoReader.AppendBytes(instance.CompressedStaticGameData, reader);
-          if (numArray != null)
-            instance.CompressedStaticGameData = numArray;
+          byte[] compressedData = ProtoReader.AppendBytes(instance.CompressedStaticGameData, reader);
+          if (compressedData != null)
+            instance.CompressedStaticGameData = compressedData;
           continue;
         }
         default:
         {
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.CPreparedStaticData()), reader);
+            ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.CPreparedStaticData(), reader);
           // Unknown field numbers are skipped, so data from a sender with extra fields still
           // reads.
           reader.SkipField();
@@ -63,7 +63,7 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
       }
     // An empty message still yields a new default object, so this method never returns null.
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.CPreparedStaticData()), reader);
+      ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.CPreparedStaticData(), reader);
     return instance;
   }
 
@@ -71,22 +71,22 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 {
   // Only the exact type is accepted; a subclass instance throws, because this writer knows only
   // the base type's fields.
-  if (((object) instance).GetType() != typeof (TheHoldCommon.StaticGameDatas.Localization))
-    TypeModel.ThrowUnexpectedSubtype(typeof (TheHoldCommon.StaticGameDatas.Localization), ((object) instance).GetType());
+  if (instance.GetType() != typeof (TheHoldCommon.StaticGameDatas.Localization))
+    TypeModel.ThrowUnexpectedSubtype(typeof (TheHoldCommon.StaticGameDatas.Localization), instance.GetType());
   TheHoldCommon.StaticGameDatas.LocalizationPair[] pairs = instance.Pairs;
   if (pairs == null)
     return;
-  foreach (TheHoldCommon.StaticGameDatas.LocalizationPair instance1 in pairs)
+  foreach (TheHoldCommon.StaticGameDatas.LocalizationPair pair in pairs)
   {
     // Null entries are not written, so reading back gives a shorter array with the non-null pairs
     // in their original order.
-    if (instance1 != null)
+    if (pair != null)
     {
       // Each pair is a length-delimited sub-message. StartSubItem and EndSubItem bracket it so the
       // length prefix can be filled in after the body is written.
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) instance1, writer);
-      UnityProtobufSerializer.Write(instance1, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(pair, writer);
+      UnityProtobufSerializer.Write(pair, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
   }
@@ -101,8 +101,8 @@ static TheHoldCommon.StaticGameDatas.Localization Read(TheHoldCommon.StaticGameD
     {
       case 1:
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.Localization()), reader);
-        TheHoldCommon.StaticGameDatas.LocalizationPair[] numArray = instance.Pairs;
+          ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.Localization(), reader);
+        TheHoldCommon.StaticGameDatas.LocalizationPair[] oldPairs = instance.Pairs;
         List<TheHoldCommon.StaticGameDatas.LocalizationPair> localizationPairList = new List<TheHoldCommon.StaticGameDatas.LocalizationPair>();
         // This is captured before the loop because TryReadFieldHeader consumes the next header
         // only when it matches this number.
@@ -126,28 +126,28 @@ static TheHoldCommon.StaticGameDatas.Localization Read(TheHoldCommon.StaticGameD
         // so reading into a populated object merges rather than replaces. With 3 existing pairs
         // and 2 read, the new array has 5 entries: the old ones at indexes 0 to 2 and the new ones
         // at 3 and 4.
-        int num1 = numArray == null ? 0 : numArray.Length;
-        TheHoldCommon.StaticGameDatas.LocalizationPair[] numArray1 = new TheHoldCommon.StaticGameDatas.LocalizationPair[num1 + localizationPairList.Count];
-        if (num1 != 0)
-          numArray.CopyTo((Array) numArray1, 0);
-        localizationPairList.CopyTo(numArray1, num1);
-        instance.Pairs = numArray1;
+        int oldCount = oldPairs == null ? 0 : oldPairs.Length;
+        TheHoldCommon.StaticGameDatas.LocalizationPair[] newPairs = new TheHoldCommon.StaticGameDatas.LocalizationPair[oldCount + localizationPairList.Count];
+        if (oldCount != 0)
+          oldPairs.CopyTo(newPairs, 0);
+        localizationPairList.CopyTo(newPairs, oldCount);
+        instance.Pairs = newPairs;
         continue;
       default:
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.Localization()), reader);
+          ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.Localization(), reader);
         reader.SkipField();
         continue;
     }
   }
   if (instance == null)
-    ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.Localization()), reader);
+    ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.Localization(), reader);
   return instance;
 }
     private static void Write(TheHoldCommon.StaticGameDatas.LocalizationPair instance, ProtoWriter writer)
 {
-  if (((object) instance).GetType() != typeof (TheHoldCommon.StaticGameDatas.LocalizationPair))
-    TypeModel.ThrowUnexpectedSubtype(typeof (TheHoldCommon.StaticGameDatas.LocalizationPair), ((object) instance).GetType());
+  if (instance.GetType() != typeof (TheHoldCommon.StaticGameDatas.LocalizationPair))
+    TypeModel.ThrowUnexpectedSubtype(typeof (TheHoldCommon.StaticGameDatas.LocalizationPair), instance.GetType());
   string id = instance.Id;
   // Null strings are omitted. On read, a missing field leaves the property as constructed, so null
   // and the constructor's default look alike.
@@ -156,11 +156,11 @@ static TheHoldCommon.StaticGameDatas.Localization Read(TheHoldCommon.StaticGameD
     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
     ProtoWriter.WriteString(id, writer);
   }
-  string str = instance.Value;
-  if (str == null)
+  string value = instance.Value;
+  if (value == null)
     return;
   ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-  ProtoWriter.WriteString(str, writer);
+  ProtoWriter.WriteString(value, writer);
 }
     static TheHoldCommon.StaticGameDatas.LocalizationPair Read(TheHoldCommon.StaticGameDatas.LocalizationPair instance, ProtoReader reader)
 {
@@ -171,36 +171,36 @@ static TheHoldCommon.StaticGameDatas.Localization Read(TheHoldCommon.StaticGameD
     {
       case 1:
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.LocalizationPair()), reader);
-        string str = reader.ReadString();
+          ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.LocalizationPair(), reader);
+        string text = reader.ReadString();
         // A null from ReadString keeps the previous value instead of clearing it.
-        if (str == null)
+        if (text == null)
           continue;
-        instance.Id = str;
+        instance.Id = text;
         continue;
       case 2:
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.LocalizationPair()), reader);
-        str = reader.ReadString();
-        if (str == null)
+          ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.LocalizationPair(), reader);
+        text = reader.ReadString();
+        if (text == null)
           continue;
-        instance.Value = str;
+        instance.Value = text;
         continue;
       default:
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.LocalizationPair()), reader);
+          ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.LocalizationPair(), reader);
         reader.SkipField();
         continue;
     }
   }
   if (instance == null)
-    ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.LocalizationPair()), reader);
+    ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.LocalizationPair(), reader);
   return instance;
 }
     private static void Write(TheHoldCommon.StaticGameDatas.CRequestStaticDataParams instance, ProtoWriter writer)
 {
-  if (((object) instance).GetType() != typeof (TheHoldCommon.StaticGameDatas.CRequestStaticDataParams))
-    TypeModel.ThrowUnexpectedSubtype(typeof (TheHoldCommon.StaticGameDatas.CRequestStaticDataParams), ((object) instance).GetType());
+  if (instance.GetType() != typeof (TheHoldCommon.StaticGameDatas.CRequestStaticDataParams))
+    TypeModel.ThrowUnexpectedSubtype(typeof (TheHoldCommon.StaticGameDatas.CRequestStaticDataParams), instance.GetType());
   TheHoldCommon.Support.Languages language = instance.Language;
   // None is not written. On read, an absent field leaves Language as the instance already had it,
   // so None and "not sent" look the same on the wire.
@@ -342,7 +342,7 @@ static TheHoldCommon.StaticGameDatas.Localization Read(TheHoldCommon.StaticGameD
         break;
       default:
         // An enum value with no mapping throws instead of writing a guessed number.
-        ProtoWriter.ThrowEnumException(writer, (object) language);
+        ProtoWriter.ThrowEnumException(writer, language);
         break;
     }
   }
@@ -364,9 +364,9 @@ static TheHoldCommon.StaticGameDatas.Localization Read(TheHoldCommon.StaticGameD
     {
       case 1:
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.CRequestStaticDataParams()), reader);
-        int num1 = reader.ReadInt32();
-        switch (num1)
+          ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.CRequestStaticDataParams(), reader);
+        int languageNumber = reader.ReadInt32();
+        switch (languageNumber)
         {
           case 0:
             language = TheHoldCommon.Support.Languages.None;
@@ -500,7 +500,7 @@ static TheHoldCommon.StaticGameDatas.Localization Read(TheHoldCommon.StaticGameD
           default:
             // A number outside 0 to 42 throws instead of being stored, so a sender with a longer
             // language list cannot be read here.
-            reader.ThrowEnumException(typeof (TheHoldCommon.Support.Languages), num1);
+            reader.ThrowEnumException(typeof (TheHoldCommon.Support.Languages), languageNumber);
             break;
         }
         // Language is assigned only after the mapping succeeds, so a failed read never stores an
@@ -509,29 +509,29 @@ static TheHoldCommon.StaticGameDatas.Localization Read(TheHoldCommon.StaticGameD
         continue;
       case 2:
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.CRequestStaticDataParams()), reader);
+          ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.CRequestStaticDataParams(), reader);
         // As with the other byte fields, a repeated field 2 is appended to the existing hash
         // rather than replacing it.
-        byte[] numArray = ProtoReader.AppendBytes(instance.StaticDataHash, reader);
-        if (numArray == null)
+        byte[] staticDataHash = ProtoReader.AppendBytes(instance.StaticDataHash, reader);
+        if (staticDataHash == null)
           continue;
-        instance.StaticDataHash = numArray;
+        instance.StaticDataHash = staticDataHash;
         continue;
       default:
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.CRequestStaticDataParams()), reader);
+          ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.CRequestStaticDataParams(), reader);
         reader.SkipField();
         continue;
     }
   }
   if (instance == null)
-    ProtoReader.NoteObject((object) (instance = new TheHoldCommon.StaticGameDatas.CRequestStaticDataParams()), reader);
+    ProtoReader.NoteObject(instance = new TheHoldCommon.StaticGameDatas.CRequestStaticDataParams(), reader);
   return instance;
 }
     private static void Write(TheHoldCommon.OperationData.ClientErrorData instance, ProtoWriter writer)
 {
-  if (((object) instance).GetType() != typeof (TheHoldCommon.OperationData.ClientErrorData))
-    TypeModel.ThrowUnexpectedSubtype(typeof (TheHoldCommon.OperationData.ClientErrorData), ((object) instance).GetType());
+  if (instance.GetType() != typeof (TheHoldCommon.OperationData.ClientErrorData))
+    TypeModel.ThrowUnexpectedSubtype(typeof (TheHoldCommon.OperationData.ClientErrorData), instance.GetType());
   string deviceId = instance.DeviceId;
   if (deviceId != null)
   {
@@ -568,50 +568,50 @@ static TheHoldCommon.OperationData.ClientErrorData Read(TheHoldCommon.OperationD
     {
       case 1:
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new TheHoldCommon.OperationData.ClientErrorData()), reader);
-        string str1 = reader.ReadString();
-        if (str1 == null)
+          ProtoReader.NoteObject(instance = new TheHoldCommon.OperationData.ClientErrorData(), reader);
+        string deviceId = reader.ReadString();
+        if (deviceId == null)
           continue;
-        instance.DeviceId = str1;
+        instance.DeviceId = deviceId;
         continue;
       case 2:
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new TheHoldCommon.OperationData.ClientErrorData()), reader);
-        string str2 = reader.ReadString();
-        if (str2 == null)
+          ProtoReader.NoteObject(instance = new TheHoldCommon.OperationData.ClientErrorData(), reader);
+        string errorLog = reader.ReadString();
+        if (errorLog == null)
           continue;
-        instance.ErrorLog = str2;
+        instance.ErrorLog = errorLog;
         continue;
       case 3:
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new TheHoldCommon.OperationData.ClientErrorData()), reader);
-        string str3 = reader.ReadString();
-        if (str3 == null)
+          ProtoReader.NoteObject(instance = new TheHoldCommon.OperationData.ClientErrorData(), reader);
+        string details = reader.ReadString();
+        if (details == null)
           continue;
-        instance.Details = str3;
+        instance.Details = details;
         continue;
       case 4:
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new TheHoldCommon.OperationData.ClientErrorData()), reader);
-        long num1 = reader.ReadInt64();
-        instance.ClientErrorId = num1;
+          ProtoReader.NoteObject(instance = new TheHoldCommon.OperationData.ClientErrorData(), reader);
+        long clientErrorId = reader.ReadInt64();
+        instance.ClientErrorId = clientErrorId;
         continue;
       default:
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new TheHoldCommon.OperationData.ClientErrorData()), reader);
+          ProtoReader.NoteObject(instance = new TheHoldCommon.OperationData.ClientErrorData(), reader);
         reader.SkipField();
         continue;
     }
   }
   if (instance == null)
-    ProtoReader.NoteObject((object) (instance = new TheHoldCommon.OperationData.ClientErrorData()), reader);
+    ProtoReader.NoteObject(instance = new TheHoldCommon.OperationData.ClientErrorData(), reader);
   return instance;
 }
     private static void Write(TheHoldCommon.Rooms.RoomCellCoord instance, ProtoWriter writer)
 {
   // Unlike the other writers, this one makes no exact-type check.
   byte roomId = instance.RoomId;
-  if (roomId != (byte) 0)
+  if (roomId != 0)
   {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     // The byte goes out as a varint, so values above 127 take two bytes on the wire.
@@ -633,12 +633,12 @@ static TheHoldCommon.OperationData.ClientErrorData Read(TheHoldCommon.OperationD
       // This reader neither creates nor registers an instance. It assigns fields on the one passed
       // in and returns it, so the caller supplies the target.
       case 1:
-        byte num1 = reader.ReadByte();
-        instance.RoomId = num1;
+        byte roomId = reader.ReadByte();
+        instance.RoomId = roomId;
         continue;
       case 2:
-        int num2 = reader.ReadInt32();
-        instance.RoomCellIndex = num2;
+        int roomCellIndex = reader.ReadInt32();
+        instance.RoomCellIndex = roomCellIndex;
         continue;
       default:
         reader.SkipField();
@@ -649,8 +649,8 @@ static TheHoldCommon.OperationData.ClientErrorData Read(TheHoldCommon.OperationD
 }
     private static void Write(TheHoldCommon.Rooms.RoomOpenValue instance, ProtoWriter writer)
 {
-  if (((object) instance).GetType() != typeof (TheHoldCommon.Rooms.RoomOpenValue))
-    TypeModel.ThrowUnexpectedSubtype(typeof (TheHoldCommon.Rooms.RoomOpenValue), ((object) instance).GetType());
+  if (instance.GetType() != typeof (TheHoldCommon.Rooms.RoomOpenValue))
+    TypeModel.ThrowUnexpectedSubtype(typeof (TheHoldCommon.Rooms.RoomOpenValue), instance.GetType());
   // Each of the four fields is skipped when zero, so an all-zero value writes an empty message.
   int cost = instance.Cost;
   if (cost != 0)
