@@ -20,32 +20,32 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 			case 1:
 				// Each new instance is passed to NoteObject as soon as it is created and before
 				// any field is set, so the reader registers it for reference tracking first.
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenValue()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenValue(), reader);
 				}
 				obj.Cost = reader.ReadInt32();
 				continue;
 			case 2:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenValue()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenValue(), reader);
 				}
 				obj.Time = reader.ReadInt32();
 				continue;
 			case 3:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenValue()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenValue(), reader);
 				}
 				obj.PlayerLevel = reader.ReadInt32();
 				continue;
 			case 4:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenValue()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenValue(), reader);
 				}
 				obj.ExpReward = reader.ReadInt32();
 				continue;
 			default:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenValue()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenValue(), reader);
 				}
 				// Unknown field numbers are skipped, not rejected, so a message with extra fields
 				// still reads.
@@ -54,8 +54,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 			}
 		// An empty message has no fields, so this is the only place an instance gets created for
 		// it; callers always receive an object, never null.
-		if (((object)obj) == null) {
-			global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenValue()), reader);
+		if (obj == null) {
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenValue(), reader);
 		}
 		return obj;
 	}
@@ -84,14 +84,14 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 		while ((field = reader.ReadFieldHeader()) > 0)
 			switch (field) {
 			case 1:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenDescr()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenDescr(), reader);
 				}
 				obj.RoomCount = reader.ReadInt32();
 				continue;
 			case 2:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenDescr()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenDescr(), reader);
 				}
 				// An existing Value is passed in, so a second occurrence of field 2 merges into
 				// the same object instead of replacing it. Read never returns null, so the check
@@ -105,14 +105,14 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 				}
 				continue;
 			default:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenDescr()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenDescr(), reader);
 				}
 				reader.SkipField();
 				continue;
 			}
-		if (((object)obj) == null) {
-			global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenDescr()), reader);
+		if (obj == null) {
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenDescr(), reader);
 		}
 		return obj;
 	}
@@ -136,8 +136,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 		while ((field = reader.ReadFieldHeader()) > 0)
 			switch (field) {
 			case 1:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenDescrs()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenDescrs(), reader);
 				}
 				global::TheHoldCommon.Rooms.RoomOpenDescr[] existing = obj.Descrs;
 				// Each element of a repeated field carries its own header. The do/while consumes a
@@ -173,14 +173,14 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 				}
 				continue;
 			default:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenDescrs()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenDescrs(), reader);
 				}
 				reader.SkipField();
 				continue;
 			}
-		if (((object)obj) == null) {
-			global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenDescrs()), reader);
+		if (obj == null) {
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenDescrs(), reader);
 		}
 		return obj;
 	}
@@ -319,20 +319,20 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 		while ((field = reader.ReadFieldHeader()) > 0)
 			switch (field) {
 			case 1:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Catacombs.RoomDescr()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Catacombs.RoomDescr(), reader);
 				}
 				obj.Id = reader.ReadByte();
 				continue;
 			case 2:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Catacombs.RoomDescr()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Catacombs.RoomDescr(), reader);
 				}
 				obj.InitOpen = reader.ReadBoolean();
 				continue;
 			case 3:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Catacombs.RoomDescr()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Catacombs.RoomDescr(), reader);
 				}
 				string text = reader.ReadString();
 				if (text != null) {
@@ -340,22 +340,22 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 				}
 				continue;
 			case 4:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Catacombs.RoomDescr()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Catacombs.RoomDescr(), reader);
 				}
 				obj.Housing = reader.ReadInt32();
 				continue;
 			case 5:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Catacombs.RoomDescr()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Catacombs.RoomDescr(), reader);
 				}
 				obj.Size = reader.ReadInt32();
 				continue;
 			// There is no case 6, so a field 6 in the input falls to the default branch and is
 			// skipped.
 			case 7:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Catacombs.RoomDescr()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Catacombs.RoomDescr(), reader);
 				}
 				int value = reader.ReadInt32();
 				// Any number other than 0, 1 or 2 throws rather than producing an undefined
@@ -377,8 +377,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 				obj.RoomType = zoneType;
 				continue;
 			case 8:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Catacombs.RoomDescr()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Catacombs.RoomDescr(), reader);
 				}
 				global::TheHoldCommon.Catacombs.RoomDefenderDescr[] existing = obj.DefendersDescr;
 				int fieldNumber = reader.FieldNumber;
@@ -411,14 +411,14 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 				}
 				continue;
 			default:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Catacombs.RoomDescr()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Catacombs.RoomDescr(), reader);
 				}
 				reader.SkipField();
 				continue;
 			}
-		if (((object)obj) == null) {
-			global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Catacombs.RoomDescr()), reader);
+		if (obj == null) {
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Catacombs.RoomDescr(), reader);
 		}
 		return obj;
 	}
@@ -451,40 +451,40 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 		while ((field = reader.ReadFieldHeader()) > 0)
 			switch (field) {
 			case 1:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomState()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomState(), reader);
 				}
 				obj.RoomId = reader.ReadByte();
 				continue;
 			case 2:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomState()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomState(), reader);
 				}
 				obj.Open = reader.ReadBoolean();
 				continue;
 			case 3:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomState()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomState(), reader);
 				}
 				// The DateTime is read from the nested message written by
 				// BclHelpers.WriteDateTime.
 				obj.StartOpeningTime = global::ProtoBuf.BclHelpers.ReadDateTime(reader);
 				continue;
 			case 4:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomState()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomState(), reader);
 				}
 				obj.CountRooms = reader.ReadByte();
 				continue;
 			default:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomState()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomState(), reader);
 				}
 				reader.SkipField();
 				continue;
 			}
-		if (((object)obj) == null) {
-			global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomState()), reader);
+		if (obj == null) {
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomState(), reader);
 		}
 		return obj;
 	}
@@ -506,8 +506,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 		while ((field = reader.ReadFieldHeader()) > 0)
 			switch (field) {
 			case 1:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomPriceCalc()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomPriceCalc(), reader);
 				}
 				global::TheHoldCommon.Support.IntPair[] existing = obj.Values;
 				int fieldNumber = reader.FieldNumber;
@@ -540,14 +540,14 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 				}
 				continue;
 			default:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomPriceCalc()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomPriceCalc(), reader);
 				}
 				reader.SkipField();
 				continue;
 			}
-		if (((object)obj) == null) {
-			global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomPriceCalc()), reader);
+		if (obj == null) {
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomPriceCalc(), reader);
 		}
 		return obj;
 	}
@@ -570,8 +570,8 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 		while ((field = reader.ReadFieldHeader()) > 0)
 			switch (field) {
 			case 1:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenTimeCalc()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenTimeCalc(), reader);
 				}
 				global::TheHoldCommon.Support.IntPair[] existing = obj.Values;
 				int fieldNumber = reader.FieldNumber;
@@ -600,14 +600,14 @@ public sealed partial class UnityProtobufSerializer : TypeModel {
 				}
 				continue;
 			default:
-				if (((object)obj) == null) {
-					global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenTimeCalc()), reader);
+				if (obj == null) {
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenTimeCalc(), reader);
 				}
 				reader.SkipField();
 				continue;
 			}
-		if (((object)obj) == null) {
-			global::ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::TheHoldCommon.Rooms.RoomOpenTimeCalc()), reader);
+		if (obj == null) {
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::TheHoldCommon.Rooms.RoomOpenTimeCalc(), reader);
 		}
 		return obj;
 	}
