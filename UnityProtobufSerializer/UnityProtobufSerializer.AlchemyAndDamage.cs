@@ -1,4 +1,4 @@
-#pragma warning( disable: 1591, 0612, 3021)
+#pragma warning disable 1591, 0612, 3021
 public sealed partial class UnityProtobufSerializer : global::ProtoBuf.Meta.TypeModel {
     private static global::TheHoldCommon.Alchemy.AlchemyRecipe Read(global::TheHoldCommon.Alchemy.AlchemyRecipe value, global::ProtoBuf.ProtoReader source) { int num;
         // ReadFieldHeader returns 0 at the end of the message or the current sub-item, which ends
