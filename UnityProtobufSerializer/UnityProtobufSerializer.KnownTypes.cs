@@ -3900,29 +3900,29 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Events.CatacombAttackReward)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Events.CatacombAttackReward), instance.GetType());
 		{
-			float v = instance.WinRateChange;
-			if (v != default(float))
+			float value = instance.WinRateChange;
+			if (value != default(float))
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-				ProtoWriter.WriteSingle(v, writer);
+				ProtoWriter.WriteSingle(value, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.Support.CLoot v = instance.Loot;
-			if (v != null)
+			global::TheHoldCommon.Support.CLoot value = instance.Loot;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(v, writer);
-				Write(v, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(value, writer);
+				Write(value, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		{
-			float v = instance.LoseRateChange;
-			if (v != default(float))
+			float value = instance.LoseRateChange;
+			if (value != default(float))
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
-				ProtoWriter.WriteSingle(v, writer);
+				ProtoWriter.WriteSingle(value, writer);
 			}
 		}
 	}
@@ -3942,13 +3942,13 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Events.CatacombAttackReward(), reader);
-						global::TheHoldCommon.Support.CLoot v = instance.Loot;
+						global::TheHoldCommon.Support.CLoot value = instance.Loot;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						if (v != null)
+						if (value != null)
 						{
-							instance.Loot = v;
+							instance.Loot = value;
 						}
 						break;
 					}
@@ -3973,20 +3973,20 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Catacombs.CatacombDescr)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Catacombs.CatacombDescr), instance.GetType());
 		{
-			string v = instance.Name;
-			if (v != null)
+			string value = instance.Name;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.Catacombs.RoomDescr[] v = instance.Rooms;
-			if (v != null)
+			global::TheHoldCommon.Catacombs.RoomDescr[] value = instance.Rooms;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.Catacombs.RoomDescr item = v[i];
+					global::TheHoldCommon.Catacombs.RoomDescr item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -3998,10 +3998,10 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		{
-			global::TheHoldCommon.Rooms.RoomCellCoord v = instance.InitChestRoom;
+			global::TheHoldCommon.Rooms.RoomCellCoord value = instance.InitChestRoom;
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-			Write(v, writer);
+			Write(value, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
@@ -4015,17 +4015,17 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Catacombs.CatacombDescr(), reader);
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Name = v;
+							instance.Name = value;
 						}
 						break;
 					}
 				case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Catacombs.CatacombDescr(), reader);
-						global::TheHoldCommon.Catacombs.RoomDescr[] v = instance.Rooms;
+						global::TheHoldCommon.Catacombs.RoomDescr[] value = instance.Rooms;
 						List<global::TheHoldCommon.Catacombs.RoomDescr> items = new List<global::TheHoldCommon.Catacombs.RoomDescr>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -4036,9 +4036,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.Catacombs.RoomDescr[] merged = new global::TheHoldCommon.Catacombs.RoomDescr[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.Rooms = merged;
 						break;
@@ -4046,11 +4046,11 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 3:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Catacombs.CatacombDescr(), reader);
-						global::TheHoldCommon.Rooms.RoomCellCoord v = instance.InitChestRoom;
+						global::TheHoldCommon.Rooms.RoomCellCoord value = instance.InitChestRoom;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						instance.InitChestRoom = v;
+						instance.InitChestRoom = value;
 						break;
 					}
 				default:
@@ -4068,20 +4068,20 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Events.CatacombInfo)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Events.CatacombInfo), instance.GetType());
 		{
-			string v = instance.Name;
-			if (v != null)
+			string value = instance.Name;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.Rooms.RoomState[] v = instance.ActiveRooms;
-			if (v != null)
+			global::TheHoldCommon.Rooms.RoomState[] value = instance.ActiveRooms;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.Rooms.RoomState item = v[i];
+					global::TheHoldCommon.Rooms.RoomState item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -4093,12 +4093,12 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		{
-			global::TheHoldCommon.Monsters.MonsterState[] v = instance.MonsterInfos;
-			if (v != null)
+			global::TheHoldCommon.Monsters.MonsterState[] value = instance.MonsterInfos;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.Monsters.MonsterState item = v[i];
+					global::TheHoldCommon.Monsters.MonsterState item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
@@ -4110,22 +4110,22 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		{
-			global::TheHoldCommon.Alchemy.AlchemyLabState v = instance.AlchemyLab;
-			if (v != null)
+			global::TheHoldCommon.Alchemy.AlchemyLabState value = instance.AlchemyLab;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(v, writer);
-				Write(v, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(value, writer);
+				Write(value, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.Traps.TrapState[] v = instance.TrapInfos;
-			if (v != null)
+			global::TheHoldCommon.Traps.TrapState[] value = instance.TrapInfos;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.Traps.TrapState item = v[i];
+					global::TheHoldCommon.Traps.TrapState item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
@@ -4137,30 +4137,30 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		{
-			long v = instance.PlayerOwnerId;
-			if (v != 0L)
+			long value = instance.PlayerOwnerId;
+			if (value != 0L)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-				ProtoWriter.WriteInt64(v, writer);
+				ProtoWriter.WriteInt64(value, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.PlayerChest.PlayerChestState v = instance.PlayerChest;
-			if (v != null)
+			global::TheHoldCommon.PlayerChest.PlayerChestState value = instance.PlayerChest;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(v, writer);
-				Write(v, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(value, writer);
+				Write(value, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.Mine.MineState[] v = instance.MineInfos;
-			if (v != null)
+			global::TheHoldCommon.Mine.MineState[] value = instance.MineInfos;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.Mine.MineState item = v[i];
+					global::TheHoldCommon.Mine.MineState item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
@@ -4172,43 +4172,43 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		{
-			global::TheHoldCommon.Support.CFunds v = instance.Funds;
-			if (v != null)
+			global::TheHoldCommon.Support.CFunds value = instance.Funds;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(v, writer);
-				Write(v, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(value, writer);
+				Write(value, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.Events.ECatacombChangeReason v = instance.CatacombChangeReason;
-			if (v != (global::TheHoldCommon.Events.ECatacombChangeReason)0)
+			global::TheHoldCommon.Events.ECatacombChangeReason value = instance.CatacombChangeReason;
+			if (value != (global::TheHoldCommon.Events.ECatacombChangeReason)0)
 			{
 				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-				if ((int)v >= 0 && (int)v <= 10) ProtoWriter.WriteInt32((int)v, writer);
-				else ProtoWriter.ThrowEnumException(writer, v);
+				if ((int)value >= 0 && (int)value <= 10) ProtoWriter.WriteInt32((int)value, writer);
+				else ProtoWriter.ThrowEnumException(writer, value);
 			}
 		}
 		{
-			float v = instance.Rate;
-			if (v != default(float))
+			float value = instance.Rate;
+			if (value != default(float))
 			{
 				ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, writer);
-				ProtoWriter.WriteSingle(v, writer);
+				ProtoWriter.WriteSingle(value, writer);
 			}
 		}
 		{
-			System.DateTime v = instance.PvPShieldFinished;
+			System.DateTime value = instance.PvPShieldFinished;
 			ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
-			BclHelpers.WriteDateTime(v, writer);
+			BclHelpers.WriteDateTime(value, writer);
 		}
 		{
-			string v = instance.PlayerOwnerName;
-			if (v != null)
+			string value = instance.PlayerOwnerName;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 	}
@@ -4222,17 +4222,17 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Events.CatacombInfo(), reader);
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Name = v;
+							instance.Name = value;
 						}
 						break;
 					}
 				case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Events.CatacombInfo(), reader);
-						global::TheHoldCommon.Rooms.RoomState[] v = instance.ActiveRooms;
+						global::TheHoldCommon.Rooms.RoomState[] value = instance.ActiveRooms;
 						List<global::TheHoldCommon.Rooms.RoomState> items = new List<global::TheHoldCommon.Rooms.RoomState>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -4243,9 +4243,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.Rooms.RoomState[] merged = new global::TheHoldCommon.Rooms.RoomState[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.ActiveRooms = merged;
 						break;
@@ -4253,7 +4253,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 3:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Events.CatacombInfo(), reader);
-						global::TheHoldCommon.Monsters.MonsterState[] v = instance.MonsterInfos;
+						global::TheHoldCommon.Monsters.MonsterState[] value = instance.MonsterInfos;
 						List<global::TheHoldCommon.Monsters.MonsterState> items = new List<global::TheHoldCommon.Monsters.MonsterState>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -4264,9 +4264,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.Monsters.MonsterState[] merged = new global::TheHoldCommon.Monsters.MonsterState[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.MonsterInfos = merged;
 						break;
@@ -4274,20 +4274,20 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 4:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Events.CatacombInfo(), reader);
-						global::TheHoldCommon.Alchemy.AlchemyLabState v = instance.AlchemyLab;
+						global::TheHoldCommon.Alchemy.AlchemyLabState value = instance.AlchemyLab;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						if (v != null)
+						if (value != null)
 						{
-							instance.AlchemyLab = v;
+							instance.AlchemyLab = value;
 						}
 						break;
 					}
 				case 5:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Events.CatacombInfo(), reader);
-						global::TheHoldCommon.Traps.TrapState[] v = instance.TrapInfos;
+						global::TheHoldCommon.Traps.TrapState[] value = instance.TrapInfos;
 						List<global::TheHoldCommon.Traps.TrapState> items = new List<global::TheHoldCommon.Traps.TrapState>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -4298,9 +4298,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.Traps.TrapState[] merged = new global::TheHoldCommon.Traps.TrapState[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.TrapInfos = merged;
 						break;
@@ -4314,20 +4314,20 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 7:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Events.CatacombInfo(), reader);
-						global::TheHoldCommon.PlayerChest.PlayerChestState v = instance.PlayerChest;
+						global::TheHoldCommon.PlayerChest.PlayerChestState value = instance.PlayerChest;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						if (v != null)
+						if (value != null)
 						{
-							instance.PlayerChest = v;
+							instance.PlayerChest = value;
 						}
 						break;
 					}
 				case 8:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Events.CatacombInfo(), reader);
-						global::TheHoldCommon.Mine.MineState[] v = instance.MineInfos;
+						global::TheHoldCommon.Mine.MineState[] value = instance.MineInfos;
 						List<global::TheHoldCommon.Mine.MineState> items = new List<global::TheHoldCommon.Mine.MineState>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -4338,9 +4338,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.Mine.MineState[] merged = new global::TheHoldCommon.Mine.MineState[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.MineInfos = merged;
 						break;
@@ -4348,22 +4348,22 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 9:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Events.CatacombInfo(), reader);
-						global::TheHoldCommon.Support.CFunds v = instance.Funds;
+						global::TheHoldCommon.Support.CFunds value = instance.Funds;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						if (v != null)
+						if (value != null)
 						{
-							instance.Funds = v;
+							instance.Funds = value;
 						}
 						break;
 					}
 				case 11:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Events.CatacombInfo(), reader);
-						int v = reader.ReadInt32();
-						if (v >= 0 && v <= 10) instance.CatacombChangeReason = (global::TheHoldCommon.Events.ECatacombChangeReason)v;
-						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Events.ECatacombChangeReason), v);
+						int value = reader.ReadInt32();
+						if (value >= 0 && value <= 10) instance.CatacombChangeReason = (global::TheHoldCommon.Events.ECatacombChangeReason)value;
+						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Events.ECatacombChangeReason), value);
 						break;
 					}
 				case 12:
@@ -4381,10 +4381,10 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 14:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Events.CatacombInfo(), reader);
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.PlayerOwnerName = v;
+							instance.PlayerOwnerName = value;
 						}
 						break;
 					}
@@ -4403,20 +4403,20 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Catacombs.CCatacombObjectPointer)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Catacombs.CCatacombObjectPointer), instance.GetType());
 		{
-			global::TheHoldCommon.Catacombs.ECatacombObjectType v = instance.ObjType;
-			if (v != global::TheHoldCommon.Catacombs.ECatacombObjectType.AlchemyLab)
+			global::TheHoldCommon.Catacombs.ECatacombObjectType value = instance.ObjType;
+			if (value != global::TheHoldCommon.Catacombs.ECatacombObjectType.AlchemyLab)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				if ((int)v >= 0 && (int)v <= 6) ProtoWriter.WriteInt32((int)v, writer);
-				else ProtoWriter.ThrowEnumException(writer, v);
+				if ((int)value >= 0 && (int)value <= 6) ProtoWriter.WriteInt32((int)value, writer);
+				else ProtoWriter.ThrowEnumException(writer, value);
 			}
 		}
 		{
-			long v = instance.Id;
-			if (v != 0L)
+			long value = instance.Id;
+			if (value != 0L)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt64(v, writer);
+				ProtoWriter.WriteInt64(value, writer);
 			}
 		}
 	}
@@ -4430,9 +4430,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Catacombs.CCatacombObjectPointer(), reader);
-						int v = reader.ReadInt32();
-						if (v >= 0 && v <= 6) instance.ObjType = (global::TheHoldCommon.Catacombs.ECatacombObjectType)v;
-						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Catacombs.ECatacombObjectType), v);
+						int value = reader.ReadInt32();
+						if (value >= 0 && value <= 6) instance.ObjType = (global::TheHoldCommon.Catacombs.ECatacombObjectType)value;
+						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Catacombs.ECatacombObjectType), value);
 						break;
 					}
 				case 2:
@@ -4456,51 +4456,51 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.PvP.PvPPlayer)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvP.PvPPlayer), instance.GetType());
 		{
-			string v = instance.Name;
-			if (v != null)
+			string value = instance.Name;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			long v = instance.Id;
-			if (v != 0L)
+			long value = instance.Id;
+			if (value != 0L)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt64(v, writer);
+				ProtoWriter.WriteInt64(value, writer);
 			}
 		}
 		{
-			float v = instance.Rate;
-			if (v != default(float))
+			float value = instance.Rate;
+			if (value != default(float))
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
-				ProtoWriter.WriteSingle(v, writer);
+				ProtoWriter.WriteSingle(value, writer);
 			}
 		}
 		{
-			int v = instance.Level;
-			if (v != 0)
+			int value = instance.Level;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(v, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		{
-			int v = instance.League;
-			if (v != 0)
+			int value = instance.League;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(v, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		{
-			long v = instance.Position;
-			if (v != 0L)
+			long value = instance.Position;
+			if (value != 0L)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-				ProtoWriter.WriteInt64(v, writer);
+				ProtoWriter.WriteInt64(value, writer);
 			}
 		}
 	}
@@ -4514,10 +4514,10 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.PvP.PvPPlayer(), reader);
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Name = v;
+							instance.Name = value;
 						}
 						break;
 					}
@@ -4565,80 +4565,80 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(global::TheHoldCommon.PvP.BattleResult instance, ProtoWriter writer)
 	{
 		{
-			float v = instance.AttackerRate;
-			if (v != default(float))
+			float value = instance.AttackerRate;
+			if (value != default(float))
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-				ProtoWriter.WriteSingle(v, writer);
+				ProtoWriter.WriteSingle(value, writer);
 			}
 		}
 		{
-			float v = instance.DefenderRate;
-			if (v != default(float))
+			float value = instance.DefenderRate;
+			if (value != default(float))
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
-				ProtoWriter.WriteSingle(v, writer);
+				ProtoWriter.WriteSingle(value, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.Support.CLoot v = instance.Robbered;
-			if (v != null)
+			global::TheHoldCommon.Support.CLoot value = instance.Robbered;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(v, writer);
-				Write(v, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(value, writer);
+				Write(value, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		{
-			bool v = instance.RobbedChest;
-			if (v)
+			bool value = instance.RobbedChest;
+			if (value)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteBoolean(v, writer);
+				ProtoWriter.WriteBoolean(value, writer);
 			}
 		}
 		{
-			bool v = instance.KillAllMonsters;
-			if (v)
+			bool value = instance.KillAllMonsters;
+			if (value)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-				ProtoWriter.WriteBoolean(v, writer);
+				ProtoWriter.WriteBoolean(value, writer);
 			}
 		}
 		{
-			System.DateTime v = instance.StartTime;
+			System.DateTime value = instance.StartTime;
 			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-			BclHelpers.WriteDateTime(v, writer);
+			BclHelpers.WriteDateTime(value, writer);
 		}
 		{
-			System.DateTime v = instance.EndTime;
+			System.DateTime value = instance.EndTime;
 			ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-			BclHelpers.WriteDateTime(v, writer);
+			BclHelpers.WriteDateTime(value, writer);
 		}
 		{
-			global::TheHoldCommon.PvP.EBattleType v = instance.BattleType;
-			if (v != global::TheHoldCommon.PvP.EBattleType.PvP)
+			global::TheHoldCommon.PvP.EBattleType value = instance.BattleType;
+			if (value != global::TheHoldCommon.PvP.EBattleType.PvP)
 			{
 				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-				if ((int)v >= 0 && (int)v <= 3) ProtoWriter.WriteInt32((int)v, writer);
-				else ProtoWriter.ThrowEnumException(writer, v);
+				if ((int)value >= 0 && (int)value <= 3) ProtoWriter.WriteInt32((int)value, writer);
+				else ProtoWriter.ThrowEnumException(writer, value);
 			}
 		}
 		{
-			bool v = instance.MapCloseQuestComplete;
-			if (v)
+			bool value = instance.MapCloseQuestComplete;
+			if (value)
 			{
 				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-				ProtoWriter.WriteBoolean(v, writer);
+				ProtoWriter.WriteBoolean(value, writer);
 			}
 		}
 		{
-			bool v = instance.MapCloseQuestPresent;
-			if (v)
+			bool value = instance.MapCloseQuestPresent;
+			if (value)
 			{
 				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-				ProtoWriter.WriteBoolean(v, writer);
+				ProtoWriter.WriteBoolean(value, writer);
 			}
 		}
 	}
@@ -4661,13 +4661,13 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 					}
 				case 3:
 					{
-						global::TheHoldCommon.Support.CLoot v = instance.Robbered;
+						global::TheHoldCommon.Support.CLoot value = instance.Robbered;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						if (v != null)
+						if (value != null)
 						{
-							instance.Robbered = v;
+							instance.Robbered = value;
 						}
 						break;
 					}
@@ -4693,9 +4693,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 					}
 				case 9:
 					{
-						int v = reader.ReadInt32();
-						if (v >= 0 && v <= 3) instance.BattleType = (global::TheHoldCommon.PvP.EBattleType)v;
-						else reader.ThrowEnumException(typeof(global::TheHoldCommon.PvP.EBattleType), v);
+						int value = reader.ReadInt32();
+						if (value >= 0 && value <= 3) instance.BattleType = (global::TheHoldCommon.PvP.EBattleType)value;
+						else reader.ThrowEnumException(typeof(global::TheHoldCommon.PvP.EBattleType), value);
 						break;
 					}
 				case 10:
@@ -4721,37 +4721,37 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.PvP.DefCatacomb)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvP.DefCatacomb), instance.GetType());
 		{
-			string v = instance.Login;
-			if (v != null)
+			string value = instance.Login;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			long v = instance.Id;
-			if (v != 0L)
+			long value = instance.Id;
+			if (value != 0L)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt64(v, writer);
+				ProtoWriter.WriteInt64(value, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.Support.CFunds v = instance.Loot;
-			if (v != null)
+			global::TheHoldCommon.Support.CFunds value = instance.Loot;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(v, writer);
-				Write(v, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(value, writer);
+				Write(value, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		{
-			float v = instance.WinRateAddition;
-			if (v != default(float))
+			float value = instance.WinRateAddition;
+			if (value != default(float))
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
-				ProtoWriter.WriteSingle(v, writer);
+				ProtoWriter.WriteSingle(value, writer);
 			}
 		}
 	}
@@ -4765,10 +4765,10 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.PvP.DefCatacomb(), reader);
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Login = v;
+							instance.Login = value;
 						}
 						break;
 					}
@@ -4781,13 +4781,13 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 3:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.PvP.DefCatacomb(), reader);
-						global::TheHoldCommon.Support.CFunds v = instance.Loot;
+						global::TheHoldCommon.Support.CFunds value = instance.Loot;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						if (v != null)
+						if (value != null)
 						{
-							instance.Loot = v;
+							instance.Loot = value;
 						}
 						break;
 					}
@@ -4812,20 +4812,20 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.PvP.CBattleReport)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvP.CBattleReport), instance.GetType());
 		{
-			global::TheHoldCommon.PvP.PvPPlayer v = instance.Competitor;
-			if (v != null)
+			global::TheHoldCommon.PvP.PvPPlayer value = instance.Competitor;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(v, writer);
-				Write(v, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(value, writer);
+				Write(value, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.PvP.BattleResult v = instance.Result;
+			global::TheHoldCommon.PvP.BattleResult value = instance.Result;
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-			Write(v, writer);
+			Write(value, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
@@ -4839,24 +4839,24 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.PvP.CBattleReport(), reader);
-						global::TheHoldCommon.PvP.PvPPlayer v = instance.Competitor;
+						global::TheHoldCommon.PvP.PvPPlayer value = instance.Competitor;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						if (v != null)
+						if (value != null)
 						{
-							instance.Competitor = v;
+							instance.Competitor = value;
 						}
 						break;
 					}
 				case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.PvP.CBattleReport(), reader);
-						global::TheHoldCommon.PvP.BattleResult v = instance.Result;
+						global::TheHoldCommon.PvP.BattleResult value = instance.Result;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						instance.Result = v;
+						instance.Result = value;
 						break;
 					}
 				default:
@@ -4874,42 +4874,42 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.PvP.CBattleLog)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvP.CBattleLog), instance.GetType());
 		{
-			long v = instance.Id;
-			if (v != 0L)
+			long value = instance.Id;
+			if (value != 0L)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt64(v, writer);
+				ProtoWriter.WriteInt64(value, writer);
 			}
 		}
 		{
-			System.DateTime v = instance.Date;
+			System.DateTime value = instance.Date;
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			BclHelpers.WriteDateTime(v, writer);
+			BclHelpers.WriteDateTime(value, writer);
 		}
 		{
-			global::TheHoldCommon.PvP.CBattleReport v = instance.Report;
-			if (v != null)
+			global::TheHoldCommon.PvP.CBattleReport value = instance.Report;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(v, writer);
-				Write(v, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(value, writer);
+				Write(value, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		{
-			bool v = instance.Revenged;
-			if (v)
+			bool value = instance.Revenged;
+			if (value)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteBoolean(v, writer);
+				ProtoWriter.WriteBoolean(value, writer);
 			}
 		}
 		{
-			bool v = instance.BattleRecordPresent;
-			if (v)
+			bool value = instance.BattleRecordPresent;
+			if (value)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-				ProtoWriter.WriteBoolean(v, writer);
+				ProtoWriter.WriteBoolean(value, writer);
 			}
 		}
 	}
@@ -4935,13 +4935,13 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 3:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.PvP.CBattleLog(), reader);
-						global::TheHoldCommon.PvP.CBattleReport v = instance.Report;
+						global::TheHoldCommon.PvP.CBattleReport value = instance.Report;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						if (v != null)
+						if (value != null)
 						{
-							instance.Report = v;
+							instance.Report = value;
 						}
 						break;
 					}
@@ -4972,28 +4972,28 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.PvP.CLeagueDescr)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.PvP.CLeagueDescr), instance.GetType());
 		{
-			string v = instance.Name;
-			if (v != null)
+			string value = instance.Name;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			int v = instance.UpRate;
-			if (v != 0)
+			int value = instance.UpRate;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(v, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.Support.IntPair[] v = instance.CrystalRewards;
-			if (v != null)
+			global::TheHoldCommon.Support.IntPair[] value = instance.CrystalRewards;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.Support.IntPair item = v[i];
+					global::TheHoldCommon.Support.IntPair item = value[i];
 					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(null, writer);
 					Write(item, writer);
@@ -5002,19 +5002,19 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		{
-			int v = instance.Size;
-			if (v != 0)
+			int value = instance.Size;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(v, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		{
-			int v = instance.UpCount;
-			if (v != 0)
+			int value = instance.UpCount;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(v, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 	}
@@ -5028,10 +5028,10 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CPotionDescr(), reader);
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Name = v;
+							instance.Name = value;
 						}
 						break;
 					}
@@ -5056,7 +5056,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 7:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CPotionDescr(), reader);
-						global::TheHoldCommon.Buffs.CPotionAction[] v = instance.Actions;
+						global::TheHoldCommon.Buffs.CPotionAction[] value = instance.Actions;
 						List<global::TheHoldCommon.Buffs.CPotionAction> items = new List<global::TheHoldCommon.Buffs.CPotionAction>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -5067,9 +5067,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.Buffs.CPotionAction[] merged = new global::TheHoldCommon.Buffs.CPotionAction[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.Actions = merged;
 						break;
@@ -5077,7 +5077,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 8:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CPotionDescr(), reader);
-						string[] v = instance.Buffs;
+						string[] value = instance.Buffs;
 						List<string> items = new List<string>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -5085,9 +5085,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(reader.ReadString());
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						string[] merged = new string[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.Buffs = merged;
 						break;
@@ -5095,7 +5095,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 9:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CPotionDescr(), reader);
-						string[] v = instance.AoTs;
+						string[] value = instance.AoTs;
 						List<string> items = new List<string>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -5103,9 +5103,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(reader.ReadString());
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						string[] merged = new string[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.AoTs = merged;
 						break;
@@ -5113,9 +5113,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 10:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CPotionDescr(), reader);
-						int v = reader.ReadInt32();
-						if (v >= 0 && v <= 25) instance.IconType = (global::TheHoldCommon.Buffs.EPotionIconTypes)v;
-						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Buffs.EPotionIconTypes), v);
+						int value = reader.ReadInt32();
+						if (value >= 0 && value <= 25) instance.IconType = (global::TheHoldCommon.Buffs.EPotionIconTypes)value;
+						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Buffs.EPotionIconTypes), value);
 						break;
 					}
 				default:
@@ -5133,12 +5133,12 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Buffs.CPotionDescrs)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Buffs.CPotionDescrs), instance.GetType());
 		{
-			global::TheHoldCommon.Buffs.CPotionDescr[] v = instance.Descrs;
-			if (v != null)
+			global::TheHoldCommon.Buffs.CPotionDescr[] value = instance.Descrs;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.Buffs.CPotionDescr item = v[i];
+					global::TheHoldCommon.Buffs.CPotionDescr item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -5160,7 +5160,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CPotionDescrs(), reader);
-						global::TheHoldCommon.Buffs.CPotionDescr[] v = instance.Descrs;
+						global::TheHoldCommon.Buffs.CPotionDescr[] value = instance.Descrs;
 						List<global::TheHoldCommon.Buffs.CPotionDescr> items = new List<global::TheHoldCommon.Buffs.CPotionDescr>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -5171,9 +5171,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.Buffs.CPotionDescr[] merged = new global::TheHoldCommon.Buffs.CPotionDescr[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.Descrs = merged;
 						break;
@@ -5193,17 +5193,17 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Buffs.CBattlePotion)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Buffs.CBattlePotion), instance.GetType());
 		{
-			string v = instance.Name;
-			if (v != null)
+			string value = instance.Name;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			System.DateTime v = instance.LastUse;
+			System.DateTime value = instance.LastUse;
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			BclHelpers.WriteDateTime(v, writer);
+			BclHelpers.WriteDateTime(value, writer);
 		}
 	}
 
@@ -5216,10 +5216,10 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CBattlePotion(), reader);
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Name = v;
+							instance.Name = value;
 						}
 						break;
 					}
@@ -5244,12 +5244,12 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Buffs.CBattlePotions)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Buffs.CBattlePotions), instance.GetType());
 		{
-			List<global::TheHoldCommon.Buffs.CBattlePotion> v = instance.Potions;
-			if (v != null)
+			List<global::TheHoldCommon.Buffs.CBattlePotion> value = instance.Potions;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Count; ++i)
+				for (int i = 0; i < value.Count; ++i)
 				{
-					global::TheHoldCommon.Buffs.CBattlePotion item = v[i];
+					global::TheHoldCommon.Buffs.CBattlePotion item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -5271,8 +5271,8 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CBattlePotions(), reader);
-						List<global::TheHoldCommon.Buffs.CBattlePotion> v = instance.Potions;
-						List<global::TheHoldCommon.Buffs.CBattlePotion> list = v;
+						List<global::TheHoldCommon.Buffs.CBattlePotion> value = instance.Potions;
+						List<global::TheHoldCommon.Buffs.CBattlePotion> list = value;
 						if (list == null) list = new List<global::TheHoldCommon.Buffs.CBattlePotion>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -5283,7 +5283,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							list.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						if (v != list) instance.Potions = list;
+						if (value != list) instance.Potions = list;
 						break;
 					}
 				default:
@@ -5315,28 +5315,28 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else if (instance.GetType() != typeof(global::TheHoldCommon.Buffs.CTemporaryDescr)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Buffs.CTemporaryDescr), instance.GetType());
 		{
-			string v = instance.Name;
-			if (v != null)
+			string value = instance.Name;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.Buffs.ETemporaryStack v = instance.StackType;
-			if (v != global::TheHoldCommon.Buffs.ETemporaryStack.NonStackable)
+			global::TheHoldCommon.Buffs.ETemporaryStack value = instance.StackType;
+			if (value != global::TheHoldCommon.Buffs.ETemporaryStack.NonStackable)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				if ((int)v >= 0 && (int)v <= 2) ProtoWriter.WriteInt32((int)v, writer);
-				else ProtoWriter.ThrowEnumException(writer, v);
+				if ((int)value >= 0 && (int)value <= 2) ProtoWriter.WriteInt32((int)value, writer);
+				else ProtoWriter.ThrowEnumException(writer, value);
 			}
 		}
 		{
-			float v = instance.LifeTime;
-			if (v != default(float))
+			float value = instance.LifeTime;
+			if (value != default(float))
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
-				ProtoWriter.WriteSingle(v, writer);
+				ProtoWriter.WriteSingle(value, writer);
 			}
 		}
 	}
@@ -5350,19 +5350,19 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ThrowCannotCreateInstance(typeof(global::TheHoldCommon.Buffs.CTemporaryDescr));
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Name = v;
+							instance.Name = value;
 						}
 						break;
 					}
 				case 2:
 					{
 						if (instance == null) ThrowCannotCreateInstance(typeof(global::TheHoldCommon.Buffs.CTemporaryDescr));
-						int v = reader.ReadInt32();
-						if (v >= 0 && v <= 2) instance.StackType = (global::TheHoldCommon.Buffs.ETemporaryStack)v;
-						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Buffs.ETemporaryStack), v);
+						int value = reader.ReadInt32();
+						if (value >= 0 && value <= 2) instance.StackType = (global::TheHoldCommon.Buffs.ETemporaryStack)value;
+						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Buffs.ETemporaryStack), value);
 						break;
 					}
 				case 3:
@@ -5412,12 +5412,12 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Buffs.CBuffDescrs)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Buffs.CBuffDescrs), instance.GetType());
 		{
-			global::TheHoldCommon.Buffs.CBuffDescr[] v = instance.Descrs;
-			if (v != null)
+			global::TheHoldCommon.Buffs.CBuffDescr[] value = instance.Descrs;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.Buffs.CBuffDescr item = v[i];
+					global::TheHoldCommon.Buffs.CBuffDescr item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -5439,7 +5439,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CBuffDescrs(), reader);
-						global::TheHoldCommon.Buffs.CBuffDescr[] v = instance.Descrs;
+						global::TheHoldCommon.Buffs.CBuffDescr[] value = instance.Descrs;
 						List<global::TheHoldCommon.Buffs.CBuffDescr> items = new List<global::TheHoldCommon.Buffs.CBuffDescr>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -5450,9 +5450,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.Buffs.CBuffDescr[] merged = new global::TheHoldCommon.Buffs.CBuffDescr[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.Descrs = merged;
 						break;
@@ -5472,12 +5472,12 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Buffs.CAoTDescrs)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Buffs.CAoTDescrs), instance.GetType());
 		{
-			global::TheHoldCommon.Buffs.CAoTDescr[] v = instance.Descrs;
-			if (v != null)
+			global::TheHoldCommon.Buffs.CAoTDescr[] value = instance.Descrs;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.Buffs.CAoTDescr item = v[i];
+					global::TheHoldCommon.Buffs.CAoTDescr item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -5499,7 +5499,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CAoTDescrs(), reader);
-						global::TheHoldCommon.Buffs.CAoTDescr[] v = instance.Descrs;
+						global::TheHoldCommon.Buffs.CAoTDescr[] value = instance.Descrs;
 						List<global::TheHoldCommon.Buffs.CAoTDescr> items = new List<global::TheHoldCommon.Buffs.CAoTDescr>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -5510,9 +5510,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.Buffs.CAoTDescr[] merged = new global::TheHoldCommon.Buffs.CAoTDescr[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.Descrs = merged;
 						break;
@@ -5532,33 +5532,33 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Buffs.CTemporaryState)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Buffs.CTemporaryState), instance.GetType());
 		{
-			ulong v = instance.Id;
-			if (v != 0UL)
+			ulong value = instance.Id;
+			if (value != 0UL)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteUInt64(v, writer);
+				ProtoWriter.WriteUInt64(value, writer);
 			}
 		}
 		{
-			string v = instance.Name;
-			if (v != null)
+			string value = instance.Name;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			System.DateTime v = instance.Start;
+			System.DateTime value = instance.Start;
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			BclHelpers.WriteDateTime(v, writer);
+			BclHelpers.WriteDateTime(value, writer);
 		}
 		{
-			global::TheHoldCommon.Buffs.ETemporaryType v = instance.TemporaryType;
-			if (v != global::TheHoldCommon.Buffs.ETemporaryType.Buff)
+			global::TheHoldCommon.Buffs.ETemporaryType value = instance.TemporaryType;
+			if (value != global::TheHoldCommon.Buffs.ETemporaryType.Buff)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				if ((int)v >= 0 && (int)v <= 1) ProtoWriter.WriteInt32((int)v, writer);
-				else ProtoWriter.ThrowEnumException(writer, v);
+				if ((int)value >= 0 && (int)value <= 1) ProtoWriter.WriteInt32((int)value, writer);
+				else ProtoWriter.ThrowEnumException(writer, value);
 			}
 		}
 	}
@@ -5578,10 +5578,10 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CTemporaryState(), reader);
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Name = v;
+							instance.Name = value;
 						}
 						break;
 					}
@@ -5594,9 +5594,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 4:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CTemporaryState(), reader);
-						int v = reader.ReadInt32();
-						if (v >= 0 && v <= 1) instance.TemporaryType = (global::TheHoldCommon.Buffs.ETemporaryType)v;
-						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Buffs.ETemporaryType), v);
+						int value = reader.ReadInt32();
+						if (value >= 0 && value <= 1) instance.TemporaryType = (global::TheHoldCommon.Buffs.ETemporaryType)value;
+						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Buffs.ETemporaryType), value);
 						break;
 					}
 				default:
@@ -5614,19 +5614,19 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Buffs.CTemporaryStates)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Buffs.CTemporaryStates), instance.GetType());
 		{
-			global::TheHoldCommon.Damage.DamageSubject v = instance.Subject;
+			global::TheHoldCommon.Damage.DamageSubject value = instance.Subject;
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-			Write(v, writer);
+			Write(value, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
 		{
-			global::TheHoldCommon.Buffs.CTemporaryState[] v = instance.States;
-			if (v != null)
+			global::TheHoldCommon.Buffs.CTemporaryState[] value = instance.States;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.Buffs.CTemporaryState item = v[i];
+					global::TheHoldCommon.Buffs.CTemporaryState item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -5648,17 +5648,17 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CTemporaryStates(), reader);
-						global::TheHoldCommon.Damage.DamageSubject v = instance.Subject;
+						global::TheHoldCommon.Damage.DamageSubject value = instance.Subject;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						instance.Subject = v;
+						instance.Subject = value;
 						break;
 					}
 				case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CTemporaryStates(), reader);
-						global::TheHoldCommon.Buffs.CTemporaryState[] v = instance.States;
+						global::TheHoldCommon.Buffs.CTemporaryState[] value = instance.States;
 						List<global::TheHoldCommon.Buffs.CTemporaryState> items = new List<global::TheHoldCommon.Buffs.CTemporaryState>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -5669,9 +5669,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.Buffs.CTemporaryState[] merged = new global::TheHoldCommon.Buffs.CTemporaryState[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.States = merged;
 						break;
@@ -5691,21 +5691,21 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Buffs.CPotionAction)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Buffs.CPotionAction), instance.GetType());
 		{
-			global::TheHoldCommon.Buffs.EPotionActionTypes v = instance.PotionActionType;
-			if (v != global::TheHoldCommon.Buffs.EPotionActionTypes.None)
+			global::TheHoldCommon.Buffs.EPotionActionTypes value = instance.PotionActionType;
+			if (value != global::TheHoldCommon.Buffs.EPotionActionTypes.None)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				if ((int)v >= 0 && (int)v <= 2) ProtoWriter.WriteInt32((int)v, writer);
-				else ProtoWriter.ThrowEnumException(writer, v);
+				if ((int)value >= 0 && (int)value <= 2) ProtoWriter.WriteInt32((int)value, writer);
+				else ProtoWriter.ThrowEnumException(writer, value);
 			}
 		}
 		{
-			global::TheHoldCommon.Support.CPercentValue v = instance.Value;
-			if (v != null)
+			global::TheHoldCommon.Support.CPercentValue value = instance.Value;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(v, writer);
-				Write(v, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(value, writer);
+				Write(value, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -5720,21 +5720,21 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CPotionAction(), reader);
-						int v = reader.ReadInt32();
-						if (v >= 0 && v <= 2) instance.PotionActionType = (global::TheHoldCommon.Buffs.EPotionActionTypes)v;
-						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Buffs.EPotionActionTypes), v);
+						int value = reader.ReadInt32();
+						if (value >= 0 && value <= 2) instance.PotionActionType = (global::TheHoldCommon.Buffs.EPotionActionTypes)value;
+						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Buffs.EPotionActionTypes), value);
 						break;
 					}
 				case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Buffs.CPotionAction(), reader);
-						global::TheHoldCommon.Support.CPercentValue v = instance.Value;
+						global::TheHoldCommon.Support.CPercentValue value = instance.Value;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						if (v != null)
+						if (value != null)
 						{
-							instance.Value = v;
+							instance.Value = value;
 						}
 						break;
 					}
@@ -5775,35 +5775,35 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Achievments.CAchievStep)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Achievments.CAchievStep), instance.GetType());
 		{
-			float v = instance.Count;
-			if (v != default(float))
+			float value = instance.Count;
+			if (value != default(float))
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
-				ProtoWriter.WriteSingle(v, writer);
+				ProtoWriter.WriteSingle(value, writer);
 			}
 		}
 		{
-			int v = instance.RewardExp;
-			if (v != 0)
+			int value = instance.RewardExp;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(v, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		{
-			int v = instance.RewardGold;
-			if (v != 0)
+			int value = instance.RewardGold;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(v, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		{
-			int v = instance.RewardCrystal;
-			if (v != 0)
+			int value = instance.RewardCrystal;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(v, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 	}
@@ -5853,21 +5853,21 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Achievments.CAchievDescr)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Achievments.CAchievDescr), instance.GetType());
 		{
-			global::TheHoldCommon.Achievments.EAchievType v = instance.AchievType;
-			if (v != global::TheHoldCommon.Achievments.EAchievType.ChestUpgarde)
+			global::TheHoldCommon.Achievments.EAchievType value = instance.AchievType;
+			if (value != global::TheHoldCommon.Achievments.EAchievType.ChestUpgarde)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				if ((int)v >= 0 && (int)v <= 11) ProtoWriter.WriteInt32((int)v, writer);
-				else ProtoWriter.ThrowEnumException(writer, v);
+				if ((int)value >= 0 && (int)value <= 11) ProtoWriter.WriteInt32((int)value, writer);
+				else ProtoWriter.ThrowEnumException(writer, value);
 			}
 		}
 		{
-			global::TheHoldCommon.Achievments.CAchievStep[] v = instance.Steps;
-			if (v != null)
+			global::TheHoldCommon.Achievments.CAchievStep[] value = instance.Steps;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.Achievments.CAchievStep item = v[i];
+					global::TheHoldCommon.Achievments.CAchievStep item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -5889,15 +5889,15 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Achievments.CAchievDescr(), reader);
-						int v = reader.ReadInt32();
-						if (v >= 0 && v <= 11) instance.AchievType = (global::TheHoldCommon.Achievments.EAchievType)v;
-						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Achievments.EAchievType), v);
+						int value = reader.ReadInt32();
+						if (value >= 0 && value <= 11) instance.AchievType = (global::TheHoldCommon.Achievments.EAchievType)value;
+						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Achievments.EAchievType), value);
 						break;
 					}
 				case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Achievments.CAchievDescr(), reader);
-						global::TheHoldCommon.Achievments.CAchievStep[] v = instance.Steps;
+						global::TheHoldCommon.Achievments.CAchievStep[] value = instance.Steps;
 						List<global::TheHoldCommon.Achievments.CAchievStep> items = new List<global::TheHoldCommon.Achievments.CAchievStep>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -5908,9 +5908,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.Achievments.CAchievStep[] merged = new global::TheHoldCommon.Achievments.CAchievStep[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.Steps = merged;
 						break;
@@ -5930,12 +5930,12 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Achievments.CAchievDescrs)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Achievments.CAchievDescrs), instance.GetType());
 		{
-			global::TheHoldCommon.Achievments.CAchievDescr[] v = instance.Achievs;
-			if (v != null)
+			global::TheHoldCommon.Achievments.CAchievDescr[] value = instance.Achievs;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.Achievments.CAchievDescr item = v[i];
+					global::TheHoldCommon.Achievments.CAchievDescr item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -5957,7 +5957,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Achievments.CAchievDescrs(), reader);
-						global::TheHoldCommon.Achievments.CAchievDescr[] v = instance.Achievs;
+						global::TheHoldCommon.Achievments.CAchievDescr[] value = instance.Achievs;
 						List<global::TheHoldCommon.Achievments.CAchievDescr> items = new List<global::TheHoldCommon.Achievments.CAchievDescr>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -5968,9 +5968,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.Achievments.CAchievDescr[] merged = new global::TheHoldCommon.Achievments.CAchievDescr[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.Achievs = merged;
 						break;
@@ -5990,28 +5990,28 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Achievments.CAchievState)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Achievments.CAchievState), instance.GetType());
 		{
-			global::TheHoldCommon.Achievments.EAchievType v = instance.AchievType;
-			if (v != global::TheHoldCommon.Achievments.EAchievType.ChestUpgarde)
+			global::TheHoldCommon.Achievments.EAchievType value = instance.AchievType;
+			if (value != global::TheHoldCommon.Achievments.EAchievType.ChestUpgarde)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				if ((int)v >= 0 && (int)v <= 11) ProtoWriter.WriteInt32((int)v, writer);
-				else ProtoWriter.ThrowEnumException(writer, v);
+				if ((int)value >= 0 && (int)value <= 11) ProtoWriter.WriteInt32((int)value, writer);
+				else ProtoWriter.ThrowEnumException(writer, value);
 			}
 		}
 		{
-			byte v = instance.CompleteCount;
-			if (v != default(byte))
+			byte value = instance.CompleteCount;
+			if (value != default(byte))
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteByte(v, writer);
+				ProtoWriter.WriteByte(value, writer);
 			}
 		}
 		{
-			byte v = instance.RewardCount;
-			if (v != default(byte))
+			byte value = instance.RewardCount;
+			if (value != default(byte))
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-				ProtoWriter.WriteByte(v, writer);
+				ProtoWriter.WriteByte(value, writer);
 			}
 		}
 	}
@@ -6025,9 +6025,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Achievments.CAchievState(), reader);
-						int v = reader.ReadInt32();
-						if (v >= 0 && v <= 11) instance.AchievType = (global::TheHoldCommon.Achievments.EAchievType)v;
-						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Achievments.EAchievType), v);
+						int value = reader.ReadInt32();
+						if (value >= 0 && value <= 11) instance.AchievType = (global::TheHoldCommon.Achievments.EAchievType)value;
+						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Achievments.EAchievType), value);
 						break;
 					}
 				case 2:
@@ -6057,12 +6057,12 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Achievments.CAchievData)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Achievments.CAchievData), instance.GetType());
 		{
-			List<global::TheHoldCommon.Achievments.CAchievState> v = instance.States;
-			if (v != null)
+			List<global::TheHoldCommon.Achievments.CAchievState> value = instance.States;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Count; ++i)
+				for (int i = 0; i < value.Count; ++i)
 				{
-					global::TheHoldCommon.Achievments.CAchievState item = v[i];
+					global::TheHoldCommon.Achievments.CAchievState item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -6084,8 +6084,8 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Achievments.CAchievData(), reader);
-						List<global::TheHoldCommon.Achievments.CAchievState> v = instance.States;
-						List<global::TheHoldCommon.Achievments.CAchievState> list = v;
+						List<global::TheHoldCommon.Achievments.CAchievState> value = instance.States;
+						List<global::TheHoldCommon.Achievments.CAchievState> list = value;
 						if (list == null) list = new List<global::TheHoldCommon.Achievments.CAchievState>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -6096,7 +6096,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							list.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						if (v != list) instance.States = list;
+						if (value != list) instance.States = list;
 						break;
 					}
 				default:
@@ -6114,22 +6114,22 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Achievments.CAchievRewardAnswer)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Achievments.CAchievRewardAnswer), instance.GetType());
 		{
-			global::TheHoldCommon.Achievments.CAchievData v = instance.CurrentAchievs;
-			if (v != null)
+			global::TheHoldCommon.Achievments.CAchievData value = instance.CurrentAchievs;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(v, writer);
-				Write(v, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(value, writer);
+				Write(value, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.Support.CFunds v = instance.Reward;
-			if (v != null)
+			global::TheHoldCommon.Support.CFunds value = instance.Reward;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(v, writer);
-				Write(v, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(value, writer);
+				Write(value, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -6144,26 +6144,26 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Achievments.CAchievRewardAnswer(), reader);
-						global::TheHoldCommon.Achievments.CAchievData v = instance.CurrentAchievs;
+						global::TheHoldCommon.Achievments.CAchievData value = instance.CurrentAchievs;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						if (v != null)
+						if (value != null)
 						{
-							instance.CurrentAchievs = v;
+							instance.CurrentAchievs = value;
 						}
 						break;
 					}
 				case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Achievments.CAchievRewardAnswer(), reader);
-						global::TheHoldCommon.Support.CFunds v = instance.Reward;
+						global::TheHoldCommon.Support.CFunds value = instance.Reward;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						if (v != null)
+						if (value != null)
 						{
-							instance.Reward = v;
+							instance.Reward = value;
 						}
 						break;
 					}
@@ -6203,27 +6203,27 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		else if (instance.GetType() != typeof(global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr), instance.GetType());
 		{
-			string v = instance.Name;
-			if (v != null)
+			string value = instance.Name;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			string v = instance.Effect;
-			if (v != null)
+			string value = instance.Effect;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			string v = instance.NextPhase;
-			if (v != null)
+			string value = instance.NextPhase;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 	}
@@ -6237,30 +6237,30 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ThrowCannotCreateInstance(typeof(global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr));
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Name = v;
+							instance.Name = value;
 						}
 						break;
 					}
 				case 2:
 					{
 						if (instance == null) ThrowCannotCreateInstance(typeof(global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr));
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Effect = v;
+							instance.Effect = value;
 						}
 						break;
 					}
 				case 3:
 					{
 						if (instance == null) ThrowCannotCreateInstance(typeof(global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr));
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.NextPhase = v;
+							instance.NextPhase = value;
 						}
 						break;
 					}
@@ -6318,20 +6318,20 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.MagicSpells.CMagicSpellDescr)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.MagicSpells.CMagicSpellDescr), instance.GetType());
 		{
-			string v = instance.Name;
-			if (v != null)
+			string value = instance.Name;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr[] v = instance.Phases;
-			if (v != null)
+			global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr[] value = instance.Phases;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr item = v[i];
+					global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -6343,19 +6343,19 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 		{
-			float v = instance.Cooldown;
-			if (v != default(float))
+			float value = instance.Cooldown;
+			if (value != default(float))
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
-				ProtoWriter.WriteSingle(v, writer);
+				ProtoWriter.WriteSingle(value, writer);
 			}
 		}
 		{
-			int v = instance.Stamina;
-			if (v != 0)
+			int value = instance.Stamina;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(v, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 	}
@@ -6369,17 +6369,17 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.MagicSpells.CMagicSpellDescr(), reader);
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Name = v;
+							instance.Name = value;
 						}
 						break;
 					}
 				case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.MagicSpells.CMagicSpellDescr(), reader);
-						global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr[] v = instance.Phases;
+						global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr[] value = instance.Phases;
 						List<global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr> items = new List<global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -6390,9 +6390,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr[] merged = new global::TheHoldCommon.MagicSpells.CMagicSpellPhaseDescr[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.Phases = merged;
 						break;
@@ -6424,12 +6424,12 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.MagicSpells.CMagicSpellDescrs)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.MagicSpells.CMagicSpellDescrs), instance.GetType());
 		{
-			global::TheHoldCommon.MagicSpells.CMagicSpellDescr[] v = instance.Spells;
-			if (v != null)
+			global::TheHoldCommon.MagicSpells.CMagicSpellDescr[] value = instance.Spells;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.MagicSpells.CMagicSpellDescr item = v[i];
+					global::TheHoldCommon.MagicSpells.CMagicSpellDescr item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -6451,7 +6451,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.MagicSpells.CMagicSpellDescrs(), reader);
-						global::TheHoldCommon.MagicSpells.CMagicSpellDescr[] v = instance.Spells;
+						global::TheHoldCommon.MagicSpells.CMagicSpellDescr[] value = instance.Spells;
 						List<global::TheHoldCommon.MagicSpells.CMagicSpellDescr> items = new List<global::TheHoldCommon.MagicSpells.CMagicSpellDescr>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -6462,9 +6462,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.MagicSpells.CMagicSpellDescr[] merged = new global::TheHoldCommon.MagicSpells.CMagicSpellDescr[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.Spells = merged;
 						break;
@@ -6484,21 +6484,21 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Damage.CMagicSensitivity)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Damage.CMagicSensitivity), instance.GetType());
 		{
-			global::TheHoldCommon.Damage.EMagicType v = instance.Magic;
-			if (v != global::TheHoldCommon.Damage.EMagicType.None)
+			global::TheHoldCommon.Damage.EMagicType value = instance.Magic;
+			if (value != global::TheHoldCommon.Damage.EMagicType.None)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				if ((int)v >= 0 && (int)v <= 3) ProtoWriter.WriteInt32((int)v, writer);
-				else ProtoWriter.ThrowEnumException(writer, v);
+				if ((int)value >= 0 && (int)value <= 3) ProtoWriter.WriteInt32((int)value, writer);
+				else ProtoWriter.ThrowEnumException(writer, value);
 			}
 		}
 		{
-			global::TheHoldCommon.Damage.EMagicSensitivity v = instance.Sensitivity;
-			if (v != global::TheHoldCommon.Damage.EMagicSensitivity.Normal)
+			global::TheHoldCommon.Damage.EMagicSensitivity value = instance.Sensitivity;
+			if (value != global::TheHoldCommon.Damage.EMagicSensitivity.Normal)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				if ((int)v >= 0 && (int)v <= 2) ProtoWriter.WriteInt32((int)v, writer);
-				else ProtoWriter.ThrowEnumException(writer, v);
+				if ((int)value >= 0 && (int)value <= 2) ProtoWriter.WriteInt32((int)value, writer);
+				else ProtoWriter.ThrowEnumException(writer, value);
 			}
 		}
 	}
@@ -6512,17 +6512,17 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Damage.CMagicSensitivity(), reader);
-						int v = reader.ReadInt32();
-						if (v >= 0 && v <= 3) instance.Magic = (global::TheHoldCommon.Damage.EMagicType)v;
-						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Damage.EMagicType), v);
+						int value = reader.ReadInt32();
+						if (value >= 0 && value <= 3) instance.Magic = (global::TheHoldCommon.Damage.EMagicType)value;
+						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Damage.EMagicType), value);
 						break;
 					}
 				case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Damage.CMagicSensitivity(), reader);
-						int v = reader.ReadInt32();
-						if (v >= 0 && v <= 2) instance.Sensitivity = (global::TheHoldCommon.Damage.EMagicSensitivity)v;
-						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Damage.EMagicSensitivity), v);
+						int value = reader.ReadInt32();
+						if (value >= 0 && value <= 2) instance.Sensitivity = (global::TheHoldCommon.Damage.EMagicSensitivity)value;
+						else reader.ThrowEnumException(typeof(global::TheHoldCommon.Damage.EMagicSensitivity), value);
 						break;
 					}
 				default:
@@ -6540,12 +6540,12 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Damage.CMagicSensitivityTable)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Damage.CMagicSensitivityTable), instance.GetType());
 		{
-			global::TheHoldCommon.Damage.CMagicSensitivity[] v = instance.Table;
-			if (v != null)
+			global::TheHoldCommon.Damage.CMagicSensitivity[] value = instance.Table;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.Damage.CMagicSensitivity item = v[i];
+					global::TheHoldCommon.Damage.CMagicSensitivity item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -6567,7 +6567,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Damage.CMagicSensitivityTable(), reader);
-						global::TheHoldCommon.Damage.CMagicSensitivity[] v = instance.Table;
+						global::TheHoldCommon.Damage.CMagicSensitivity[] value = instance.Table;
 						List<global::TheHoldCommon.Damage.CMagicSensitivity> items = new List<global::TheHoldCommon.Damage.CMagicSensitivity>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -6578,9 +6578,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.Damage.CMagicSensitivity[] merged = new global::TheHoldCommon.Damage.CMagicSensitivity[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.Table = merged;
 						break;
@@ -6600,35 +6600,35 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescr)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescr), instance.GetType());
 		{
-			string v = instance.Name;
-			if (v != null)
+			string value = instance.Name;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			string v = instance.MagicSpell;
-			if (v != null)
+			string value = instance.MagicSpell;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			int v = instance.LifeTime;
-			if (v != 0)
+			int value = instance.LifeTime;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(v, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		{
-			int v = instance.Health;
-			if (v != 0)
+			int value = instance.Health;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(v, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 	}
@@ -6642,20 +6642,20 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescr(), reader);
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Name = v;
+							instance.Name = value;
 						}
 						break;
 					}
 				case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescr(), reader);
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.MagicSpell = v;
+							instance.MagicSpell = value;
 						}
 						break;
 					}
@@ -6686,12 +6686,12 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescrs)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescrs), instance.GetType());
 		{
-			global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescr[] v = instance.Entities;
-			if (v != null)
+			global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescr[] value = instance.Entities;
+			if (value != null)
 			{
-				for (int i = 0; i < v.Length; ++i)
+				for (int i = 0; i < value.Length; ++i)
 				{
-					global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescr item = v[i];
+					global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescr item = value[i];
 					if (item != null)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -6713,7 +6713,7 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescrs(), reader);
-						global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescr[] v = instance.Entities;
+						global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescr[] value = instance.Entities;
 						List<global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescr> items = new List<global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescr>();
 						int fieldNumber = reader.FieldNumber;
 						do
@@ -6724,9 +6724,9 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 							items.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
-						int len = v == null ? 0 : v.Length;
+						int len = value == null ? 0 : value.Length;
 						global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescr[] merged = new global::TheHoldCommon.Catacombs.CLocalCatacombEntityDescr[len + items.Count];
-						if (len != 0) v.CopyTo(merged, 0);
+						if (len != 0) value.CopyTo(merged, 0);
 						items.CopyTo(merged, len);
 						instance.Entities = merged;
 						break;
@@ -6746,50 +6746,50 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Catacombs.CLCEntityState)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Catacombs.CLCEntityState), instance.GetType());
 		{
-			string v = instance.Name;
-			if (v != null)
+			string value = instance.Name;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			long v = instance.Id;
-			if (v != 0L)
+			long value = instance.Id;
+			if (value != 0L)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt64(v, writer);
+				ProtoWriter.WriteInt64(value, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.Damage.DamageSubject v = instance.Parent;
+			global::TheHoldCommon.Damage.DamageSubject value = instance.Parent;
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-			Write(v, writer);
+			Write(value, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
 		{
-			int v = instance.Damage;
-			if (v != 0)
+			int value = instance.Damage;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(v, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		{
-			int v = instance.Level;
-			if (v != 0)
+			int value = instance.Level;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(v, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		{
-			bool v = instance.Dissapointed;
-			if (v)
+			bool value = instance.Dissapointed;
+			if (value)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-				ProtoWriter.WriteBoolean(v, writer);
+				ProtoWriter.WriteBoolean(value, writer);
 			}
 		}
 	}
@@ -6803,10 +6803,10 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Catacombs.CLCEntityState(), reader);
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Name = v;
+							instance.Name = value;
 						}
 						break;
 					}
@@ -6819,11 +6819,11 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 3:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Catacombs.CLCEntityState(), reader);
-						global::TheHoldCommon.Damage.DamageSubject v = instance.Parent;
+						global::TheHoldCommon.Damage.DamageSubject value = instance.Parent;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						instance.Parent = v;
+						instance.Parent = value;
 						break;
 					}
 				case 4:
@@ -6859,20 +6859,20 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Catacombs.CLCEntityCreateInfo)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Catacombs.CLCEntityCreateInfo), instance.GetType());
 		{
-			global::TheHoldCommon.Damage.CSpellPair v = instance.SpellPair;
-			if (v != null)
+			global::TheHoldCommon.Damage.CSpellPair value = instance.SpellPair;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(v, writer);
-				Write(v, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(value, writer);
+				Write(value, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		{
-			global::TheHoldCommon.Damage.DamageSubject v = instance.Parent;
+			global::TheHoldCommon.Damage.DamageSubject value = instance.Parent;
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-			Write(v, writer);
+			Write(value, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
@@ -6886,24 +6886,24 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Catacombs.CLCEntityCreateInfo(), reader);
-						global::TheHoldCommon.Damage.CSpellPair v = instance.SpellPair;
+						global::TheHoldCommon.Damage.CSpellPair value = instance.SpellPair;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						if (v != null)
+						if (value != null)
 						{
-							instance.SpellPair = v;
+							instance.SpellPair = value;
 						}
 						break;
 					}
 				case 2:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Catacombs.CLCEntityCreateInfo(), reader);
-						global::TheHoldCommon.Damage.DamageSubject v = instance.Parent;
+						global::TheHoldCommon.Damage.DamageSubject value = instance.Parent;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						instance.Parent = v;
+						instance.Parent = value;
 						break;
 					}
 				default:
@@ -6921,10 +6921,10 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Catacombs.CLCEntityPoisonExplosionInfo)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Catacombs.CLCEntityPoisonExplosionInfo), instance.GetType());
 		{
-			global::TheHoldCommon.Damage.DamageSubject v = instance.Parent;
+			global::TheHoldCommon.Damage.DamageSubject value = instance.Parent;
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-			Write(v, writer);
+			Write(value, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
 	}
@@ -6938,11 +6938,11 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Catacombs.CLCEntityPoisonExplosionInfo(), reader);
-						global::TheHoldCommon.Damage.DamageSubject v = instance.Parent;
+						global::TheHoldCommon.Damage.DamageSubject value = instance.Parent;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						v = Read(v, reader);
+						value = Read(value, reader);
 						ProtoReader.EndSubItem(token, reader);
-						instance.Parent = v;
+						instance.Parent = value;
 						break;
 					}
 				default:
@@ -6960,19 +6960,19 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Support.CNameCountPair<int>)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Support.CNameCountPair<int>), instance.GetType());
 		{
-			string v = instance.Name;
-			if (v != null)
+			string value = instance.Name;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			int v = instance.Count;
-			if (v != 0)
+			int value = instance.Count;
+			if (value != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(v, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 	}
@@ -6986,10 +6986,10 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Support.CNameCountPair<int>(), reader);
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Name = v;
+							instance.Name = value;
 						}
 						break;
 					}
@@ -7014,17 +7014,17 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Support.CNameCountPair<System.DateTime>)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Support.CNameCountPair<System.DateTime>), instance.GetType());
 		{
-			string v = instance.Name;
-			if (v != null)
+			string value = instance.Name;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			System.DateTime v = instance.Count;
+			System.DateTime value = instance.Count;
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			BclHelpers.WriteDateTime(v, writer);
+			BclHelpers.WriteDateTime(value, writer);
 		}
 	}
 
@@ -7037,10 +7037,10 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 				case 1:
 					{
 						if (instance == null) ProtoReader.NoteObject(instance = new global::TheHoldCommon.Support.CNameCountPair<System.DateTime>(), reader);
-						string v = reader.ReadString();
-						if (v != null)
+						string value = reader.ReadString();
+						if (value != null)
 						{
-							instance.Name = v;
+							instance.Name = value;
 						}
 						break;
 					}
@@ -7065,19 +7065,19 @@ public sealed partial class UnityProtobufSerializer : ProtoBuf.Meta.TypeModel
 	{
 		if (instance.GetType() != typeof(global::TheHoldCommon.Support.CNameCountPair<float>)) ThrowUnexpectedSubtype(typeof(global::TheHoldCommon.Support.CNameCountPair<float>), instance.GetType());
 		{
-			string v = instance.Name;
-			if (v != null)
+			string value = instance.Name;
+			if (value != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(v, writer);
+				ProtoWriter.WriteString(value, writer);
 			}
 		}
 		{
-			float v = instance.Count;
-			if (v != default(float))
+			float value = instance.Count;
+			if (value != default(float))
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
-				ProtoWriter.WriteSingle(v, writer);
+				ProtoWriter.WriteSingle(value, writer);
 			}
 		}
 	}
